@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+using System.Web;
+using Customs.Public; 
+using Customs_Bll.DataCommon;
+using Customs_Bll.CustomsManage;
+using Global_Variable;
+using SunnyUI;
+using sys=customs.sysmanage;
+
+namespace customs.customsmanage
+{
+    public partial class FrmSeaExit : FrmBase
+    {
+        #region 委托
+        /// <summary>
+        /// Callback signature taking a declaration number and a type; handlers receive both as
+        /// plain strings.
+        /// </summary>
+        public delegate void DeleSaveas(string arg_customsno, string arg_type);
+        #endregion
+    }
+}

@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using System.Data.OleDb;
+using Customs;
+using VicComponents;
+using VicDBIP;
+using VicForm;
+using VicControls;
+using VicFunctions;
+using VicDB;
+using OpenPop.Mime;
+using OpenPop.Pop3;
+using ICSharpCode.SharpZipLib.Zip;
+using OpenPop;
+
+namespace customs.setsystem
+{
+    public partial class FrmImport : FrmBase
+    {
+        /// <summary>
+        /// Callback signature for locating a tree entry; callers pass the numeric id and the
+        /// display name together.
+        /// </summary>
+        public delegate void delegateFindTree(long arg_csid, string arg_csname);
+    }
+}
