@@ -1,0 +1,1 @@
+-- The code-table rows that the selectors need.

@@ -1,0 +1,1 @@
+-- Tables and views that the screens read and write, columns spelled as the code spells them.

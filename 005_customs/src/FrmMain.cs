@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace customs
+{
+	/// <summary>
+	/// The main window: one menu item per top-level screen, and the work panel UserFee.
+	/// </summary>
+	public class FrmMain : Form
+	{
+		/// <summary>The one table of screen codes: its menu and the work panel's buttons (by Tag) open them.</summary>
+		public static readonly Dictionary<string, KeyValuePair<string, Func<Form>>> Screens = new Dictionary<string, KeyValuePair<string, Func<Form>>>
+		{
+		};
+
+		public readonly MenuStrip ScreenMenu = new MenuStrip();
+		public readonly UserFee WorkPanel = new UserFee();
+
+		public FrmMain()
+		{
+			Text = "报关管理系统 - " + GlobaVariable.Var.Username;
+			Size = new System.Drawing.Size(1280, 800);
+			WindowState = FormWindowState.Maximized;
+			foreach (KeyValuePair<string, KeyValuePair<string, Func<Form>>> screen in Screens)
+				ScreenMenu.Items.Add(new ToolStripMenuItem(screen.Value.Key, null, ButtonItem_Click) { Tag = screen.Key, Name = screen.Key });
+			WorkPanel.Dock = DockStyle.Fill;
+			Controls.Add(WorkPanel);
+			Controls.Add(ScreenMenu);
+			MainMenuStrip = ScreenMenu;
+			BaseOp.ButtonItem_Click = ButtonItem_Click;
+			BaseOp.ButtonItem_Open = ButtonItem_Click;
+		}
+
+		private void ButtonItem_Click(object sender, EventArgs e)
+		{
+			object tag = sender is ToolStripItem ? ((ToolStripItem)sender).Tag : ((Control)sender).Tag;
+			Open(Convert.ToString(tag));
+		}
+
+		/// <summary>Opens the screen of this code, its Tag set to the code; null where this program has no such screen.</summary>
+		public static Form Open(string code)
+		{
+			KeyValuePair<string, Func<Form>> screen;
+			if (!Screens.TryGetValue(code, out screen))
+			{
+				MessageBox.Show("本程序没有此功能：" + code, "提示");
+				return null;
+			}
+			Form form = screen.Value();
+			form.Tag = code;
+			form.Show();
+			return form;
+		}
+	}
+}

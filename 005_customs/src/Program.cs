@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+namespace customs
+{
+	internal static class Program
+	{
+		/// <summary>
+		/// Reads the user from App.config (GlobaVariable.Var), connects to the database and runs the main window.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			try
+			{
+				BaseOp.GetServerDateTime();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("无法连接数据库：" + ex.Message, "错误");
+				return;
+			}
+			Application.Run(new FrmMain());
+		}
+	}
+}

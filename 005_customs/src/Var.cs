@@ -1,0 +1,14 @@
+using System.Configuration;
+
+namespace GlobaVariable
+{
+	/// <summary>
+	/// The signed-in user and the program's shared settings.
+	/// </summary>
+	public static class Var
+	{
+		public static string Username = ConfigurationManager.AppSettings["Username"];
+		public static string Userid = ConfigurationManager.AppSettings["Userid"];
+		public static string Orgid = ConfigurationManager.AppSettings["Orgid"];
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using customs;
+using Xunit;
+
+namespace Customs.Tests
+{
+	public class StartTests
+	{
+		[Fact]
+		public void MainWindowConnectsAndWiresTheWorkPanel()
+		{
+			Assert.True(Math.Abs((BaseOp.GetServerDateTime() - DateTime.Now).TotalMinutes) < 5);
+			using (FrmMain main = new FrmMain())
+			{
+				Assert.Equal(FrmMain.Screens.Count, main.ScreenMenu.Items.Count);
+				Assert.NotNull(BaseOp.ButtonItem_Click);
+				Control button = Ui.Controls(main.WorkPanel).First(c => "SYSTEM_TDATA".Equals(c.Tag));
+				Func<string> seen = Ui.Ok();
+				button.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+				Assert.Contains("SYSTEM_TDATA", seen());
+			}
+		}
+	}
+}
