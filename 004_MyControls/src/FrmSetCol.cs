@@ -26,7 +26,7 @@ namespace MyControls
 		private System.Windows.Forms.DataGridView MyView;
 
 		private DataTable Mytable		= new DataTable("Table");
-		private string FilePath					= Application.StartupPath + @"\DGVTable";
+		private string FilePath					= Path.Combine(Application.StartupPath, "DGVTable");
 		private string FileName					= "";
 
 		protected override void Dispose(bool disposing)
@@ -145,7 +145,7 @@ namespace MyControls
             this.ColVisible.DataPropertyName = "visible";
             this.ColVisible.FalseValue = "0";
             this.ColVisible.FillWeight = 40F;
-            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ColVisible.HeaderText = "표시";
             this.ColVisible.Name = "visible";
             this.ColVisible.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -290,7 +290,7 @@ namespace MyControls
 			MyView					= argView;
 			// One file per form name plus grid name, so grids sharing both names also share
 			// settings.
-			FileName				= FilePath + @"\" + argView.FindForm().Name + argView.Name + ".xml";
+			FileName				= Path.Combine(FilePath, argView.FindForm().Name + argView.Name + ".xml");
 		}
 
 		private void FrmSetCol_Load(object sender, EventArgs e)
@@ -374,7 +374,7 @@ namespace MyControls
 			using (SolidBrush SB = new SolidBrush(System.Drawing.Color.Black))
 			{
 				// Row index is zero-based, so the first row is drawn as 1.
-				e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, SB, e.RowBounds.Location.X + 10, e.RowBounds.Location.Y + 6);
+				e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? MainList.Font, SB, e.RowBounds.Location.X + 10, e.RowBounds.Location.Y + 6);
 			}
 		}
 

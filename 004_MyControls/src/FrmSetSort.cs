@@ -12,7 +12,7 @@ namespace MyControls
     {
         private DataGridView MyView=null;
         DataTable Mytable = new DataTable("MySortStyle");
-        string FilePath=Application.StartupPath+@"\MySortStyle\";
+        string FilePath=Path.Combine(Application.StartupPath, "MySortStyle");
         string FileName = "";
         private IContainer components;
         public MyDataGridView MainList;
@@ -35,7 +35,7 @@ namespace MyControls
             MyView = argView;
             // One file per form and grid. For example, form FrmMain with grid Grid1 gives
             // FrmMainGrid1.xml. The grid must already sit on a form for FindForm to find it.
-            FileName = FilePath  + @"\" + argView.FindForm().Name + argView.Name+ ".xml";
+            FileName = Path.Combine(FilePath, argView.FindForm().Name + argView.Name+ ".xml");
         }
 
         private void FrmSetSort_Load(object sender, EventArgs e)
@@ -118,11 +118,11 @@ namespace MyControls
                     strOrderBy = row["BackState"].ToString();
                     if (strOrderBy == "1")
                     {
-                        strOrderBy = " ASC ";
+                        strOrderBy = " DESC ";//勾选了“降序”
                     }
                     else
                     {
-                        strOrderBy = " DESC ";
+                        strOrderBy = " ASC ";
                     }
 
                     if (arg_orderby == "")
@@ -167,7 +167,7 @@ namespace MyControls
             using (SolidBrush b = new SolidBrush(Color.Black))
             {
                 // Draws a 1-based row number in the row header.
-                e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, b, e.RowBounds.Location.X + 10, e.RowBounds.Location.Y + 6);
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? MainList.Font, b, e.RowBounds.Location.X + 10, e.RowBounds.Location.Y + 6);
             }
         }
         //恢复原始
@@ -356,7 +356,7 @@ namespace MyControls
             selec.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             selec.DataPropertyName = "IsSel";
             selec.FalseValue = "0";
-            selec.FlatStyle = FlatStyle.Popup;
+            selec.FlatStyle = FlatStyle.Flat;
             selec.HeaderText = "";
             selec.Name = "IsSel";
             selec.TrueValue = "1";
@@ -379,7 +379,7 @@ namespace MyControls
             Asc.DataPropertyName = "BackState";
             Asc.FalseValue = "0";
             Asc.FillWeight = 40F;
-            Asc.FlatStyle = FlatStyle.Popup;
+            Asc.FlatStyle = FlatStyle.Flat;
             Asc.HeaderText = "降序";
             Asc.Name = "BackState";
             Asc.Resizable = DataGridViewTriState.True;

@@ -157,7 +157,7 @@ namespace MyControls
             {
                 // The layout file is keyed by form name plus grid name, so the grid must already
                 // be on a form.
-                string str = Application.StartupPath + @"\Scheme\" + this.FindForm().Name + this.Name + ".xml";
+                string str = Path.Combine(Application.StartupPath, "DGVTable", this.FindForm().Name + this.Name + ".xml");//FrmSetCol 保存的文件
                 if (System.IO.File.Exists(str))
                 {
                     DataTable dt = new DataTable("Table");
@@ -172,17 +172,17 @@ namespace MyControls
                         // Single quotes are doubled so a column name containing one still matches
                         // in the Select expression. Columns not in the file keep their current
                         // settings.
-                        drs = dt.Select("Name='" + sname.Replace("'", "''") + "'");
+                        drs = dt.Select("name='" + sname.Replace("'", "''") + "'");
 
                         if (drs.Length > 0)
                         {
-                            // A Visibleda of 0 hides the column and any other integer shows it.
-                            vis = Int32.Parse(drs[0]["Visibleda"].ToString());
+                            // A visible of 0 hides the column and any other integer shows it.
+                            vis = Int32.Parse(drs[0]["visible"].ToString());
                             if (vis == 0)
                                 c.Visible = false;
                             else
                                 c.Visible = true;
-                            index = Int32.Parse(drs[0]["DIndex"].ToString());
+                            index = Int32.Parse(drs[0]["order"].ToString());
                             c.DisplayIndex = index;
                         }
                     }
@@ -340,7 +340,7 @@ namespace MyControls
                 {
                     // Numbers are 1-based and drawn 10 px right and 6 px down from the row's
                     // top-left.
-                    e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font,
+                    e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? this.Font,
                     b, Convert.ToSingle(e.RowBounds.Location.X + 10),
                     Convert.ToSingle(e.RowBounds.Location.Y + 6));
                 }
