@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Customs.Public;
 using customs;
 
 namespace customs.customsmanage

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using customs_bll;
 using System.Web;
-using FastReport;
 
 namespace customs.customsmanage
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
-using Customs;
 using MyControls;
-using Global_Variable;
+using GlobaVariable;
 
 namespace customs.customsmanage
 {

@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using VicBase;
 using MyControls;
-using Customs.Public;
 using System.Diagnostics;
 
 namespace customs.customsmanage

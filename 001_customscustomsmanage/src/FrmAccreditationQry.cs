@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using customs.Public;
 using MyControls;
-using Customs.DAO;
-using Customs.Public;
 
 namespace customs.customsmanage
 {

@@ -3,14 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using BaseFrame;
-using menu1;
 using customs_bll;
 using MyControls;
 
 namespace customs.customsmanage
 {
-    public partial class FrmAgent : BaseFrame.FrmBase
+    public partial class FrmAgent : FrmBase
     {
         #region 窗体事件
         private void isAuditing() //判断是否已经审核

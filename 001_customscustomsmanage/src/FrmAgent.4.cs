@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using Customs_Bll.CustomsArchives;
-using Customs_Bll.CustomsManage;
-using Global_Variable;
-using customs.customsmanage.agentbill;
-using Customs.Public.common;
-using Customs.Public.singlepopwindow;
-using Customs_Bll.systemset.singlepopwindow;
+using customs_bll;
+using GlobaVariable;
 
 namespace customs.customsmanage
 {

@@ -1,9 +1,6 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Customs.Public;
-using Spire.Pdf;  //使用Spire.Pdf.dll类库
 using System.Web;
-using VicForm;
 
 namespace customs.customsmanage
 {

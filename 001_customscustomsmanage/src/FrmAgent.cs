@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Busniess;
-using customs.Public;
 using customs_bll;
-using Entity;
 using MyControls;
-using OfficeOp;
 
 namespace customs.customsmanage {
   /// <summary>
@@ -337,7 +333,7 @@ namespace customs.customsmanage {
 
     #region 客户/收货人/车间
     private void SelectCs() {
-      DataTable dt = Busniess.BaseOp.SelectCs();
+      DataTable dt = BaseOp.SelectCs();
       DataView dv = new DataView(dt);
       // Only clients marked as customs or agreement clients can be picked. ToTable copies the
       // filtered rows, so the lookup does not follow later changes to dt.
@@ -394,28 +390,28 @@ namespace customs.customsmanage {
           // Code lists load only the first time the field is entered and are then kept for the
           // life of the form.
           if (trademethod.Dt == null) {
-            dtItem = Busniess.BaseOp.CodeView(CodeAlias.CustomsAlopoly_type).ToTable();
+            dtItem = BaseOp.CodeView(CodeAlias.CustomsAlopoly_type).ToTable();
             trademethod.PopAutosize = false;
             trademethod.Dt = dtItem;
           }
           break;
         case "unit":  //申报计量单位(从表)
           if (unit.Dt == null) {
-            dtItem = Busniess.BaseOp.CodeView("申报计量单位").ToTable();
+            dtItem = BaseOp.CodeView("申报计量单位").ToTable();
             unit.PopAutosize = false;
             unit.Dt = dtItem;
           }
           break;
         case "country":
           if (country.Dt == null) {
-            dtItem = Busniess.BaseOp.CodeView(CodeAlias.CustomsCountryCode_text).ToTable();
+            dtItem = BaseOp.CodeView(CodeAlias.CustomsCountryCode_text).ToTable();
             country.PopAutosize = false;
             country.Dt = dtItem;
           }
           break;
         case "currency":
           if (currency.Dt == null) {
-            dtItem = Busniess.BaseOp.CodeView(CodeAlias.CustomsFirmCurrency).ToTable();
+            dtItem = BaseOp.CodeView(CodeAlias.CustomsFirmCurrency).ToTable();
             currency.PopAutosize = false;
             currency.Dt = dtItem;
           }

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Text;
 using customs_bll;
 using customs.feemanage;
-using MyRole;
 
 namespace customs.customsmanage
 {

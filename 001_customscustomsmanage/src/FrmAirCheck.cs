@@ -1,7 +1,6 @@
 namespace customs.customsmanage
 {
     using customs_bll;
-    using GlobalData;
     using MyControls;
     using System;
     using System.ComponentModel;

@@ -5,12 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Vicsoft.VicForm;
 using GlobaVariable;
-using FastReport;
-using FastReport.Export.Pdf;
-using Customs.Public;
-using FastReport.Utils;
 namespace customs.customsmanage
 {
     public class FrmAirCheckList : Form

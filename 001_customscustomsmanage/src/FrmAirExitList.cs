@@ -5,11 +5,9 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using customs.ControlsSet;
 
 using customs_bll;
 using GlobaVariable;
-using customs.Report;
 namespace customs.customsmanage
 {
     public class FrmAirExitList : Form

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using customs_bll;
 using GlobaVariable;
 using MyControls;
-using Sunny.UI;
 
 #endregion
 

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using customsdata;
 using customs_bll;
 using MyControls;
-using customs.port;
 
 namespace customs.customsmanage {
     public partial class FrmCarry : FrmBase {

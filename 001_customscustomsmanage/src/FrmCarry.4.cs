@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using Customs;
-using Customs.Public;
-using Spire.Pdf;
-using FastReport;
-using SunnyUI;
 namespace customs.customsmanage
 {
     public partial class FrmCarry : FrmBase

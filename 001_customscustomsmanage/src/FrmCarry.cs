@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using VicForm;
-using Customs.Public;
 using System.Data;
-using customs.public_public;
 using customs_bll;
 
 namespace customs.customsmanage

@@ -1,4 +1,3 @@
-using Customs.Public;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,7 +11,7 @@ namespace customs.customsmanage
 	/// Window that charts one year of a chosen figure. The tree picks the figure, the combo picks
 	/// the year and the radio buttons pick which date column groups the figures.
 	/// </summary>
-	public class FrmChartShow : BaseClient.FrmBaseList
+	public class FrmChartShow : FrmBase
 	{
 		/// <summary>
 		/// Maps tree node names to query cases. It is built once and shared by all instances, so

@@ -1,4 +1,3 @@
-using customs.customsmanage.Properties;
 using MyControls;
 using System;
 using System.Collections.Generic;

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using VicFormBase;
-using Customs.Public;
-using Customs_Bll;
+using customs_bll;
 
 namespace customs.customsmanage
 {

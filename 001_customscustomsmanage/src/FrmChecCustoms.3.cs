@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Global_Variable;
-using Controls;
-using FastReport;
-using CommonUnit;
+using GlobaVariable;
 using customs_bll;
 using MyControls;
 

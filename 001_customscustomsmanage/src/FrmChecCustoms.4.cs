@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using customs.public_data;
 using customs_bll;
 
 namespace customs.customsmanage

@@ -4,15 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using System.Web;
 using System.Drawing;
-using Spire.Pdf;
-using Spire.Pdf.Graphics;
-using mshtml;
 using MyControls;
 using customs_bll;
 
 namespace customs.customsmanage
 {
-    public partial class FrmChecCustoms : customs.customspublic.FrmBase
+    public partial class FrmChecCustoms : FrmBase
     {
 
         #region//----菜单事件----//

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using customs.Public;
 using MyControls;
 
 namespace customs.customsmanage

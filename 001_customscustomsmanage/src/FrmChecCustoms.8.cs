@@ -1,17 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FastReport;
-using Customs;
-using Spire.Pdf.Widget;
-using Spire.Pdf;
-using Spire.Pdf.Graphics;
 using System.Xml.XPath;
 using System.Web;
 
-using SerializableDocument;
 using System.Security.Cryptography.X509Certificates;
-using MyClass;
 using System.Windows.Forms.VisualStyles;
 
 namespace customs.customsmanage

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using customs_bll;
 using MyControls;
-using customs.public1;
 
 namespace customs.customsmanage
 {

@@ -4,8 +4,7 @@ using MyControls;
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Customs_Bll.CustomsManage;
-using Customs_Bll;
+using customs_bll;
 using fSxStKlmqHyEdGRUYu;
 
 

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Security.Cryptography;
 using System.Web;
-using Spire.Pdf;
 using customs_bll;
-using Customs.CustomsPublic;
 
 
 namespace customs.customsmanage

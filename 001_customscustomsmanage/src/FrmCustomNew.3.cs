@@ -1,18 +1,9 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CustomBasicV1;
-using CustomBasicV1.clear;
-using CustomBasicV1.report;
-using customs.customsmanage.DataSets;
-using CustomsDataSystem;
-using Customs.Bll;
-using Customs.Public;
-using DBUtility;
-using FastReport;
+using customs_bll;
 using Microsoft.VisualBasic;
 using MyControls;
-using CustomBasicV1.OpEdit;
 namespace customs.customsmanage
 {
     public partial class FrmCustomNew : FrmBase

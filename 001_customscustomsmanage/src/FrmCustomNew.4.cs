@@ -1,5 +1,4 @@
 using customs_bll;
-using customs.customspublic;
 using System;
 using System.ComponentModel;
 using System.Data;

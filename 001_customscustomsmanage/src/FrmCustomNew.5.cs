@@ -3,31 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Customs.Public;
-using CustomsFile;
-using Entity;
 using GlobaVariable;
-using PDFkit;
-using ReportByLodop;
-using Spire.Pdf;
-using SunnyUI;
 using System.IO;
-using company;
-using customs.company;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using Microsoft.China.TSANaming.Public;
-using Capture.App.Manage;
-using File=CustomsFile.File;
-using service.ldp;
-using trade.software.public1;
-using SessionStore;
-using customs.customsmanage.NewMinPage;
 using System.Resources;
-using Electronic_contract.software.customsmanage;
-using MoreWindow.customsmanager;
-using customs.customsmanage.NewMinPage.New;
-using MoreWindow.customsmanager.SplitTaxManange;
 
 namespace customs.customsmanage
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Customs.Public;
 
 namespace customs.customsmanage
 {
@@ -11,7 +10,7 @@ namespace customs.customsmanage
         /// <summary>
         /// Choosing a header value copies it into every goods row, overwriting values set per line.
         /// </summary>
-        private void currency_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void currency_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
             // Rows in the Deleted state are not skipped here.
@@ -21,7 +20,7 @@ namespace customs.customsmanage
             }
             CustomsDetailBinding.EndCurrentEdit();
         }
-        private void destination_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void destination_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
             foreach (DataRow dr in MySet.Tables[1].Rows)
@@ -30,7 +29,7 @@ namespace customs.customsmanage
             }
             CustomsDetailBinding.EndCurrentEdit();
         }
-        private void impose_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void impose_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
             foreach (DataRow dr in MySet.Tables[1].Rows)
@@ -231,7 +230,7 @@ namespace customs.customsmanage
         /// The code "99" makes the matching amount field read-only and grey. Any other code makes
         /// it editable again. The same rule applies to the protect and sundry fee fields.
         /// </summary>
-        private void carryfeesigo_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void carryfeesigo_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
             if (str=="99")
@@ -245,7 +244,7 @@ namespace customs.customsmanage
                 carryfeecur.BackColor = SystemColors.Window;
             }
         }
-        private void protectfeesigo_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void protectfeesigo_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
             if (str=="99")
@@ -259,7 +258,7 @@ namespace customs.customsmanage
                 protectfeecur.BackColor = SystemColors.Window;
             }
         }
-        private void sundryfeesigo_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void sundryfeesigo_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
             if (str=="99")
@@ -317,7 +316,7 @@ namespace customs.customsmanage
                 }
             }
         }
-        private void OverseasConsignorCode_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void OverseasConsignorCode_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             MySet.Tables[0].Rows[0]["overseasconsignorcode"] = e.Row["overseasconsignorcode"];
             MySet.Tables[0].Rows[0]["overseasconsignorname"] = e.Row["overseasconsignorname"];
@@ -347,7 +346,7 @@ namespace customs.customsmanage
                 // The lookup runs only when a goods number is entered.
                 if (goodno.Text != "")
                 {
-                    DataTable tab = Customs.Public.CiqClass.GetCiqNo2(goodno.Text);
+                    DataTable tab = CiqClass.GetCiqNo2(goodno.Text);
                     DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                     using (FrmSelectCiqno Frm = new FrmSelectCiqno(tab, dr))
                     {
@@ -361,7 +360,7 @@ namespace customs.customsmanage
         /// If the list is empty and editable, a row is added first so the chosen code has a row to
         /// go into.
         /// </summary>
-        private void Txtassistbillcode_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void Txtassistbillcode_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             if (AssistbillList.Rows.Count == 0 && Txtassistcodename.ReadOnly == false)
             {
@@ -419,7 +418,7 @@ namespace customs.customsmanage
         /// <summary>
         /// After the terms code is stored in the header, the fee fields are set again by SetZaFee.
         /// </summary>
-        private void bargainon_AfterSelector(object sender, Customs.Public.MyControls.MyComTextBox.AfterSelectorEventArgs e)
+        private void bargainon_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
             MySet.Tables[0].Rows[0]["isincludecode"] = str;

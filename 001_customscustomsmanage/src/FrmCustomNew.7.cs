@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using MyControls;
-using Customs.Public;
 
 
 namespace customs.customsmanage

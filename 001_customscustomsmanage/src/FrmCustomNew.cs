@@ -4,18 +4,11 @@ namespace customs.customsmanage
 {
     using System;
     using System.Windows.Forms;
-    using Customs;
-    using Customs_Application;
-    using customs.Global_Variable;
-    using Customs.CustomsCheck;
-    using Customs.Public;
+    using GlobaVariable;
     using customs.customsmanage;
-    using Customs.customsmanage;
     using System.Drawing.Printing;
     using System.Net.NetworkInformation;
     using System.Web.Security;
-    using FastReport.Export.Pdf;
-    using FastReport;
 
     using System.Web;
     using System.Security;

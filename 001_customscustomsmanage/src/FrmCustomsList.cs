@@ -3,9 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using customs.basedata;
 using System.Diagnostics;
-using VicForm;
 using customs.feemanage;
 
 namespace customs.customsmanage

@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Customs.Public;
 
 
 namespace customs.customsmanage

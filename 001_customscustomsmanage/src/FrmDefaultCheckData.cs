@@ -1,4 +1,3 @@
-using Controls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

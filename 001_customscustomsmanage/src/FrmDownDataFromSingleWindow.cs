@@ -7,8 +7,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
-using Customs;
-using customsQP;
 
 using MyControls;
 using System.Net;

@@ -3,8 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing.Imaging;
-using Customs.Bll;
-using Customs.Public;
+using customs_bll;
 namespace customs.customsmanage
 {
     public partial class FrmEnglisName : FrmBase

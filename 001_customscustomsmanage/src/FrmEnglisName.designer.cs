@@ -3,8 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Customs.Bll;
-using Customs.Public;
+using customs_bll;
 
 namespace customs.customsmanage
 {

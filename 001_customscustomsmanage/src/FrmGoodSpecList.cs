@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using BaseControl;
 using System.Drawing;
-using BaseClass;
 using MyControls;
 
 namespace customs.customsmanage

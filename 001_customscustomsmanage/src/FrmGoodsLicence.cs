@@ -1,13 +1,5 @@
-using Customs;
-using Customs.Public;
-using Customs.Service;
-using Customs_Bll;
-using Customs_Bll.Common;
-using Customs_Bll.JSGenerate;
-using Customs_Bll.ReportBusiness.JSReport;
-using Customs_Bll.ReportOperate.JSSReport;
+using customs_bll;
 using MyControls;
-using FastReport;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,8 +8,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using VicSoft.Log;
-using VicSoft.CustomUI.Forms;
 
 namespace customs.customsmanage
 {

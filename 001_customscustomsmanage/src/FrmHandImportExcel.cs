@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using MyControls;
 using customs_bll;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
-using FastReport;
 
 namespace customs.customsmanage
 {

@@ -3,12 +3,10 @@ using System.Xml;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Server.Public;
 using System.IO;
 using customs_bll;
-using BaseClient;
 using MyControls;
-using Global_Variable;
+using GlobaVariable;
 using System.Globalization;
 
 namespace customs.customsmanage
@@ -18,7 +16,7 @@ namespace customs.customsmanage
     /// declaration files and one reads receipt and import files. The isSend and isRetrieve flags
     /// are their only stop signal, and closing the form is refused while either flag is set.
     /// </summary>
-    public sealed class FrmInCustomsXmlList : BaseClient.FrmBaseList
+    public sealed class FrmInCustomsXmlList : FrmBase
     {
         private FrmMessage FrmMessage;
         private CustomsLogic Logic;

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Customs;
-using Customs.All;
-using Customs_Bll.All;
-using SqlClient;
+using customs_bll;
 
 namespace customs.customsmanage
 {

@@ -2,9 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Global_Variable;
+using GlobaVariable;
 using MyControls;
-using VicForm;
 using customs_bll;
 
 namespace customs.customsmanage

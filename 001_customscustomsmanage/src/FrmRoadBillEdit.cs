@@ -2,16 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Event_Source;
-using Event_UnSource;
-using My_MsgBox;
-using Customs_Sb.Sb_Public;
 using customs_bll;
-using customs.Customsmanage;
 using MyControls;
 using System.Web;
-using mshtml;
-using Spire.Pdf;
 namespace customs.customsmanage
 {
     /// <summary>

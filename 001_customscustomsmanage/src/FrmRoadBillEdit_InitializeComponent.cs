@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Customs.Public;
 using DevComponents.DotNetBar.Controls;
 using MyControls;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BaseClient;
 using customs_bll;
 using MyControls;
 
@@ -13,7 +12,7 @@ namespace customs.customsmanage
     /// <summary>
     ///陆地路单列表
     /// </summary>
-    public sealed class FrmRoadBillList : FrmBaseList
+    public sealed class FrmRoadBillList : FrmBase
     {
         private FrmMessage FrmMessage;
 

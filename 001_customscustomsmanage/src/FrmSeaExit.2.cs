@@ -1,8 +1,6 @@
 #region
 
-using Controls;
-using Customs.Public;
-using Customs_Bll;
+using customs_bll;
 using System;
 using System.Windows.Forms;
 

@@ -6,11 +6,7 @@ namespace customs.customsmanage
   using System.Drawing;
   using System.Runtime.CompilerServices;
   using System.Windows.Forms;
-  using Customs.Public;
   using customs_bll;
-  using DatabaseManage;
-  using FastReport;
-  using FastReport.Utils;
   using GlobaVariable;
   using MyControls;
 

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using System.Web;
-using Customs.Public; 
-using Customs_Bll.DataCommon;
-using Customs_Bll.CustomsManage;
-using Global_Variable;
-using SunnyUI;
-using sys=customs.sysmanage;
+using customs_bll;
+using GlobaVariable;
 
 namespace customs.customsmanage
 {

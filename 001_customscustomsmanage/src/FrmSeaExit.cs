@@ -6,12 +6,8 @@ using MyControls;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using customs_bll;
-using VicForm;
-using Spire.Pdf;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using SunnyUI;
-using Customs.Public;
 using System.Runtime.CompilerServices;
 
 namespace customs.customsmanage

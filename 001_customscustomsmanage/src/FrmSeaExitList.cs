@@ -3,11 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using customs_bll;
-using CustomsBillDll;
-using customs.publicclass;
 using GlobaVariable;
 using MyControls;
-using Sunny.UI;
 
 namespace customs.customsmanage
 {
@@ -482,7 +479,7 @@ namespace customs.customsmanage
                         DataSet ds;
                         ds = Logic.RetrieveRow(arg_Customsid);
                         int li_return;
-                        li_return = customs.publicclass.ExportExcel.DataToExcel(arg_exportid, ds, ls_exportfile);
+                        li_return = ExportExcel.DataToExcel(arg_exportid, ds, ls_exportfile);
                         if (li_return > 0 && BaseOp.Msg("导出成功!要打开查看吗?", 2) == DialogResult.Yes)
                         {
                             System.Diagnostics.Process.Start(ls_exportfile);

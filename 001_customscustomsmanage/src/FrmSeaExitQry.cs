@@ -5,11 +5,9 @@ using System.Windows.Forms;
 
 using System.Data;
 
-using Customs.Bll;
-using Customs.Public;
+using customs_bll;
 
 using mc = MyControls;
-using BaseOp = Customs.Public.BaseFun;
 
 
 namespace customs.customsmanage {

@@ -4,8 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using Globf;
-using Customs.Bll;
+using customs_bll;
 
 namespace customs.customsmanage
 {

@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
-using customs.customs_bll;
+using customs_bll;
 using System.Data;
-using customs.customs_public;
 using System.Drawing;
-using customs.global_property;
-using Spire.Pdf;
 
 namespace customs.customsmanage
 {
-    public partial class FrmWms : customs.global_property.FrmBase
+    public partial class FrmWms : FrmBase
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Insertrow(string arg_type)

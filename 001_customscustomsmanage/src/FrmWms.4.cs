@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VicForm;
 using MyControls;
 using customs_bll;
 using System.Data;

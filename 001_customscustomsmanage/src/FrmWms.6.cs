@@ -1,14 +1,10 @@
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using VicForm;
 using customs;
-using Customs_Bll;
+using customs_bll;
 using System.Data.OleDb;
 
 using System.Web;
-using customs.customspublic;
-using Spire.Pdf;
-using Spire.Pdf.Graphics;
 
 
 

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Customs.Public;
-using Global_Variable;
-using MyFunctions;
-using MyFunctions.CheckFunctions;
+using GlobaVariable;
 using MyControls;
 
 namespace customs.customsmanage

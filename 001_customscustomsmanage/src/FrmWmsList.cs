@@ -8,9 +8,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Diagnostics;
 using MyControls;
-using Global_Variable;
+using GlobaVariable;
 using customs.feemanage;
-using VicForm;
 
 namespace customs.customsmanage
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using MyControls;
 using System.Data;
-using Customs_Bll;
+using customs_bll;
 
 namespace customs.customsmanage
 {

@@ -1,5 +1,3 @@
-using OpenPop;
-using OpenPop.Pop3;
 using System;
 using customs.setsystem;
 using System.Data;

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using customs_d.Declaration;
-using Global;
 
 namespace customs.setsystem
 {

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using Tab = GlobaVariable.GlobaInterface.TableColumn;
 using System.Data;
 using MyControls;
-using BaseData;
 using System.IO;
 using Microsoft.Win32;
-using customs.declare_import;
 
 namespace customs.setsystem
 {

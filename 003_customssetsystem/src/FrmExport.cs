@@ -4,8 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using MyControls;
 using customs_bll;
-using Global_Variable;
-using ICSharpCode.SharpZipLib.Zip;
+using GlobaVariable;
 
 namespace customs.setsystem
 {

@@ -1,5 +1,4 @@
 using customs_bll;
-using Global;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,7 +10,7 @@ using MyControls;
 
 namespace customs.setsystem
 {
-    public class FrmExportList : BaseClient.FrmBaseList
+    public class FrmExportList : FrmBase
     {
         //定义对象 并初始化  
         private FrmMessage FrmMessage = null;

@@ -5,26 +5,9 @@ using System.Windows.Forms.VisualStyles;
 
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
-using Customs_Bll.v3.myCustom.stockManage;
-using Customs_Bll;
-using customs.sbStockOutManage;
-using Customs_Bll.v3.myCustom.sbBaseInfo;
-using Customs_Bll.v3.myCustom.sbap;
-using Customs_Bll.v3.myCustom.SbDeclare;
-using Customs_Bll.v3.Customs_Bll.v3.myCustom.sbStockOutManage;
+using customs_bll;
 
-using Customs_Bll.v3.myCustom.oracleProcedureCan;
-using Customs_Bll.v3.myCustom.sbaccounting;
-using Customs_Bll.v3.myCustom.assethandlewatch;
-using Customs_Bll.v3.myCustom.webService.wshandle;
 
-using OpenPop.Pop3;
-using OpenPop.Mime;
-using ICSharpCode.SharpZipLib.GZip;
-using ICSharpCode.SharpZipLib.Tar;
-using ICSharpCode.SharpZipLib.Zip;
-using Customs_Bll.v3.sbBaseInfo;
-using Customs.Public;
 
 namespace customs.setsystem
 {

@@ -2,14 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-using Bll.UseTable;
-using SQLDBUtils;
-using SqlDbUtils;
-using ProgressBarTools;
-using customs.TBasedata;
-using customs.Public;
-using dlens;
-using VicForm;
 
 namespace customs.setsystem
 {

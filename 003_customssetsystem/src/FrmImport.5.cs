@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Customs_Bll;
-using Customs;
+using customs_bll;
 using System.Data.OleDb;
-using Global_Variable;
-using Customs.Public;
+using GlobaVariable;
 using System.Runtime.CompilerServices;
 namespace customs.setsystem
 {

@@ -1,16 +1,5 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Customs;
-using VicComponents;
-using VicDBIP;
-using VicForm;
-using VicControls;
-using VicFunctions;
-using VicDB;
-using OpenPop.Mime;
-using OpenPop.Pop3;
-using ICSharpCode.SharpZipLib.Zip;
-using OpenPop;
 
 namespace customs.setsystem
 {

@@ -4,18 +4,12 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Customs.Public;
-using SunnyUI;
 using MyControls;
 
-using ICSharpCode.SharpZipLib;
 
-using Excel;
 using customs;
 using customs_bll;
-using customs_dal.Models;
 
-using OpenPop.Pop3;
 #endregion
 
 namespace customs.setsystem

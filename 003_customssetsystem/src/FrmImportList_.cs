@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
-using Customs_Bll;
+using customs_bll;
 using System.Data;
 using MyControls;
-using Global_Variable;
+using GlobaVariable;
 
 namespace customs.setsystem
 {
-	public partial class FrmImportList : BaseClient.FrmBaseList
+	public partial class FrmImportList : FrmBase
 	{
 		private FrmMessage FrmMessage;
 		public DataTable Mytable;

@@ -1,13 +1,11 @@
 using System.Windows.Forms;
-using customs.customs_public;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Drawing.Printing; //添加打印类命名空间
-using Global_Variable;
+using GlobaVariable;
 using customs_bll;
 
 namespace customs.setsystem
 {
-    public partial class FrmExport :customs.customs_public.FrmBase
+    public partial class FrmExport :FrmBase
     {
         /// <summary>
         /// 选择报关企业时转到相应的组织机构代码

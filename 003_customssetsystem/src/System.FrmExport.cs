@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Customs.Bll;
-using Global;
-using SunnyUI;
+using customs_bll;
 
 namespace customs.setsystem
 {

@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Data;
 
 namespace GlobaVariable
 {
@@ -10,5 +11,7 @@ namespace GlobaVariable
 		public static string Username = ConfigurationManager.AppSettings["Username"];
 		public static string Userid = ConfigurationManager.AppSettings["Userid"];
 		public static string Orgid = ConfigurationManager.AppSettings["Orgid"];
+		/// <summary>The code table: codetype, code, name (BaseOp.CodeView filters it).</summary>
+		public static DataTable SysCodeTable = customs.BaseOp.GetDt("select * from codecollect");
 	}
 }

@@ -1,0 +1,8 @@
+namespace StringProtection
+{
+	/// <summary>A view onto the hidden-string accessor fSxStKlmqHyEdGRUYu.m4bpguG5abU260W8Ln.</summary>
+	public static class StringDecryptor
+	{
+		public static string Decrypt(int id) { return fSxStKlmqHyEdGRUYu.m4bpguG5abU260W8Ln.iAGT7PZUW(id); }
+	}
+}
