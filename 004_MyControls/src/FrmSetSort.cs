@@ -105,6 +105,7 @@ namespace MyControls
             {
                 // Only checked rows count, taken in Order so the first one is the primary sort
                 // key.
+                BindingContext[Mytable].EndCurrentEdit();
                 DataRow[] rows = Mytable.Select("IsSel=1","Order"); //只获取被选定的数据
                 if (rows.Length == 0)
                 {
