@@ -22,10 +22,10 @@ namespace customs.customsmanage
 		#region 成员事件
       	private void consigno_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
 		{
-			string consigno = e.Row["CONSIGNNO"].ToString();
+			string consigno = e.Row["consigno"].ToString();
 			// Writes the picked number into the form's first record before loading, so the record
 			// holds it; needs at least one table with one row.
-			MySet.Tables[0].Rows[0]["CONSIGNNO"] = consigno;
+			MySet.Tables[0].Rows[0]["consigno"] = consigno;
 			this.Logic.GetCustomData(consigno, this.MySet);
 		}
 		#endregion 

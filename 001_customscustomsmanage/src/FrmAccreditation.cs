@@ -139,58 +139,58 @@ namespace customs.customsmanage
             // cleared first. Binding the same property twice on one control throws an
             // ArgumentException.
             customstype.DataBindings.Clear();
-            customstype.DataBindings.Add(new Binding("myText", MySet.Tables[0], "customstype", false));
+            customstype.DataBindings.Add(new Binding("Text", MySet.Tables[0], "customstype", false));
 
             client_name.DataBindings.Clear();
-            client_name.DataBindings.Add(new Binding("myText", MySet.Tables[0], "client_name", false));
+            client_name.DataBindings.Add(new Binding("Text", MySet.Tables[0], "client_name", false));
 
             remarks.DataBindings.Clear();
-            remarks.DataBindings.Add(new Binding("myText", MySet.Tables[0], "remarks", false));
+            remarks.DataBindings.Add(new Binding("Text", MySet.Tables[0], "remarks", false));
 
             currency.DataBindings.Clear();
-            currency.DataBindings.Add(new Binding("myText", MySet.Tables[0], "currency", false));
+            currency.DataBindings.Add(new Binding("Text", MySet.Tables[0], "currency", false));
 
             tradeunit.DataBindings.Clear();
-            tradeunit.DataBindings.Add(new Binding("myText", MySet.Tables[0], "tradeunit", false));
+            tradeunit.DataBindings.Add(new Binding("Text", MySet.Tables[0], "tradeunit", false));
 
             carryno.DataBindings.Clear();
-            carryno.DataBindings.Add(new Binding("myText", MySet.Tables[0], "carryno", false));
+            carryno.DataBindings.Add(new Binding("Text", MySet.Tables[0], "carryno", false));
 
             trademethod.DataBindings.Clear();
-            trademethod.DataBindings.Add(new Binding("myText", MySet.Tables[0], "trademethod", false));
+            trademethod.DataBindings.Add(new Binding("Text", MySet.Tables[0], "trademethod", false));
 
             declarationdate.DataBindings.Clear();
-            declarationdate.DataBindings.Add(new Binding("myText", MySet.Tables[0], "declarationdate", false));
+            declarationdate.DataBindings.Add(new Binding("Text", MySet.Tables[0], "declarationdate", false));
 
             exportdate.DataBindings.Clear();
-            exportdate.DataBindings.Add(new Binding("myText", MySet.Tables[0], "exportdate", false));
+            exportdate.DataBindings.Add(new Binding("Text", MySet.Tables[0], "exportdate", false));
 
             customsno.DataBindings.Clear();
-            customsno.DataBindings.Add(new Binding("myText", MySet.Tables[0], "customsno", false));
+            customsno.DataBindings.Add(new Binding("Text", MySet.Tables[0], "customsno", false));
 
             consigno.DataBindings.Clear();
-            consigno.DataBindings.Add(new Binding("myText", MySet.Tables[0], "consigno", false));
+            consigno.DataBindings.Add(new Binding("Text", MySet.Tables[0], "consigno", false));
 
             contractno.DataBindings.Clear();
-            contractno.DataBindings.Add(new Binding("myText", MySet.Tables[0], "contractno", false));
+            contractno.DataBindings.Add(new Binding("Text", MySet.Tables[0], "contractno", false));
 
             conveyance.DataBindings.Clear();
-            conveyance.DataBindings.Add(new Binding("myText", MySet.Tables[0], "conveyance", false));
+            conveyance.DataBindings.Add(new Binding("Text", MySet.Tables[0], "conveyance", false));
 
             invoNo.DataBindings.Clear();
-            invoNo.DataBindings.Add(new Binding("myText", MySet.Tables[0], "InvoNo", false));
+            invoNo.DataBindings.Add(new Binding("Text", MySet.Tables[0], "InvoNo", false));
 
             CompleteSata.DataBindings.Clear();
-            CompleteSata.DataBindings.Add(new Binding("myText", MySet.Tables[0], "CompleteSata", false));
+            CompleteSata.DataBindings.Add(new Binding("Text", MySet.Tables[0], "CompleteSata", false));
 
             Vailedate.DataBindings.Clear();
-            Vailedate.DataBindings.Add(new Binding("myText", MySet.Tables[0], "Vailedate", false));
+            Vailedate.DataBindings.Add(new Binding("Text", MySet.Tables[0], "Vailedate", false));
 
             procer.DataBindings.Clear();
-            procer.DataBindings.Add(new Binding("myText", MySet.Tables[0], "procer", false));
+            procer.DataBindings.Add(new Binding("Text", MySet.Tables[0], "procer", false));
 
             voyageur.DataBindings.Clear();
-            voyageur.DataBindings.Add(new Binding("myText", MySet.Tables[0], "voyageur", false));
+            voyageur.DataBindings.Add(new Binding("Text", MySet.Tables[0], "voyageur", false));
             #endregion 主表绑定
 
             // The binding manager is looked up by table instance. Because MySet is rebuilt on
@@ -200,42 +200,42 @@ namespace customs.customsmanage
 
             #region 明细表绑定
             Txtsortno.DataBindings.Clear();
-            Txtsortno.DataBindings.Add(new Binding("myText", MySet.Tables[1], "sortno", false));
+            Txtsortno.DataBindings.Add(new Binding("Text", MySet.Tables[1], "sortno", false));
 
             qty.DataBindings.Clear();
             // With formatting on, an emptied box writes DBNull back to the row, and the value is
             // shown with two decimals, for example 12.5 as "12.50". OnPropertyChanged pushes each
             // keystroke to the row at once.
-            qty.DataBindings.Add(new Binding("myText", MySet.Tables[1], "qty", true, DataSourceUpdateMode.OnPropertyChanged, System.DBNull.Value, "0.00"));
+            qty.DataBindings.Add(new Binding("Text", MySet.Tables[1], "qty", true, DataSourceUpdateMode.OnPropertyChanged, System.DBNull.Value, "0.00"));
 
             prc.DataBindings.Clear();
             // Price keeps four decimals, so 3.2 is shown as "3.2000".
-            prc.DataBindings.Add(new Binding("myText", MySet.Tables[1], "prc", true, DataSourceUpdateMode.OnPropertyChanged, System.DBNull.Value, "0.0000"));
+            prc.DataBindings.Add(new Binding("Text", MySet.Tables[1], "prc", true, DataSourceUpdateMode.OnPropertyChanged, System.DBNull.Value, "0.0000"));
 
             amt.DataBindings.Clear();
             // Amount uses the same two-decimal rule as quantity.
-            amt.DataBindings.Add(new Binding("myText", MySet.Tables[1], "amt", true, DataSourceUpdateMode.OnPropertyChanged, System.DBNull.Value, "0.00"));
+            amt.DataBindings.Add(new Binding("Text", MySet.Tables[1], "amt", true, DataSourceUpdateMode.OnPropertyChanged, System.DBNull.Value, "0.00"));
 
             goodno.DataBindings.Clear();
-            goodno.DataBindings.Add(new Binding("myText", MySet.Tables[1], "goodno", false));
+            goodno.DataBindings.Add(new Binding("Text", MySet.Tables[1], "goodno", false));
 
             goodname.DataBindings.Clear();
-            goodname.DataBindings.Add(new Binding("myText", MySet.Tables[1], "goodname", false));
+            goodname.DataBindings.Add(new Binding("Text", MySet.Tables[1], "goodname", false));
 
             spec.DataBindings.Clear();
-            spec.DataBindings.Add(new Binding("myText", MySet.Tables[1], "spec", false));
+            spec.DataBindings.Add(new Binding("Text", MySet.Tables[1], "spec", false));
 
             unit.DataBindings.Clear();
-            unit.DataBindings.Add(new Binding("myText", MySet.Tables[1], "unit", false));
+            unit.DataBindings.Add(new Binding("Text", MySet.Tables[1], "unit", false));
 
             country.DataBindings.Clear();
-            country.DataBindings.Add(new Binding("myText", MySet.Tables[1], "country", false));
+            country.DataBindings.Add(new Binding("Text", MySet.Tables[1], "country", false));
 
             currency.DataBindings.Clear();
-            currency.DataBindings.Add(new Binding("myText", MySet.Tables[1], "currency", false));
+            currency.DataBindings.Add(new Binding("Text", MySet.Tables[1], "currency", false));
 
             remark.DataBindings.Clear();
-            remark.DataBindings.Add(new Binding("myText", MySet.Tables[1], "remark", false));
+            remark.DataBindings.Add(new Binding("Text", MySet.Tables[1], "remark", false));
             #endregion 明细表绑定
 
             // This is taken last, after the line fields are bound, so it manages the same

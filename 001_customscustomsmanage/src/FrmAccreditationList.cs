@@ -280,7 +280,7 @@ namespace customs.customsmanage
         }
         private void FrmAccreditationList_FormClosing(object sender, FormClosingEventArgs e)
         {
-            BaseOp.Removetab.Invoke(this.Name);
+            BaseOp.Removetab(this.Name);
         }
         private void Btn_Out_Click(object sender, EventArgs e)
         {

@@ -595,7 +595,7 @@ namespace customs.customsmanage
 
         private void Btn_DelPd_Click(object sender, System.EventArgs e)
         {
-            if (BaseOp.Msg("确信删除当前记录吗？", MessageBoxButtons.AbortRetryIgnore) == DialogResult.Yes)
+            if (BaseOp.Msg("确信删除当前记录吗？", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 DelCustomsdetail();
             }

@@ -144,89 +144,89 @@ namespace customs.customsmanage {
     #region 绑定字段
     void DataBings() {
       amount.DataBindings.Clear();
-      amount.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "amt", false));
+      amount.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "amt", false));
 
       client_name.DataBindings.Clear();
-      client_name.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "client_name", false));
+      client_name.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "client_name", false));
 
       remarks.DataBindings.Clear();
-      remarks.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "remarks", false));
+      remarks.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "remarks", false));
 
       currency.DataBindings.Clear();
-      currency.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "currency", false));
+      currency.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "currency", false));
 
       tradeunit.DataBindings.Clear();
-      tradeunit.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "tradeunit", false));
+      tradeunit.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "tradeunit", false));
 
       packages.DataBindings.Clear();
-      packages.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "packages", false));
+      packages.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "packages", false));
 
       trademethod.DataBindings.Clear();
-      trademethod.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "trademethod", false));
+      trademethod.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "trademethod", false));
 
       declarationdate.DataBindings.Clear();
-      declarationdate.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "declarationdate", false));
+      declarationdate.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "declarationdate", false));
 
       exportdate.DataBindings.Clear();
-      exportdate.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "exportdate", false));
+      exportdate.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "exportdate", false));
 
       customsno.DataBindings.Clear();
-      customsno.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "customsno", false));
+      customsno.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "customsno", false));
 
       grossweight.DataBindings.Clear();
-      grossweight.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "grossweight", false));
+      grossweight.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "grossweight", false));
 
       carryfee.DataBindings.Clear();//19-08-18 保费
-      carryfee.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "carryfee", false));
+      carryfee.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "carryfee", false));
 
       consigno.DataBindings.Clear();
-      consigno.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "consigno", false));
+      consigno.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "consigno", false));
 
       tradeunitTel.DataBindings.Clear();
-      tradeunitTel.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "tradeunitTel", false));
+      tradeunitTel.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "tradeunitTel", false));
 
       mianprc.DataBindings.Clear();
-      mianprc.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[0], "mianprc", false));
+      mianprc.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[0], "mianprc", false));
       //取得主表绑定值
       CustomsBinding = this.BindingContext[MySet.Tables[0]];
 
       //绑定值
       Txtsortno.DataBindings.Clear();
-      Txtsortno.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "sortno", false));
+      Txtsortno.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "sortno", false));
 
       qty.DataBindings.Clear();
       // Binding with formatting enabled shows qty as "n6" (1.5 becomes "1.500000"). An empty value
       // is written back as DBNull. OnPropertyChanged pushes each change into the row at once
       // instead of on leaving the field.
-      qty.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "qty", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, DBNull.Value, "n6"));
+      qty.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "qty", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, DBNull.Value, "n6"));
 
       prc.DataBindings.Clear();
       // The price is shown with seven decimals ("n7"), one more than qty and amt.
-      prc.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "prc", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, DBNull.Value, "n7"));
+      prc.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "prc", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, DBNull.Value, "n7"));
 
       amt.DataBindings.Clear();
-      amt.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "amt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, DBNull.Value, "n6"));
+      amt.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "amt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, DBNull.Value, "n6"));
 
       goodno.DataBindings.Clear();
-      goodno.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "goodno", false));
+      goodno.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "goodno", false));
 
       goodname.DataBindings.Clear();
-      goodname.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "goodname", false));
+      goodname.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "goodname", false));
 
       spec.DataBindings.Clear();
-      spec.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "spec", false));
+      spec.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "spec", false));
 
       unit.DataBindings.Clear();
-      unit.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "unit", false));
+      unit.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "unit", false));
 
       country.DataBindings.Clear();
-      country.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "country", false));
+      country.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "country", false));
 
       currency.DataBindings.Clear();
-      currency.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "currency", false));
+      currency.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "currency", false));
 
       remark.DataBindings.Clear();
-      remark.DataBindings.Add(new System.Windows.Forms.Binding("Tag", MySet.Tables[1], "remark", false));
+      remark.DataBindings.Add(new System.Windows.Forms.Binding("Text", MySet.Tables[1], "remark", false));
 
       // This binding manager keeps the goods-line fields on the row selected in MainList, since
       // both share this form's BindingContext for Tables[1].
@@ -436,8 +436,8 @@ namespace customs.customsmanage {
     private void Combox_Leav(object sender, EventArgs e) {
       TextBox tbxQuery = sender as TextBox;
       if (!tbxQuery.ReadOnly) {
-        // A Tag set by binding marks a value that is already stored, and it gets the pale yellow.
-        // An empty Tag returns the field to the window colour.
+        // A box with a Tag (a required field) gets the pale yellow; one without returns to the
+        // window colour.
         if (tbxQuery.Tag != null) {//19-08-18 体现已经是存储的属性
           tbxQuery.BackColor = Color.FromArgb(250, 255, 189);
         } else {

@@ -1015,7 +1015,7 @@ namespace customs.customsmanage
 		{
 			dgvlist.DataSource=Mytable;
             // Shows totals of the sumcount and amount columns for the loaded rows.
-            BaseOp.ShowSum(dgvlist, "xsl2/@kcd:sum(sumcount);xsl2/@kcd:sum(amount);", 1);
+            BaseOp.ShowSum(dgvlist, "sumcount,amount", 1);
 			if(frmmessage!=null)frmmessage.Close();
 			dgvlist.Focus();
 		}
@@ -1279,7 +1279,7 @@ namespace customs.customsmanage
 		private void Btn_NotRead_Click(object sender, EventArgs e)
 		{
 			//正常权限
-			string ls_wherestr="xsl2/declarationdate>getdate()-60 order by customsid desc";
+			string ls_wherestr="declarationdate>getdate()-60 order by customsid desc";
 			BeginWork(ls_wherestr);
 		}
 

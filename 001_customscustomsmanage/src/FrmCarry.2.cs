@@ -84,7 +84,7 @@ namespace customs.customsmanage {
             this.OverseasConsignorEname.SetColName = "code";
             this.OverseasConsignorEname.IsExists = false;
             this.OverseasConsignorEname.PopAutosize = false;
-            this.OverseasConsignorEname.Dt = this.BaseOp.SelectExCs();
+            this.OverseasConsignorEname.Dt = BaseOp.SelectExCs();
 
             this.truckcol.DisplayField = "name";
             this.truckcol.SetFilterCol = "fullname";
@@ -545,7 +545,7 @@ namespace customs.customsmanage {
                 BtnEnbled(true);
                 // The list that opened this form gets the saved header row, matched by ID.
                 if (TableList != null) {
-                    this.BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "ID");
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "ID");
                 }
                 DataChanged = false;
             } else {

@@ -17,12 +17,6 @@ namespace customs.customsmanage
         private BindingManagerBase CustomsBinding;
         private BindingManagerBase CustomsDetailBinding;
 
-        /// <summary>
-        /// Signature for a callback that receives a table when the record is saved under a new
-        /// copy.
-        /// </summary>
-        public delegate void DeleSaveas(DataTable dt);
-
         public DeleSaveas MyDeleSaveas;
 
         /// <summary>

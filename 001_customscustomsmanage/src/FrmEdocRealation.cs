@@ -84,7 +84,7 @@ namespace customs.customsmanage
                     return;
                 }
             }
-            DataRow dr = BaseOp.AddRow(MainList, Mytable, "Table_Name", "Where_Public");
+            DataRow dr = BaseOp.AddRow(MainList, Mytable, "EdocRelationDetail", "EdocID");
             dr["Customsid"] = Customsid;
             dr["EdocCode"] = "000";
             dr["StockCustomsid"] = CurRow["StockCustomsid"];
@@ -98,7 +98,7 @@ namespace customs.customsmanage
         /// </summary>
         private DataRow InserRow()
         {
-            DataRow dr = BaseOp.AddRow(MainList, Mytable, "Table_Name", "Where_Public");
+            DataRow dr = BaseOp.AddRow(MainList, Mytable, "EdocRelationDetail", "EdocID");
             dr["Customsid"] = Customsid;
             dr["EdocCode"] = "000";
             dr["StockCustomsid"] = CurRow["StockCustomsid"];
@@ -130,7 +130,7 @@ namespace customs.customsmanage
             }
             // Commits pending edits from the bound text boxes before SaveRow reads the table.
             this.CustomsBinding.EndCurrentEdit();
-            int int_exec = BaseOp.SaveRow(Mytable, "Table_Name", "Where_Public");
+            int int_exec = BaseOp.SaveRow(Mytable, "EdocRelationDetail", "Where_Public");
             // A negative result from SaveRow means failure; OpenSaved is reached only on success.
             if (int_exec < 0)
             {
@@ -396,7 +396,7 @@ namespace customs.customsmanage
             this.CustomsBinding.EndCurrentEdit();
             // The -1 set in the catch is replaced by the SaveRow result, so the return value
             // reflects the save, not the generation.
-            int_exec = BaseOp.SaveRow(Mytable, "Table_Name", "Where_Public");
+            int_exec = BaseOp.SaveRow(Mytable, "EdocRelationDetail", "Where_Public");
             return int_exec;
         }
 

@@ -111,7 +111,7 @@ namespace customs.feemanage
             }
 
             customs_bll.CallService cbll = new CallService();
-            string ls_sql = "insert into m_alex_mtadj(assignkub,stmk,cs,others_type,begin_date, end_date) values "
+            string ls_sql = "insert into m_alex_mtadj(assignkub,stmk,cs,others_type,others_name,begin_date, end_date) values "
                 + "({0},'{1}','{2}','{3}','{4}','{5}','{6}');";
             // The amount goes in unquoted, so it is formatted with the invariant culture to always
             // use '.' as the decimal point.

@@ -212,9 +212,8 @@ namespace customs.feemanage
         {
             //原有的银行账号被修改，需要更新相关记录中的银行账号
             StringBuilder sb = new StringBuilder();
-            sb.Append(" UPDATE acctshare SET  accountno IN ");
-            sb.Append(" (SELECT accountno FROM acctbank WHERE id = '{1}' ) ");
-            sb.Append(" WHERE accountno IN (SELECT id FROM acctbank WHERE id = '{1}' )  ");
+            sb.Append(" UPDATE acctshare SET  accountno = '{0}' ");
+            sb.Append(" WHERE accountno = '{1}'  ");
 
             string sql = sb.ToString();
             sql = string.Format(sql, EscapeSql(Newdate), EscapeSql(OldData));

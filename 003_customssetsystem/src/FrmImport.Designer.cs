@@ -4,17 +4,14 @@ namespace customs.setsystem
     {
         #region WinForm Designer generated code
 
-        private System.Windows.Forms.DataGridViewTextBoxColumn stype;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn isimp;
-        private System.Windows.Forms.DataGridViewTextBoxColumn tableID;
-        private System.Windows.Forms.DataGridViewComboBoxColumn Excelcol;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Excelrow;
-        private MyControls.DataGridViewDataWindowColumn defValue;
-        private System.Windows.Forms.DataGridViewTextBoxColumn codetype;
-        private System.Windows.Forms.DataGridViewTextBoxColumn isdel;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ImportDetailID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ImportID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FInName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FContName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FValName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FValBefor;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FValAfter;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FImpType;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Flag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Code;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
@@ -59,6 +56,14 @@ namespace customs.setsystem
             this.isdel = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ImportDetailID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ImportID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FInName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FContName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FValName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FValBefor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FValAfter = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FImpType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Flag = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Code = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Btn_ReadCol = new MyControls.MyButton();
             this.Btn_Save = new MyControls.MyButton();
             this.Btn_SaveAs = new MyControls.MyButton();
@@ -304,7 +309,15 @@ namespace customs.setsystem
             this.codetype,
             this.isdel,
             this.ImportDetailID,
-            this.ImportID});
+            this.ImportID,
+            this.FInName,
+            this.FContName,
+            this.FValName,
+            this.FValBefor,
+            this.FValAfter,
+            this.FImpType,
+            this.Flag,
+            this.Code});
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -469,6 +482,56 @@ namespace customs.setsystem
             this.ImportID.HeaderText = "ImportID";
             this.ImportID.Name = "ImportID";
             this.ImportID.Visible = false;
+            // 
+            // FInName
+            // 
+            this.FInName.DataPropertyName = "FInName";
+            this.FInName.HeaderText = "导入栏目";
+            this.FInName.Name = "FInName";
+            // 
+            // FContName
+            // 
+            this.FContName.DataPropertyName = "FContName";
+            this.FContName.HeaderText = "固定值";
+            this.FContName.Name = "FContName";
+            // 
+            // FValName
+            // 
+            this.FValName.DataPropertyName = "FValName";
+            this.FValName.HeaderText = "映射字段";
+            this.FValName.Name = "FValName";
+            // 
+            // FValBefor
+            // 
+            this.FValBefor.DataPropertyName = "FValBefor";
+            this.FValBefor.HeaderText = "映射码值前";
+            this.FValBefor.Name = "FValBefor";
+            // 
+            // FValAfter
+            // 
+            this.FValAfter.DataPropertyName = "FValAfter";
+            this.FValAfter.HeaderText = "映射码值后";
+            this.FValAfter.Name = "FValAfter";
+            // 
+            // FImpType
+            // 
+            this.FImpType.DataPropertyName = "FImpType";
+            this.FImpType.HeaderText = "类型";
+            this.FImpType.Name = "FImpType";
+            // 
+            // Flag
+            // 
+            this.Flag.DataPropertyName = "Flag";
+            this.Flag.FalseValue = "0";
+            this.Flag.TrueValue = "1";
+            this.Flag.HeaderText = "选择";
+            this.Flag.Name = "Flag";
+            // 
+            // Code
+            // 
+            this.Code.DataPropertyName = "Code";
+            this.Code.HeaderText = "代码";
+            this.Code.Name = "Code";
             // 
             // Btn_ReadCol
             // 

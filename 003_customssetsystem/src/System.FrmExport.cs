@@ -8,6 +8,14 @@ namespace customs.setsystem
 {
     public partial class FrmExport : FrmBase
     {
+        private System.Windows.Forms.DataGridViewCheckBoxColumn R_Checked;
+        private System.Windows.Forms.DataGridViewTextBoxColumn R_HeadOrBody;
+        private System.Windows.Forms.DataGridViewTextBoxColumn R_Code;
+        private System.Windows.Forms.DataGridViewTextBoxColumn R_Andpont;
+        private System.Windows.Forms.DataGridViewTextBoxColumn R_AndType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn R_Offset;
+        private System.Windows.Forms.DataGridViewTextBoxColumn R_Length;
+
         /// <summary>
         /// Grid columns bind by DataPropertyName; enable flag stores strings "1"/"0", not booleans.
         /// </summary>
@@ -46,6 +54,13 @@ namespace customs.setsystem
             this.isdel = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ExportDetailID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ExportID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.R_Checked = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.R_HeadOrBody = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.R_Code = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.R_Andpont = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.R_AndType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.R_Offset = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.R_Length = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Btn_ReadCol = new MyControls.MyButton();
             this.Btn_Save = new MyControls.MyButton();
             this.Btn_SaveAs = new MyControls.MyButton();
@@ -211,7 +226,14 @@ namespace customs.setsystem
             this.codetype,
             this.isdel,
             this.ExportDetailID,
-            this.ExportID});
+            this.ExportID,
+            this.R_Checked,
+            this.R_HeadOrBody,
+            this.R_Code,
+            this.R_Andpont,
+            this.R_AndType,
+            this.R_Offset,
+            this.R_Length});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -375,6 +397,50 @@ namespace customs.setsystem
             this.ExportID.HeaderText = "ExportID";
             this.ExportID.Name = "ExportID";
             this.ExportID.Visible = false;
+            // 
+            // R_Checked
+            // 
+            this.R_Checked.DataPropertyName = "R_Checked";
+            this.R_Checked.FalseValue = "0";
+            this.R_Checked.TrueValue = "1";
+            this.R_Checked.HeaderText = "选择";
+            this.R_Checked.Name = "R_Checked";
+            // 
+            // R_HeadOrBody
+            // 
+            this.R_HeadOrBody.DataPropertyName = "R_HeadOrBody";
+            this.R_HeadOrBody.HeaderText = "表头/表体";
+            this.R_HeadOrBody.Name = "R_HeadOrBody";
+            // 
+            // R_Code
+            // 
+            this.R_Code.DataPropertyName = "R_Code";
+            this.R_Code.HeaderText = "代码类型";
+            this.R_Code.Name = "R_Code";
+            // 
+            // R_Andpont
+            // 
+            this.R_Andpont.DataPropertyName = "R_Andpont";
+            this.R_Andpont.HeaderText = "定位点";
+            this.R_Andpont.Name = "R_Andpont";
+            // 
+            // R_AndType
+            // 
+            this.R_AndType.DataPropertyName = "R_AndType";
+            this.R_AndType.HeaderText = "定位位置";
+            this.R_AndType.Name = "R_AndType";
+            // 
+            // R_Offset
+            // 
+            this.R_Offset.DataPropertyName = "R_Offset";
+            this.R_Offset.HeaderText = "偏移量";
+            this.R_Offset.Name = "R_Offset";
+            // 
+            // R_Length
+            // 
+            this.R_Length.DataPropertyName = "R_Length";
+            this.R_Length.HeaderText = "截取长度";
+            this.R_Length.Name = "R_Length";
             // 
             // Btn_ReadCol
             // 

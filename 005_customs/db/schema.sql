@@ -4,4 +4,125 @@
 -- (GlobaVariable.Var.SysCodeTable, BaseOp.CodeView).
 create table tableid (tablename varchar(100) primary key, id bigint not null);
 create table sys_log (id bigint auto_increment primary key, username varchar(50), logtime datetime, content varchar(1000));
-create table codecollect (codetype varchar(100) not null, code varchar(50) not null, name varchar(200), primary key (codetype, code));
+-- code first: a selector that names no column writes the first one.
+create table codecollect (code varchar(50) not null, name varchar(200), codetype varchar(100) not null, primary key (codetype, code));
+
+-- Fees: FrmAamT (m_alex_mtadj; fee items GlobaVariable.Var.Feetable; 监管点 from BaseOp.SelectCs) and
+-- FrmBankEdit 编辑开户行 (acctbank, acctshare; currencies GlobaVariable.Var.Curtable).
+create table feecode (code varchar(50) primary key, feename varchar(100));
+create table currency (Currency varchar(10) primary key, name varchar(50));
+create table customer (id bigint auto_increment primary key, cs varchar(200), current_value varchar(100),
+  ClientCode varchar(50), ClientName varchar(200), CustomsCode varchar(50), ServiceContract varchar(100), ClientScc varchar(50), ClientAddress varchar(200), ContrTel varchar(50), Contrman varchar(50));
+create table m_alex_mtadj (assignkub decimal(18,2), stmk varchar(100), cs decimal(18,2), others_type varchar(10), others_name varchar(100), begin_date date, end_date date, spjymk varchar(100));
+create table acctbank (id bigint primary key, Kai_name varchar(200), bank varchar(200), Accountno varchar(50), Currency varchar(10), IniAmt decimal(18,2), createby varchar(50), createdate varchar(20), modifyby varchar(50));
+create table acctshare (id bigint auto_increment primary key, accountno varchar(50));
+
+-- Queries, defaults: FrmDefaultCheckData 默认参数设置 (H2k_Customs_BaseData, one row per 类型编号对照).
+create table H2k_Customs_BaseData (ID bigint primary key, BondinvtnoType varchar(100), BondinvttypeCd varchar(50), BuyerCode varchar(50), DclcusTypeCd varchar(50), CiqOrgCode varchar(50), DestinationCountry varchar(50), TradeCode varchar(50), DclcusFlag varchar(50), GenDecFlag varchar(50), SuperviseCode varchar(50), DecType varchar(50), Port varchar(50), Agent varchar(50), Consignee varchar(200), AgentCodeScc varchar(18), ConsigneeNo varchar(10), CiqCode varchar(10));
+
+-- Declarations: FrmCustomsList 报关单作业列表 (FrmCustomQry2) and the declaration editor FrmCustomNew. CustomsLogic loads
+-- them as one DataSet: 报关 (customs), 报关子表 (customs_detail), 集装箱 (customs_truck), 随附单证 (customs_bill),
+-- 企业资质 (customs_coplimit), 许可证 (customs_goodslimit), 电子关税确认表 (customs_ecorelation), 报关编码关系表
+-- (customs_codebill), 许可证VIN (customs_goodslimitvin); the lines hang on their declaration by declare_id.
+create table customs (customsid bigint primary key, numerical_no varchar(50), client_no varchar(50), client_code varchar(50), client_name text, customstypeid varchar(50), customstype varchar(50), customsno varchar(50), isAuditing varchar(10) default 'N', isRead varchar(10), isdeclare varchar(10), deleted varchar(1) default 'N',
+  importexportflag varchar(10), effective_date text, declarationdate varchar(20), exportdate text, subscribedate text, desp_date text,
+  ownercode_scc text, tradecoscc text, agentcodescc text, agentcode_scc text, truckcount decimal(18,4), packages decimal(18,4), grossweight decimal(18,4), netweight decimal(18,4),
+  carryfee decimal(18,4), carryfeecur text, carryfeesigo text, protectfee decimal(18,4), protectfeecur text, protectfeesigo text, sundryfee decimal(18,4), sundryfeecur text, sundryfeesigo text,
+  tradecountry text, glbgd text, glba text, jgch text, hcdm text, tybm text, ylrno text, voy text, remarks text, contractno text, licenseno text,
+  packtype text, currency text, carrybillno text, arrive text, conveyance text, conveyancetype text, consignee_no text, consignee text, tradeunit_no text, tradeunit text,
+  consigner_no text, consigner text, assistbill text, consigno varchar(50), kind text, bargainon text, trademethod text, filingno text, port text, ladeport text, custype text,
+  comp_weigh text, carryno text, overseas_consignor_code text, overseas_consignor_ename text, overseasconsignorcode text, overseasconsignorname text, goodsplace text, enty_port_code text, desp_port_code text,
+  markno text, trade_ciq_code text, owner_ciq_code text, decl_ciq_code text, org_code text, ent_qualif_no text, ent_qualif_type_code text, vsa_org_code text, bl_no text, purp_org_code text,
+  correlation_no text, correlation_reason_flag text, orig_box_flag text, spec_decl_flag text, app_bill_show text, insp_org_code text, bill_type text,
+  trade_code text, trade_name text, trade_enname text, trade_country text, owner_code text, owner_name text, owner_enname text, owner_country text,
+  agentcode text, agentname text, agentenname text, agentcountry text, trans_org_code text, trans_org_name text,
+  f_wrapper text, f_unit text, manufacturer text, material decimal(18,4), goods_total decimal(18,4), additionalinfo text, promiseitmes text, entstatus varchar(10), declno text, decno text,
+  otherpactype text, otherpacname text, useorgpersoncode text, useorgpersontel text, cusremark text, declatetype text, isconfirm varchar(10), bondinvtno text, ctnno varchar(50),
+  porttype varchar(10), isincludecode text, idname text, countlineno int, boxsum int, linkman text, linkman_tel text, containerno text, trucktype text, sumcount decimal(18,4), goodsname text,
+  Cuspecial varchar(10), GoodsFlag varchar(10), DeclTrnRel varchar(10), CusTitle varchar(200), SysID varchar(50), billNo varchar(100), ReceTime varchar(20), Owner varchar(200), OwnerCode varchar(50),
+  Consignor varchar(200), ContrNoS varchar(100), ContrEnddate varchar(50), ClientAddress varchar(200), ContrTel varchar(50), Contrman varchar(50));
+create table customs_detail (no bigint primary key, declare_id bigint, sortno int, goodsno varchar(50), goodsname varchar(200), spec varchar(500), caseno varchar(50), qty decimal(18,5), qty1 decimal(18,5), qty2 decimal(18,5), prc decimal(18,5), amt decimal(18,5),
+  unit varchar(50), unit1 varchar(50), unit2 varchar(50), curr varchar(50), currency varchar(50), origcountry varchar(50), detorigincountry varchar(50), detrepeatcustoms varchar(50), dest_country varchar(50), destinationcountry varchar(50), editionno varchar(50), cargono varchar(50),
+  tarifftax varchar(50), dutypaytypecode varchar(50), ciq_name varchar(200), ciq_code varchar(50), importtaxratetype varchar(50), dest_code varchar(50), orig_place_code varchar(50), goods_spec_list varchar(500), goods_attr_show varchar(500), use_to varchar(50),
+  goodsnetweight decimal(18,5), goodsgrossweight decimal(18,5), packqty decimal(18,5), produce_date varchar(20), goodsqty decimal(18,5),
+  goodno varchar(50), goodname varchar(200), goodunit varchar(50), gcountry varchar(50), country varchar(50), countryname varchar(100), dopartycode varchar(50), quantity decimal(18,5), unitprice decimal(18,5), totalprice decimal(18,5),
+  quantity9 decimal(18,5), unitprice9 decimal(18,5), gstax varchar(50), gcode varchar(50), gname varchar(200), gmodel varchar(200), specifications varchar(500));
+create table customs_truck (no bigint primary key, declare_id bigint, sortno int, truckno varchar(50), truckspec varchar(50), truckweight decimal(18,4), lcl_flag varchar(10), goods_no varchar(200), containertype varchar(10), containerspec varchar(10),
+  packagetype varchar(10), packagenum decimal(18,4), containerweight decimal(18,4), selectcol varchar(10));
+create table customs_bill (no bigint primary key, declare_id bigint, assistbillcode varchar(50), assistcodename varchar(200), assistbillno varchar(100), assistbillflag varchar(50), othdoumark varchar(10), billno varchar(100));
+create table customs_coplimit (no bigint primary key, declare_id bigint);
+create table customs_goodslimit (no bigint primary key, declare_id bigint);
+create table customs_ecorelation (no bigint primary key, declare_id bigint);
+create table customs_codebill (no bigint primary key, declare_id bigint);
+create table customs_goodslimitvin (no bigint primary key, declare_id bigint);
+-- The clients of the declarations (FrmCustomsList joins them by the declaration's client_no, or client_code where FrmCustomNew's
+-- client selector set it).
+create table client (client_no varchar(50) primary key, client_name varchar(200), client_ename varchar(200), coucode varchar(50), client_type varchar(50),
+  ifrdelivery varchar(10), ifrelativetr varchar(10), agentcode_scc varchar(50), agentcode varchar(50), agentname varchar(200));
+
+-- Shared dialogs: the print menus and FrmRptPrint (billreport, loaded once as GlobaVariable.Var.BillReport; every list
+-- and editor filters it by its own columns and reads its own), the server files of CallService (templates, attachments
+-- of FrmAccessory, seals: serverfile), FrmEdocRealation 随附单证 (EdocRelationDetail; EntryDeclarationMaster, its PDFs).
+create table billreport (id bigint auto_increment primary key, billtype varchar(50), sortno int, report_id int, title varchar(200), report_fast varchar(200), declare_remark varchar(200), printpage int,
+  businessType varchar(50), isShow int, sortId int, reportID int, reportName varchar(200), reportFile varchar(200), reportType varchar(50),
+  type varchar(50), cak_index int, cak_name varchar(200), cak_reportfile varchar(200), cak_signet int, cak_no varchar(200),
+  RPT_TYPE varchar(50), RPT_INDEX int, RPT_MARK1 varchar(200), RPT_NAME varchar(200), RPT_FRXPATH varchar(200), RPT_PRINT_TYPE int, RPT_MARK4 int,
+  role varchar(50), ordery int, reportfile1 varchar(200), orientation int, billtitle varchar(200), signname int,
+  EnterpriseCode varchar(50), ReportID1 int, DataSource varchar(200), ReportID2 int,
+  docfeeno varchar(50), isactived varchar(10), reportcname varchar(200), IsPreview int, property varchar(200), printer int,
+  Deptcode int, PrintID int, Text varchar(200), file_name varchar(200), fixedpage int, caption varchar(200), signet int,
+  reportmark varchar(50), rptname varchar(200), printname int, panelname varchar(200), paneltype int,
+  client_no varchar(50), printmenu varchar(200), billreport varchar(200), billreport_id int,
+  tablecode varchar(50), TabOrder int, reportcode varchar(200), rparam varchar(200), sumfield varchar(200),
+  `开展业务ID` varchar(50), `子菜单顺序` int, `报表代码` varchar(200), `报表名称` varchar(200), `报表打开类型` varchar(50), `报表程序集名称` varchar(200), `报表文件名称` varchar(200), `报表版本` varchar(50),
+  blltname varchar(200), reportlang int, reporturl varchar(200), signets int);
+create table serverfile (folder varchar(200) not null, filename varchar(200) not null, content longblob, filesize int, upman varchar(50), uptime datetime, primary key (folder, filename));
+create table EdocRelationDetail (EdocID varchar(100) primary key, Customsid varchar(50), EdocCode varchar(50), EdocCodeName varchar(200), EdocCopId varchar(200), StockCustomsid varchar(50), StockCode varchar(50));
+create table EntryDeclarationMaster (Customsid varchar(50) primary key);
+
+-- Settings: FrmImportList 报关单模版 / FrmImport (T_IM_AsIs, T_IM_Beinform; T_IMP_TGET), FrmExportList 导出规则列表 /
+-- FrmExport (af_ex_set, af_ex_set_r, af_ex_rule; its files in serverfile), FrmSetAudit 审核配置 (t_ceb_auditconfig,
+-- uportal_userinfo, t_ceb_agent), FrmSysArg 系统参数 (j_pub_recept, one row); the screens' button rights (BaseOp.ButtonRole).
+create table sys_buttonrole (userid varchar(50) not null, formname varchar(100) not null, buttonname varchar(100) not null, primary key (userid, formname, buttonname));
+create table T_IM_AsIs (FPlanID bigint primary key, ImportID bigint, sname varchar(100), storetype varchar(50), impType varchar(50), ExcelrowHeight varchar(10),
+  Memo varchar(500), creater varchar(50), createtime datetime, isdel int default 0, csid bigint, csname varchar(200), FStoreType varchar(50), FDCCODE varchar(50),
+  InnerCode varchar(50), FOPer varchar(50), FOPTime varchar(20), DragName varchar(200), DrugNameEN varchar(200));
+create table T_IM_Beinform (FBeID bigint primary key, FPlanID bigint, ImportDetailID bigint, ImportID bigint, stype varchar(50), SetName varchar(100), isimp varchar(1),
+  tableID varchar(100), Excelcol varchar(10), Excelrow varchar(10), defValue varchar(200), codetype varchar(100), isdel int default 0, FInName varchar(100),
+  FContName varchar(100), FValName varchar(100), FValBefor varchar(100), FValAfter varchar(100), FImpType varchar(20), Flag int, Code varchar(50), FFVName varchar(100));
+create table T_IMP_TGET (fid bigint primary key, FTGETableName varchar(100), FTGEHeadName varchar(100), FISSave varchar(20));
+create table af_ex_set (FileId bigint primary key, R_SetId bigint, ExportID bigint, sname varchar(100), filepath varchar(500), F_Document varchar(500), Memo varchar(500),
+  creater varchar(50), createtime datetime, LogMan varchar(50), CreateMan varchar(50), isdel int default 0, CSID bigint, CSName varchar(200), StoreType varchar(50),
+  R_Code varchar(100), `出口报关单号` bigint default 0, avalue varchar(200));
+create table af_ex_set_r (R_ID bigint primary key, R_SetId bigint, R_SetType varchar(10), ExportDetailID bigint, ExportID bigint, stype varchar(50), filed varchar(100),
+  isimp varchar(1), tableID varchar(100), Excelcol varchar(10), Excelrow varchar(10), defValue varchar(200), codetype varchar(100), isdel int default 0, R_Checked int,
+  R_Length varchar(10), R_Andpont varchar(100), R_AndType varchar(50), R_Offset varchar(10), R_Code varchar(100), R_DefaultValue varchar(200), R_Reason varchar(200),
+  R_HeadOrBody varchar(20));
+create table af_ex_rule (id bigint primary key, F_Cname varchar(100), F_Field varchar(100));
+create table t_ceb_auditconfig (ID bigint primary key, billtype varchar(50), orgid varchar(20), AuditID bigint, NextAuditId bigint, AgentID bigint, ordercode varchar(50));
+create table uportal_userinfo (id bigint primary key, name varchar(50), code varchar(50), invalid varchar(1));
+create table t_ceb_agent (id bigint primary key, other_names varchar(200));
+create table j_pub_recept (id bigint primary key, isshangp tinyint(1) default 0, ischecktruckno tinyint(1) default 0, isfiletis tinyint(1) default 0, isyanz tinyint(1) default 0, isdel int default 0);
+insert into j_pub_recept (id) values (1);
+
+-- Shared dialogs: FrmCusStatus 报关单状态 (every message step of a bill, exec Customs_CusMsgData_Select_STATUSALL) and
+-- FrmErrorXml 发送失败信息 (its steps with IsError = 1), one row per message step; FrmCsFind finds in client (above).
+create table Customs_CusMsgData (id bigint auto_increment primary key, customsid varchar(50) not null, Operation varchar(100), Survey_Time datetime,
+  OperatorName varchar(50), DateCli varchar(2000), IsError tinyint not null default 0, key (customsid));
+create procedure Customs_CusMsgData_Select_STATUSALL(p_customsid varchar(50))
+  select customsid, Operation, Survey_Time, OperatorName, DateCli from Customs_CusMsgData where customsid = p_customsid order by Survey_Time, id;
+
+-- Shared dialogs: FrmHandImportExcel's list of import templates (the templates of FrmImport 报关单模版).
+create view ExcelImportMaster as select ImportID as ID, sname as FileName, impType as ImportType, '0' as type from T_IM_AsIs where isdel = 0;
+
+-- Shared dialogs: FrmSelectGoods / FrmSelectGoodOne pick goods lines of the goods library (customs_l_itemproduct, one
+-- row per goods of a trade mode (subtype) and filing number; history 1 = a history goods, listed only on request; also
+-- FrmCheckSpec's catalogue). Fee dialogs: FrmTabManage 费用管理, FrmInputFee 代垫费用录入 (isdf Y) and FrmMulInputFee
+-- 报关单资料 (customs above; 应收费/应付费) keep the fee lines of a bill (customsid) by kind (feetype, as the list names it)
+-- in customsfee; FrmDbCarryfee 标准运费 (dbcarryfee, by unloading area).
+create table customs_l_itemproduct (itemid bigint auto_increment primary key, subtype varchar(50), filingno varchar(50), gno varchar(20), goodscode varchar(50),
+  gname varchar(200), codets varchar(20), model varchar(500), unit varchar(50), price decimal(18,4), country varchar(50), history int not null default 0);
+create table customsfee (feeid bigint primary key, customsid bigint not null, feetype varchar(20) not null, feename varchar(100), amount decimal(18,2),
+  currency varchar(10), client_no varchar(50), isdf varchar(1) not null default 'N', remarks varchar(500), createuser varchar(50), createdate datetime, key (customsid, feetype));
+create table dbcarryfee (id bigint auto_increment primary key, area varchar(100), TruckCol varchar(200), TruckLinker varchar(50), TruckTel varchar(50),
+  SendType varchar(50), Carry_Fee decimal(18,2), Chetype varchar(50), Shtype varchar(50));

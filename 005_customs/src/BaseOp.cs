@@ -101,6 +101,12 @@ namespace customs
 			return row == null ? "" : Convert.ToString(row["name"]);
 		}
 
+		/// <summary>The name of a code of one code type (as CodeName).</summary>
+		public static string CodeView(string codetype, string code)
+		{
+			return CodeName(codetype, code);
+		}
+
 		/// <summary>The next id of a table, counted in tableid.</summary>
 		public static long GetTableId(string table)
 		{
@@ -206,6 +212,376 @@ namespace customs
 			else
 				lines[at] = key + "=" + value;
 			File.WriteAllLines(IniFile, lines);
+		}
+
+		/// <summary>The first value of a query's first row as text; empty where there is none.</summary>
+		public static string GetValue(string sql, params object[] args)
+		{
+			using (DbConnection connection = Connect())
+			{
+				object value = Command(connection, sql, args).ExecuteScalar();
+				return value == null || value is DBNull ? "" : Convert.ToString(value);
+			}
+		}
+
+		/// <summary>The customers (parties, 监管点), for the selectors.</summary>
+		public static DataTable SelectCs()
+		{
+			return GetDt("select * from customer");
+		}
+
+		/// <summary>Whether a column of an edited row differs from the value read; a new row counts as changed.</summary>
+		public static bool IsDataChanged(DataRow row, string column)
+		{
+			return !row.HasVersion(DataRowVersion.Original) || Convert.ToString(row[column, DataRowVersion.Original]) != Convert.ToString(row[column]);
+		}
+
+		/// <summary>The value read of a column that has changed since; empty where it has not (and for a new row).</summary>
+		public static string ChangedData(DataRow row, string column)
+		{
+			return row.HasVersion(DataRowVersion.Original) && IsDataChanged(row, column) ? Convert.ToString(row[column, DataRowVersion.Original]) : "";
+		}
+
+		/// <summary>Tells that a save went through: a small notice that closes itself after a moment.</summary>
+		public static void OpenSaved()
+		{
+			Form notice = new Form { Text = "提示", FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false, TopMost = true, ClientSize = new System.Drawing.Size(180, 50) };
+			notice.Controls.Add(new Label { Text = "保存成功！", Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter });
+			Timer timer = new Timer { Interval = 1200 };
+			timer.Tick += delegate { timer.Dispose(); notice.Close(); };
+			timer.Start();
+			notice.Show();
+		}
+
+		/// <summary>Puts a saved row into the list that opened its editor: the list's row of the same key takes its values, or is added.</summary>
+		public static void ShareData(DataTable list, DataRow row, string key)
+		{
+			DataRow target = list.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[key]) == Convert.ToString(row[key]));
+			if (target == null)
+			{
+				target = list.NewRow();
+				list.Rows.Add(target);
+			}
+			foreach (DataColumn column in list.Columns)
+				if (!column.ReadOnly && row.Table.Columns.Contains(column.ColumnName))
+					target[column] = row[column.ColumnName];
+			target.AcceptChanges();
+		}
+
+		/// <summary>Drops a calendar under a date box; the day picked (click or Enter) goes into its text as yyyy-MM-dd.</summary>
+		public static void SelectDate(Control box)
+		{
+			MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
+			DateTime day;
+			if (DateTime.TryParse(box.Text, out day))
+				calendar.SetDate(day);
+			Form popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Owner = box.FindForm() };
+			popup.ClientSize = calendar.Size;
+			popup.Controls.Add(calendar);
+			System.Drawing.Point at = box.Parent.PointToScreen(box.Location);
+			popup.Location = new System.Drawing.Point(at.X, at.Y + box.Height);
+			calendar.DateSelected += delegate { box.Text = calendar.SelectionStart.ToString("yyyy-MM-dd"); popup.Close(); };
+			calendar.KeyDown += (s, e) =>
+			{
+				if (e.KeyCode == Keys.Enter)
+					box.Text = calendar.SelectionStart.ToString("yyyy-MM-dd");
+				if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
+					popup.Close();
+			};
+			popup.Deactivate += delegate { popup.Close(); };
+			popup.Show();
+			calendar.Focus();
+		}
+
+		/// <summary>Opens the multi-line editor on a text box (the Down key in a long text field); OK writes the text back.</summary>
+		public static void MulInput(TextBox box)
+		{
+			customsmanage.FrmMulInput frm = new customsmanage.FrmMulInput(box);
+			frm.Owner = box.FindForm();
+			frm.Show();
+		}
+
+		/// <summary>Finds a customer (FrmCsFind, starting from the number given): the row chosen, or null where none is.</summary>
+		public static DataRow[] FindCs(string clientno)
+		{
+			using (customsmanage.FrmCsFind frm = new customsmanage.FrmCsFind(clientno))
+				return frm.ShowDialog() == DialogResult.OK ? frm.selectrow : null;
+		}
+
+		/// <summary>A file of the user's, gzip-compressed, to send to the server (CallService.Decompress stores it).</summary>
+		public static byte[] Compress(string path)
+		{
+			return Zip(File.ReadAllBytes(path.TrimEnd('\\', '/')), true);
+		}
+
+		/// <summary>Writes compressed data from the server (CallService.Compress) as a file of the user's; its size.</summary>
+		public static int Decompress(byte[] data, string path)
+		{
+			byte[] content = Zip(data, false);
+			path = path.TrimEnd('\\', '/').Replace('\\', Path.DirectorySeparatorChar);
+			string dir = Path.GetDirectoryName(Path.GetFullPath(path));
+			Directory.CreateDirectory(dir);
+			File.WriteAllBytes(path, content);
+			return content.Length;
+		}
+
+		/// <summary>
+		/// Writes a report's data as the PDF file dir\name(.pdf): no report template; the data is listed under the file's
+		/// name, with the report's arguments (where given) on the line below (ReportPdf).
+		/// </summary>
+		public static void ExportToPdf(string dir, DataSet ds, string report, string name, string arg1, string arg2, string arg3)
+		{
+			string file = Path.Combine(dir, name.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? name : name + ".pdf").Replace('\\', Path.DirectorySeparatorChar);
+			ReportPdf.Write(file, Path.GetFileNameWithoutExtension(file), string.Join("  ", new[] { arg1, arg2, arg3 }.Where(a => a != "")), ds);
+		}
+
+		/// <summary>gzip-compresses data (compress) or expands it.</summary>
+		internal static byte[] Zip(byte[] data, bool compress)
+		{
+			using (MemoryStream result = new MemoryStream())
+			{
+				if (compress)
+					using (System.IO.Compression.GZipStream zip = new System.IO.Compression.GZipStream(result, System.IO.Compression.CompressionMode.Compress))
+						zip.Write(data, 0, data.Length);
+				else
+					using (System.IO.Compression.GZipStream zip = new System.IO.Compression.GZipStream(new MemoryStream(data), System.IO.Compression.CompressionMode.Decompress))
+						zip.CopyTo(result);
+				return result.ToArray();
+			}
+		}
+
+		/// <summary>Hides the buttons of a screen (toolbar items and controls, by name) that the user may not use: sys_buttonrole's rows for the user and the form.</summary>
+		public static void ButtonRole(Form form)
+		{
+			DataTable denied = GetDt("select buttonname from sys_buttonrole where userid = @u and formname = @f", "@u", GlobaVariable.Var.Userid, "@f", form.Name);
+			foreach (DataRow row in denied.Rows)
+			{
+				string name = Convert.ToString(row[0]);
+				foreach (Control control in form.Controls.Find(name, true))
+				{
+					control.Visible = false;
+				}
+				foreach (ToolStrip strip in AllControls(form).OfType<ToolStrip>())
+				{
+					foreach (ToolStripItem item in strip.Items.Find(name, true))
+						item.Visible = false;
+				}
+			}
+		}
+
+		private static IEnumerable<Control> AllControls(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				yield return control;
+				foreach (Control child in AllControls(control))
+					yield return child;
+			}
+		}
+
+		/// <summary>Writes a grid's visible columns and rows (as shown) to an Excel file the user chooses.</summary>
+		public static void ExportToExcel(DataGridView grid, string title)
+		{
+			SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel文件(*.xls)|*.xls", FileName = title + ".xls", Title = "导出到Excel" };
+			if (dialog.ShowDialog() != DialogResult.OK)
+				return;
+			NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(title);
+			List<DataGridViewColumn> columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+			NPOI.SS.UserModel.IRow head = sheet.CreateRow(0);
+			for (int i = 0; i < columns.Count; i++)
+				head.CreateCell(i).SetCellValue(columns[i].HeaderText);
+			int at = 1;
+			foreach (DataGridViewRow gridRow in grid.Rows)
+			{
+				if (gridRow.IsNewRow || !gridRow.Visible)
+					continue;
+				NPOI.SS.UserModel.IRow line = sheet.CreateRow(at++);
+				for (int i = 0; i < columns.Count; i++)
+					line.CreateCell(i).SetCellValue(Convert.ToString(gridRow.Cells[columns[i].Index].FormattedValue));
+			}
+			using (FileStream file = new FileStream(dialog.FileName, FileMode.Create, FileAccess.Write))
+				book.Write(file);
+			Msg("导出成功！");
+		}
+
+		/// <summary>Called as a screen closes, to drop its tab from the main window; FrmMain opens screens as windows and keeps no tabs.</summary>
+		public static void Removetab(string name)
+		{
+		}
+
+		/// <summary>
+		/// Adds a row to the table a grid shows: idColumn takes the next id of idTable (GetTableId) where the table has it;
+		/// toRow makes the new row the grid's current one.
+		/// </summary>
+		public static DataRow AddRow(DataGridView grid, DataTable dt, string idTable, string idColumn, bool toRow = true)
+		{
+			DataRow row = dt.NewRow();
+			if (idTable != "" && dt.Columns.Contains(idColumn))
+				row[idColumn] = GetTableId(idTable);
+			dt.Rows.Add(row);
+			if (toRow)
+			{
+				DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				foreach (DataGridViewRow gridRow in grid.Rows)
+				{
+					DataRowView view = gridRow.DataBoundItem as DataRowView;
+					if (first != null && view != null && view.Row == row)
+						grid.CurrentCell = gridRow.Cells[first.Index];
+				}
+			}
+			return row;
+		}
+
+		/// <summary>Deletes the grid's current row (from its bound table, saved with the table's other changes).</summary>
+		public static void DeleteRow(DataGridView grid)
+		{
+			if (grid.CurrentRow == null || grid.CurrentRow.IsNewRow)
+				return;
+			DataRowView view = grid.CurrentRow.DataBoundItem as DataRowView;
+			if (view != null)
+				view.Delete();
+			else
+				grid.Rows.Remove(grid.CurrentRow);
+		}
+
+		/// <summary>Whether another row of the grid holds this value in the column; tells the user so.</summary>
+		public static bool Repetion(DataGridView grid, string column, int index, string value)
+		{
+			for (int i = 0; i < grid.Rows.Count; i++)
+			{
+				if (i != index && Convert.ToString(grid[column, i].Value) == value)
+				{
+					Msg("不能重复：" + value);
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>Inserts a row before the grid's current one (at the end where there is none); idColumn takes the next id of idTable.</summary>
+		public static DataRow InsertRow(DataGridView grid, DataTable dt, string idTable, string idColumn)
+		{
+			DataRowView current = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
+			DataRow row = dt.NewRow();
+			if (idTable != "" && dt.Columns.Contains(idColumn))
+				row[idColumn] = GetTableId(idTable);
+			dt.Rows.InsertAt(row, current == null ? dt.Rows.Count : dt.Rows.IndexOf(current.Row));
+			GoToRow(grid, row);
+			return row;
+		}
+
+		private static void GoToRow(DataGridView grid, DataRow row)
+		{
+			DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+			foreach (DataGridViewRow gridRow in grid.Rows)
+			{
+				DataRowView view = gridRow.DataBoundItem as DataRowView;
+				if (first != null && view != null && view.Row == row)
+					grid.CurrentCell = gridRow.Cells[first.Index];
+			}
+		}
+
+		/// <summary>Moves the grid's current row one up: it swaps the order column's value ("col" or "col Asc") with the row above.</summary>
+		public static void MoveUp(DataGridView grid, string column)
+		{
+			MoveRow(grid, column, -1);
+		}
+
+		/// <summary>Moves the grid's current row one down (see MoveUp).</summary>
+		public static void MoveDown(DataGridView grid, string column)
+		{
+			MoveRow(grid, column, 1);
+		}
+
+		private static void MoveRow(DataGridView grid, string column, int step)
+		{
+			if (grid.CurrentRow == null)
+				return;
+			int index = grid.CurrentRow.Index;
+			if (index + step < 0 || index + step >= grid.Rows.Count)
+				return;
+			string name = column.Trim().Split(' ')[0];
+			DataRow row = ((DataRowView)grid.Rows[index].DataBoundItem).Row;
+			DataRow other = ((DataRowView)grid.Rows[index + step].DataBoundItem).Row;
+			object value = row[name];
+			row[name] = other[name];
+			other[name] = value;
+			GoToRow(grid, row);
+		}
+
+		/// <summary>Adds a row for each line of the clipboard's text, the line in column; title names the values in the message where there are none.</summary>
+		public static void PasteData(DataTable dt, string column, string title)
+		{
+			string text = Clipboard.ContainsText() ? Clipboard.GetText() : "";
+			string[] lines = text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).Where(l => l != "").ToArray();
+			if (lines.Length == 0)
+			{
+				Msg("请先复制" + title);
+				return;
+			}
+			foreach (string line in lines)
+			{
+				DataRow row = dt.NewRow();
+				row[column] = line;
+				dt.Rows.Add(row);
+			}
+		}
+
+		/// <summary>A date field: with drop the calendar drops under it (SelectDate).</summary>
+		public static void SetDate(Control box, bool drop, string format)
+		{
+			if (drop)
+				SelectDate(box);
+		}
+
+		/// <summary>Shows a list's total: the row count at its top-left corner, and the sum of each named column (separated by , or ;) in its header's tooltip.</summary>
+		public static void ShowSum(DataGridView grid, string columns, int mode)
+		{
+			grid.TopLeftHeaderCell.Value = grid.Rows.Count.ToString();
+			foreach (string name in columns.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				DataGridViewColumn column = grid.Columns[name.Trim()];
+				if (column == null)
+					continue;
+				decimal sum = 0, value;
+				foreach (DataGridViewRow row in grid.Rows)
+					if (decimal.TryParse(Convert.ToString(row.Cells[column.Index].Value), out value))
+						sum += value;
+				column.ToolTipText = "合计：" + sum;
+			}
+		}
+
+		/// <summary>Shows a message with the buttons asked for (MyMsgBox.MyButtons).</summary>
+		public static DialogResult Msg(string text, MyMsgBox.MyButtons buttons)
+		{
+			return Msg(text, buttons == MyMsgBox.MyButtons.YesNo ? MessageBoxButtons.YesNo : buttons == MyMsgBox.MyButtons.YesNoCancel ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.OK);
+		}
+
+		/// <summary>Records a bill's new audit status as a step of the bill (Customs_CusMsgData, shown by FrmCusStatus); isError marks a failed step.</summary>
+		public static void Status(string billid, string status, bool isError)
+		{
+			ExcStr("insert into Customs_CusMsgData (customsid, Operation, Survey_Time, OperatorName, DateCli, IsError) values (@c, @o, @t, @u, @d, @e)",
+				"@c", billid, "@o", "审批状态：" + status, "@t", DateTime.Now, "@u", GlobaVariable.Var.Username, "@d", status, "@e", isError ? 1 : 0);
+		}
+
+		/// <summary>The row filter of the customers (SelectCs) of one kind (customer.cstype holds a customer's kinds).</summary>
+		public static string Filter(string kind)
+		{
+			return "cstype like '%" + kind.Replace("'", "''") + "%'";
+		}
+
+		/// <summary>The overseas customers (境外收发货人), for the selectors.</summary>
+		public static DataTable SelectExCs()
+		{
+			return GetDt("select * from excustomer");
+		}
+
+		/// <summary>The exchange rate of a currency (currency.rate); 1 where there is none.</summary>
+		public static double GetExchange2(string currency)
+		{
+			string rate = GetValue("select rate from currency where Currency = @c", "@c", currency);
+			return rate == "" ? 1 : Convert.ToDouble(rate);
 		}
 	}
 }

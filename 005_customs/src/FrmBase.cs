@@ -11,6 +11,33 @@ namespace customs
 		/// <summary>The kind of bill the screen works on.</summary>
 		public string Billtype { get; set; }
 
+		// The frame parts that list screens place and fill (their content's group box, the title label and
+		// picture); made, and added to the form, only when a screen uses them.
+		private GroupBox frameBox;
+		private Label frameTitle;
+		private PictureBox framePicture;
+
+		protected GroupBox groupBox1
+		{
+			get { return frameBox ?? (frameBox = AddFrame(new GroupBox { Name = "groupBox1", Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right })); }
+		}
+
+		protected Label lbl_Title
+		{
+			get { return frameTitle ?? (frameTitle = AddFrame(new Label { Name = "lbl_Title", AutoSize = true, Anchor = AnchorStyles.Bottom | AnchorStyles.Left })); }
+		}
+
+		protected PictureBox PicTitle
+		{
+			get { return framePicture ?? (framePicture = AddFrame(new PictureBox { Name = "PicTitle", Visible = false })); }
+		}
+
+		private T AddFrame<T>(T part) where T : Control
+		{
+			Controls.Add(part);
+			return part;
+		}
+
 		/// <summary>Fits a form that is larger than the screen into the screen's working area, scrolling its content.</summary>
 		public void SetAutoSize(Form form)
 		{

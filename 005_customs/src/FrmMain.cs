@@ -12,7 +12,18 @@ namespace customs
 		/// <summary>The one table of screen codes: its menu and the work panel's buttons (by Tag) open them.</summary>
 		public static readonly Dictionary<string, KeyValuePair<string, Func<Form>>> Screens = new Dictionary<string, KeyValuePair<string, Func<Form>>>
 		{
+			{ "FrmCustomsDetailQry", Screen("FrmCustomsDetailQry", () => new customsmanage.FrmCustomsDetailQry()) },
+			{ "FrmChecCustomQry", Screen("自定义查询", () => new customsmanage.FrmChecCustomQry("E")) },
+			{ "FrmDefaultCheckData", Screen("默认参数设置", () => new customsmanage.FrmDefaultCheckData()) },
+			{ "FrmSetCustomStstus", Screen("客户设置", () => new customsmanage.FrmSetCustomStstus("企业性质")) },
+			{ "FrmMergeDate", Screen("FrmMergeDate", () => new customsmanage.FrmMergeDate()) },
+			{ "FrmChartShow", Screen("FrmChartShow", () => new customsmanage.FrmChartShow()) },
 		};
+
+		private static KeyValuePair<string, Func<Form>> Screen(string title, Func<Form> open)
+		{
+			return new KeyValuePair<string, Func<Form>>(title, open);
+		}
 
 		public readonly MenuStrip ScreenMenu = new MenuStrip();
 		public readonly UserFee WorkPanel = new UserFee();
@@ -47,10 +58,18 @@ namespace customs
 				MessageBox.Show("本程序没有此功能：" + code, "提示");
 				return null;
 			}
-			Form form = screen.Value();
-			form.Tag = code;
-			form.Show();
-			return form;
+			try
+			{
+				Form form = screen.Value();
+				form.Tag = code;
+				form.Show();
+				return form;
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(screen.Key + "：" + ex.Message, "错误");
+				return null;
+			}
 		}
 	}
 }

@@ -8,6 +8,11 @@ namespace SqlServer
     public static class TSql
     {
         private static readonly Regex Top = new Regex(@"^(\s*select\s+(?:distinct\s+)?)top\s*\(?\s*(\d+)\s*\)?\s+", RegexOptions.IgnoreCase);
+        // a + 'text' + b: a chain of terms joined by + of which one is a string literal is T-SQL's string concatenation.
+        private const string Term = @"N?'(?:[^']|'')*'|[\w.@`]+(?:\s*\((?:[^()']|'(?:[^']|'')*')*\))?";
+        private static readonly Regex Concat = new Regex(@"(?<t>" + Term + @")(?:\s*\+\s*(?<t>" + Term + @"))+|N?'(?:[^']|'')*'");
+        // exec name a, @b = c: a stored procedure's call, its arguments by position.
+        private static readonly Regex Exec = new Regex(@"^\s*exec(?:ute)?\s+(\w+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         private static readonly (Regex Form, string MariaDb)[] Rules =
         {
@@ -15,6 +20,12 @@ namespace SqlServer
             (new Regex(@"\[([^\]\[]+)\]"), "`$1`"),
             (new Regex(@"\bisnull\s*\(", RegexOptions.IgnoreCase), "ifnull("),
             (new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase), "now()"),
+            // dateadd(unit, n, date): MariaDB's timestampadd takes the same arguments.
+            (new Regex(@"\bdateadd\s*\(", RegexOptions.IgnoreCase), "timestampadd("),
+            // convert(varchar(n), date, 111): the date as yyyy/mm/dd.
+            (new Regex(@"\bconvert\s*\(\s*n?varchar\s*(?:\(\s*\d+\s*\))?\s*,\s*([^,()]+?)\s*,\s*111\s*\)", RegexOptions.IgnoreCase), "date_format($1, '%Y/%m/%d')"),
+            // cast(x as varchar) / cast(x as varchar(n)): MariaDB casts to char.
+            (new Regex(@"(\bas\s+)n?varchar\b(?=\s*(?:\(\s*\d+\s*\))?\s*\))", RegexOptions.IgnoreCase), "$1char"),
         };
 
         public static string Rewrite(string sql)
@@ -45,6 +56,16 @@ namespace SqlServer
             Match top = Top.Match(text);
             if (top.Success)
                 text = top.Groups[1].Value + text.Substring(top.Length).TrimEnd().TrimEnd(';') + " limit " + top.Groups[2].Value;
+            text = Concat.Replace(text, m =>
+            {
+                var terms = new System.Collections.Generic.List<string>();
+                foreach (Capture term in m.Groups["t"].Captures)
+                    terms.Add(term.Value);
+                return terms.Exists(t => t.EndsWith("'")) ? "concat(" + string.Join(", ", terms) + ")" : m.Value;
+            });
+            Match exec = Exec.Match(text);
+            if (exec.Success)
+                text = "call " + exec.Groups[1].Value + "(" + Regex.Replace(exec.Groups[2].Value, @"(^|,)\s*@\w+\s*=\s*", "$1") + ")";
             return text;
         }
     }

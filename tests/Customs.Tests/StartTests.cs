@@ -8,6 +8,29 @@ namespace Customs.Tests
 {
 	public class StartTests
 	{
+		/// <summary>Screens whose opening reads a hidden string (README): they say so instead.</summary>
+		private static readonly string[] Hidden = { "FrmChartShow" };
+
+		[Fact]
+		public void EveryMenuItemOpensItsScreen()
+		{
+			using (FrmMain main = new FrmMain())
+				foreach (ToolStripItem item in main.ScreenMenu.Items)
+				{
+					Func<string> seen = Ui.Ok();
+					item.PerformClick();
+					string message = seen();
+					Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => item.Name.Equals(f.Tag));
+					if (Hidden.Contains(item.Name))
+						Assert.Contains("hidden string", message);
+					else
+					{
+						Assert.True(form != null, item.Name + ": " + message);
+						form.Close();
+					}
+				}
+		}
+
 		[Fact]
 		public void MainWindowConnectsAndWiresTheWorkPanel()
 		{
