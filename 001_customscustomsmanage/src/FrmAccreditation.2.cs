@@ -128,7 +128,7 @@ namespace customs.customsmanage
             // Assumes table 0 always has a row; "2" marks an approved record, which locks every
             // text box and editing button while still allowing a new record and printing.
             string isauditing = MySet.Tables[0].Rows[0]["isauditing"].ToString();
-            if (isauditing == "2")
+            if (isauditing == "Y")
             {
                 TextBox txtBox;
                 foreach (Control ctrl in this.MainPanel.Controls)
@@ -398,7 +398,7 @@ namespace customs.customsmanage
                 BtnEnbled(true);
                 if (TableList != null)
                 {
-                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "contractno");
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid");
                 }
                 DataChanged = false;
             }

@@ -18,11 +18,11 @@ namespace customs.customsmanage
 		{
 			checked
 			{
-				int num = int.Parse(MySet.Tables[0].Rows[0]["isInOut"].ToString());
+				int num = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
 				DataRow dataRow = BaseOp.InsertRow(MainList, MySet.Tables[1], "customs_id", "goodsno");
-				dataRow["isInOut"] = RuntimeHelpers.GetObjectValue(num);
+				dataRow["declare_id"] = RuntimeHelpers.GetObjectValue(num);
 				GetDefaultData getDefaultData = new GetDefaultData();
-				// Defaults come from the isInOut field, not from the header value read above.
+				// Defaults come from the isInOut field, not from the header id read above.
 				getDefaultData.GetDetailData(isInOut, dataRow);
 				SetSortNo();
 				CustomsDetailBinding.EndCurrentEdit();
@@ -67,18 +67,20 @@ namespace customs.customsmanage
 					// The copied row is made by BaseOp.AddRow, which assigns its own goodsno; that
 					// number is kept here so it can be restored after the column-by-column copy
 					// overwrites it with the source row's goodsno.
-					int num = int.Parse(MySet.Tables[0].Rows[0]["isInOut"].ToString());
+					int num = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
 					DataRow dataRow2 = BaseOp.AddRow(MainList, MySet.Tables[1], "customs_id", "goodsno");
 					int num2 = int.Parse(dataRow2["goodsno"].ToString());
-					// Every column is copied from the current row, including isInOut and goodsno,
+					// Every column is copied from the current row, including declare_id and goodsno,
 					// so both are written back afterwards and this copy does not become a second
 					// line with the same goods number.
 					foreach (DataColumn column in MySet.Tables[1].Columns)
 					{
 						dataRow2[column.ColumnName] = RuntimeHelpers.GetObjectValue(dataRow[column.ColumnName]);
 					}
-					dataRow2["isInOut"] = RuntimeHelpers.GetObjectValue(num);
+					dataRow2["declare_id"] = RuntimeHelpers.GetObjectValue(num);
 					dataRow2["goodsno"] = num2;
+					// the copy is a new line: it takes no line number (no) of the line copied
+					dataRow2["no"] = DBNull.Value;
 					SetSortNo();
 					CustomsDetailBinding.EndCurrentEdit();
 					ActiveControl = goodno;
@@ -189,9 +191,9 @@ namespace customs.customsmanage
 			checked
 			{
 				int count = MainList.Rows.Count;
-				int num = int.Parse(MySet.Tables[0].Rows[0]["isInOut"].ToString());
+				int num = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
 				DataRow dataRow = BaseOp.AddRow(MainList, MySet.Tables[1], "customs_id", "goodsno", false);
-				dataRow["isInOut"] = RuntimeHelpers.GetObjectValue(num);
+				dataRow["declare_id"] = RuntimeHelpers.GetObjectValue(num);
 				// The new row's sortno starts as the line count after it was added, putting it
 				// last, and SetSortNo then renumbers all lines.
 				dataRow["sortno"] = MainList.Rows.Count;
@@ -258,7 +260,7 @@ namespace customs.customsmanage
 		private void Newitem_Click(object sender, EventArgs e)
 		{
 			CallService callService = new CallService();
-			long customsId = long.Parse(MySet.Tables[0].Rows[0]["customs_id"].ToString());
+			long customsId = long.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
 			ToolStripMenuItem toolStripMenuItem = (ToolStripMenuItem)sender;
 			string tag = toolStripMenuItem.Tag.ToString();
 			char[] array = new char[1]
@@ -422,7 +424,7 @@ namespace customs.customsmanage
 		private void Btn_Approve_Click(object sender, EventArgs e)
 		{
 			DataRow dataRow = MySet.Tables[0].Rows[0];
-			string text = dataRow["customs_id"].ToString();
+			string text = dataRow["customsid"].ToString();
 			string text2 = dataRow["client_code"].ToString();
 			checked
 			{
@@ -439,13 +441,13 @@ namespace customs.customsmanage
 						{
 							ComputeCustomsFee computeCustomsFee = new ComputeCustomsFee();
 							computeCustomsFee.ComputeFee(long.Parse(text), text2);
-							dataRow["auditing"] = "Y";
+							dataRow["isAuditing"] = "Y";
 							isAuditing();
 							if (TableList != null)
 							{
 								// The updated header row is pushed back into the list the form was
 								// opened from, when there is one.
-								BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "isInOut");
+								BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid");
 							}
 							// After fees are computed the local row is marked as approved and the
 							// DataSet is accepted, so the approval itself does not count as an
@@ -467,9 +469,9 @@ namespace customs.customsmanage
 		{
 			checked
 			{
-				int num = int.Parse(MySet.Tables[0].Rows[0]["isInOut"].ToString());
+				int num = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
 				DataRow dataRow = BaseOp.InsertRow(MainList, MySet.Tables[1], "customs_id", "goodsno");
-				dataRow["isInOut"] = RuntimeHelpers.GetObjectValue(num);
+				dataRow["declare_id"] = RuntimeHelpers.GetObjectValue(num);
 				SetSortNo();
 				CustomsDetailBinding.EndCurrentEdit();
 				ActiveControl = goodname;

@@ -329,7 +329,7 @@ namespace customs.customsmanage
             DataBings();
             // These header values are cached in fields for later use. ToString turns DBNull into
             // an empty string instead of null.
-            isInOut = MySet.Tables[0].Rows[0]["IEflag"].ToString();
+            isInOut = MySet.Tables[0].Rows[0]["customstypeid"].ToString();
             CusTitle = MySet.Tables[0].Rows[0]["custitle"].ToString();
             Type = MySet.Tables[0].Rows[0]["customstype"].ToString(); //这里为进口或出口
             DeclTrnRel = MySet.Tables[0].Rows[0]["Decltrnrel"].ToString(); //报关单关联报检单编号

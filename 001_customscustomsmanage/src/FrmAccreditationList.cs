@@ -666,7 +666,7 @@ namespace customs.customsmanage
             TypeText = e.Node.Text;
             if (Mytable != null)
             {
-                Mytable.DefaultView.RowFilter = "carryno='" + Type + "'";
+                Mytable.DefaultView.RowFilter = "customstype='" + Type + "'";
             }
         }
         private void Btn_refesh_ButtonClick(object sender, EventArgs e)

@@ -13,10 +13,10 @@ namespace customs.customsmanage
         #region 窗体事件
         private void isAuditing() //判断是否已经审核
         {
-            string sheetstatus = MySet.Tables[0].Rows[0]["sheetstatus"].ToString();
-            // Status "3" means the sheet is audited and may only be browsed. Every other status
+            string sheetstatus = MySet.Tables[0].Rows[0]["isAuditing"].ToString();
+            // Status "2" (isAuditing) means the sheet is audited and may only be browsed. Every other status
             // leaves the controls unchanged.
-            if (sheetstatus == "3") //该申报单已经审核完结，只能浏览
+            if (sheetstatus == "2") //该申报单已经审核完结，只能浏览
             {
                 foreach (Control ctl in MainPanel.Controls)
                 {
@@ -249,7 +249,7 @@ namespace customs.customsmanage
             {
                 for (int i = 0; i < MainList.Rows.Count; i++)
                 {
-                    double dRow1 = (MainList["QTY", i].Value == DBNull.Value) ? 0 : Convert.ToDouble(MainList["QTY", i].Value);
+                    double dRow1 = (MainList["Dgvqty", i].Value == DBNull.Value) ? 0 : Convert.ToDouble(MainList["Dgvqty", i].Value);
                     Amount += dRow1;
                     double dRow2 = (MainList["pkgnum", i].Value == DBNull.Value) ? 0 : Convert.ToDouble(MainList["pkgnum", i].Value);
                     pkgnum += dRow2;
@@ -259,7 +259,7 @@ namespace customs.customsmanage
                 // earlier values.
                 MySet.Tables[0].Rows[0]["goodnum"] = MainList["sortno", 0].Value;  //数据共享
                 MySet.Tables[0].Rows[0]["amount"] = Amount;
-                MySet.Tables[0].Rows[0]["tra_mode"] = MainList["unit", 0].Value;
+                MySet.Tables[0].Rows[0]["tra_mode"] = MainList["Dgvunit", 0].Value;
                 MySet.Tables[0].Rows[0]["pakagenum"] = pkgnum;
             }
 
@@ -307,7 +307,7 @@ namespace customs.customsmanage
                 BtnEnbled(true);
                 if (TableList != null)
                 {
-                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "sortno"); //与加工单备案相同字段
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid"); //与加工单备案相同字段
                 }
                 DataChanged = false;
             }
@@ -528,11 +528,11 @@ namespace customs.customsmanage
         private void InsertCustomsdetail()
         {
             int irow = MainList.Rows.Count;
-            // The header sortno must be an integer string here, because int.Parse throws on an
+            // The header id (customsid) must be an integer string here, because int.Parse throws on an
             // empty or non-numeric value.
-            int goodnum = int.Parse(MySet.Tables[0].Rows[0]["sortno"].ToString());
+            int goodnum = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow row = BaseOp.InsertRow(MainList, MySet.Tables[1], "custom_detail_id", "rowno");
-            row["sortno"] = goodnum;
+            row["declare_id"] = goodnum;
             customs_bll.GetDefaultData getdefault = new customs_bll.GetDefaultData();
             getdefault.GetDetailData(isInOut,row);
             SetSortNo();
@@ -571,7 +571,7 @@ namespace customs.customsmanage
             {
                 DataRow row_old = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                 int irow = MainList.Rows.Count;
-                int goodnum = int.Parse(MySet.Tables[0].Rows[0]["sortno"].ToString());
+                int goodnum = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
                 DataRow row = BaseOp.AddRow(MainList, MySet.Tables[1], "custom_detail_id", "rowno");
                 //赋初值
                 int custom_detail_id = int.Parse(row["rowno"].ToString());
@@ -583,8 +583,10 @@ namespace customs.customsmanage
                     // sortno and rowno are set again afterwards.
                     row[col.ColumnName] = row_old[col.ColumnName];
                 }
-                row["sortno"] = goodnum;
+                row["declare_id"] = goodnum;
                 row["rowno"] = custom_detail_id;
+                // the copy is a new line: it takes no line number (no) of the line copied
+                row["no"] = DBNull.Value;
                 SetSortNo();
                 CustomsDetailBinding.EndCurrentEdit();  //必须的
                 this.ActiveControl = goodno;            //料号还不能为空

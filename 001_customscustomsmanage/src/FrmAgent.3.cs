@@ -43,7 +43,7 @@ namespace customs.customsmanage
             CallService sc = new CallService();
             // The declaration header is always row 0 of table 0, so the print job is tied to the
             // declaration currently loaded.
-            long customsnumberid = long.Parse(MySet.Tables[0].Rows[0]["customsnumberid"].ToString());
+            long customsnumberid = long.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
             string tp = item.Tag.ToString();
             // The Tag is built in CreateToolStripMenuItem as
@@ -119,9 +119,9 @@ namespace customs.customsmanage
             // The count taken before the add is the index the new row will get; with 3 rows the
             // new row sits at index 3.
             int SelectRow = MainList.Rows.Count;
-            int customsnumberid = int.Parse(MySet.Tables[0].Rows[0]["customsnumberid"].ToString());
+            int customsnumberid = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "FrmAgent", "MyAutoID", false);
-            r["customsnumberid"] = customsnumberid;
+            r["declare_id"] = customsnumberid;
             // printnum is the count after the add, so the new fourth line gets printnum 4.
             r["printnum"] = MainList.Rows.Count;
             r["declarationcount"] = 1;
@@ -313,13 +313,13 @@ namespace customs.customsmanage
         private void Btn_Approve_Click(object sender, EventArgs e)
         {
             DataRow d = MySet.Tables[0].Rows[0];
-            string customsnumberid = d["customsnumberid"].ToString();
+            string customsnumberid = d["customsid"].ToString();
             string destinationportcode = d["destinationportcode"].ToString();
             if (customsnumberid != "")
             {
-                // Approval goes ahead only while the audit state is "1"; any other state is
+                // Approval goes ahead only while the audit state is "N"; any other state is
                 // treated as already approved.
-                if (Logic.isAuditing(customsnumberid) == "1")
+                if (Logic.isAuditing(customsnumberid) == "N")
                 {
                     // Fees are computed only after the state change to "2" reports at least one
                     // affected row.
@@ -327,12 +327,12 @@ namespace customs.customsmanage
                     {
                         ComputeCustomsFee CCF = new ComputeCustomsFee();
                         CCF.ComputeFee(long.Parse(customsnumberid), destinationportcode);
-                        d["approvalmarks"] = "2";
+                        d["isAuditing"] = "2";
                         isAuditing();
                         // When the form was opened from a list, the updated header is copied back
-                        // to the matching list row by customsnumberid.
+                        // to the matching list row by customsid.
                         if (TableList != null)
-                            BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsnumberid");
+                            BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid");
                         this.DataChanged = false;
                         // The approval mark was written after the data was loaded, so the changes
                         // are accepted here and the form does not treat it as an unsaved edit.
@@ -373,11 +373,11 @@ namespace customs.customsmanage
         private void Btn_AddPd_Click_1(object sender, EventArgs e)
         {
             int SelectRow = MainList.Rows.Count;
-            int customsnumberid = int.Parse(MySet.Tables[0].Rows[0]["customsnumberid"].ToString());
+            int customsnumberid = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             // Unlike Btn_InsertPd_Click, this inserts through InsertRow and sets no printnum,
             // declaration count or default values.
             DataRow r = BaseOp.InsertRow(MainList, MySet.Tables[1], "FrmAgent", "MyAutoID");
-            r["customsnumberid"] = customsnumberid;
+            r["declare_id"] = customsnumberid;
             SetSortNo();
             CustomsDetailBinding.EndCurrentEdit();
             this.ActiveControl = this.goodname;

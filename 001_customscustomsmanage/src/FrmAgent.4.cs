@@ -13,6 +13,8 @@ namespace customs.customsmanage
     /// </summary>
     public partial class FrmAgent : FrmBase
     {
+        private DataGridViewTextBoxColumn Dgvpkgnum;
+
         /// <summary>
         /// Builds every control with layout suspended until all are set. The grid is read-only, so
         /// goods lines are edited in the boxes below it.
@@ -316,7 +318,8 @@ namespace customs.customsmanage
             MainList.ColumnHeadersDefaultCellStyle = dgvchangno;
             MainList.ColumnHeadersHeight = 27;
             MainList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            MainList.Columns.AddRange(new DataGridViewColumn[] { sortno, Dgvgoodno, Dgvgoodname, Dgvspec, Dgvcountry, Dgvqty, Dgvunit, Dgvprc, Dgvamt, Dgvcur });
+            Dgvpkgnum = new DataGridViewTextBoxColumn();
+            MainList.Columns.AddRange(new DataGridViewColumn[] { sortno, Dgvgoodno, Dgvgoodname, Dgvspec, Dgvcountry, Dgvqty, Dgvunit, Dgvprc, Dgvamt, Dgvcur, Dgvpkgnum });
             dataGridViewCellStyle105.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle105.BackColor = SystemColors.Window;
             dataGridViewCellStyle105.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
@@ -464,6 +467,15 @@ namespace customs.customsmanage
             Dgvcur.Resizable = DataGridViewTriState.True;
             Dgvcur.SortMode = DataGridViewColumnSortMode.NotSortable;
             Dgvcur.Width = 68;
+            // 
+            // Dgvpkgnum: the line's packages, summed into the header on save
+            // 
+            Dgvpkgnum.DataPropertyName = "pkgnum";
+            Dgvpkgnum.HeaderText = "件   数";
+            Dgvpkgnum.Name = "pkgnum";
+            Dgvpkgnum.ReadOnly = true;
+            Dgvpkgnum.SortMode = DataGridViewColumnSortMode.NotSortable;
+            Dgvpkgnum.Width = 68;
             // 
             // dataGridViewImageColumn1
             // 

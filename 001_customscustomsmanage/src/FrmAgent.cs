@@ -269,7 +269,7 @@ namespace customs.customsmanage {
       DataBings();
       // Rows[0] requires the header table to hold at least one row; an id with no header row
       // throws here.
-      isInOut = MySet.Tables[0].Rows[0]["业务标识"].ToString();
+      isInOut = MySet.Tables[0].Rows[0]["customstypeid"].ToString();
       CusTitle = MySet.Tables[0].Rows[0]["报关单抬头"].ToString();
       Type = MySet.Tables[0].Rows[0]["贸易方式"].ToString();
       DeclTrnRel = MySet.Tables[0].Rows[0]["征免性质"].ToString();

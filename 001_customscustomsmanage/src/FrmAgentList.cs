@@ -318,7 +318,7 @@ namespace customs.customsmanage
 			// 
 			this.selec.DataPropertyName = "selec";
 			this.selec.FalseValue = "0";
-			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
 			this.selec.HeaderText = "";
 			this.selec.Name = "selec";
 			this.selec.TrueValue = "1";
@@ -1255,9 +1255,9 @@ namespace customs.customsmanage
 		{
 			if(dgvlist.Columns[e.ColumnIndex].Name=="isAuditing")
 			{
-				// Red marks unaudited ("--"), green audited, orange-red declared; other values
+				// Red marks unaudited ("N"), green audited, orange-red declared; other values
 				// keep default colours.
-				if(e.Value.ToString()=="--")
+				if(e.Value.ToString()=="N")
 				{
 					e.CellStyle.ForeColor =Color.Red;
 					e.CellStyle.SelectionForeColor=Color.Red;
@@ -1341,7 +1341,7 @@ namespace customs.customsmanage
 						// Status is re-read from the database per row rather than trusted from the
 						// grid, so rows audited elsewhere are skipped.
 						string li_auditing=Logic.isAuditing(customsid);
-						if(li_auditing=="--")
+						if(li_auditing=="N")
 						{
 							// Fees are computed only after the status write succeeds; a failed
 							// write leaves the row unaudited and without fees.
@@ -1379,9 +1379,9 @@ namespace customs.customsmanage
                         // they are.
                         if (li_auditing == "2")
                         {
-                            if (Logic.SetAuditing(customsid, "--") > 0)
+                            if (Logic.SetAuditing(customsid, "N") > 0)
                             {
-                                drv["isAuditing"] = "--";
+                                drv["isAuditing"] = "N";
                             }
                         }
                     }
@@ -1429,9 +1429,9 @@ namespace customs.customsmanage
 					}
 					else
 					{
-						// Outside isSp mode only unaudited ("--") or returned ("4") records can
+						// Outside isSp mode only unaudited ("N") or returned ("4") records can
 						// enter approval.
-						if(li_auditing=="--" || li_auditing=="4")
+						if(li_auditing=="N" || li_auditing=="4")
 						{
 							ib_flag=true; 
 						}
@@ -1446,7 +1446,7 @@ namespace customs.customsmanage
 						{
 							continue;
 						}
-						if(status=="2")
+						if(status=="3")
 						{
 							ls_status="2";
 						}
@@ -1463,7 +1463,7 @@ namespace customs.customsmanage
                             {
                                 ComputeCustomsFee cpf = new ComputeCustomsFee();
                                 // Fees are computed only when AuditBill reports the final step
-                                // ("2"); an intermediate "3" leaves fees untouched.
+                                // ("3", status "2"); an intermediate step leaves fees untouched.
                                 string customsno = drv["customsno"].ToString();
                                 cpf.ComputeFee(Int64.Parse(customsid), customsno);
                             }
@@ -1492,7 +1492,7 @@ namespace customs.customsmanage
                 {
                     string customsid = dgvlist.Rows[dgvlist.CurrentRow.Index].Cells["customsid"].Value.ToString();
                     string li_auditing = Logic.isAuditing(customsid);
-                    if (li_auditing != "--")
+                    if (li_auditing != "N")
                     {
                         // Already returned rows are left alone without a message.
                         if (dgvlist["isAuditing", dgvlist.CurrentRow.Index].Value.ToString() == "4") return; //已退回

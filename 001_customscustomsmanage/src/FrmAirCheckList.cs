@@ -844,7 +844,7 @@ namespace customs.customsmanage
         {
             if (dgvlist.Rows.Count > 0)
             {
-                string ls_arg = dgvlist.Rows[dgvlist.CurrentRow.Index].Cells["guid"].Value.ToString();
+                string ls_arg = ((DataRowView)dgvlist.Rows[dgvlist.CurrentRow.Index].DataBoundItem)["guid"].ToString();   // guid is the list's, not a grid column
                 if (ls_arg != "")
                 {
 
@@ -1320,7 +1320,7 @@ namespace customs.customsmanage
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = GlobaVariable.Var.IsSp[1];
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

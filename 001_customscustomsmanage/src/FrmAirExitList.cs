@@ -644,8 +644,8 @@ namespace customs.customsmanage
                     {
                         string par = "3";
                         string res = Approval.AuditBill("ZengSh", customsid, "3");
-                        if (res == "0") { continue; }
-                        if (res == "2")  
+                        if (res == "-1") { continue; }
+                        if (res == "3")  
                         { par = "0"; }
                         if (Logic.SetAuditing(customsid, par) > 0)
                         {
@@ -693,9 +693,9 @@ namespace customs.customsmanage
                         }
 
                         string aduitStatus = Approval.BackBill("ZengSh", customsid);
-                        if (aduitStatus == "0") { return; }
+                        if (aduitStatus == "-1") { return; }
                         string par = "6";
-                        if (aduitStatus == "2")
+                        if (aduitStatus == "3")
                         { par = "6"; }
                         if (Logic.SetAuditing(customsid, par) > 0)
                         {
@@ -1126,7 +1126,7 @@ namespace customs.customsmanage
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

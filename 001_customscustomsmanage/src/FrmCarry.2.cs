@@ -21,7 +21,7 @@ namespace customs.customsmanage {
             //绑定显示
             MainList.DataSource = MySet.Tables[1];
             this.DataBings();
-            this.isInOut = MySet.Tables[0].Rows[0]["isin"].ToString();
+            this.isInOut = MySet.Tables[0].Rows[0]["customstypeid"].ToString();
             this.CusTitle = MySet.Tables[0].Rows[0]["cusTitle"].ToString();
             this.Type = MySet.Tables[0].Rows[0]["type"].ToString();
             this.DeclTrnRel = MySet.Tables[0].Rows[0]["decltrnrel"].ToString();
@@ -290,10 +290,10 @@ namespace customs.customsmanage {
 
         private void isAuditing()
         {
-            string statu = MySet.Tables[0].Rows[0]["Status"].ToString();
-            // Status "1" means approved; only TextBoxes directly on MainPanel are locked, and
+            string statu = MySet.Tables[0].Rows[0]["isAuditing"].ToString();
+            // isAuditing "Y" means approved; only TextBoxes directly on MainPanel are locked, and
             // printing and starting a new document stay available.
-            if (statu == "1") //审核完成
+            if (statu == "Y") //审核完成
             {
                 foreach (Control c in MainPanel.Controls)
                 {
@@ -545,7 +545,7 @@ namespace customs.customsmanage {
                 BtnEnbled(true);
                 // The list that opened this form gets the saved header row, matched by ID.
                 if (TableList != null) {
-                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "ID");
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid");
                 }
                 DataChanged = false;
             } else {

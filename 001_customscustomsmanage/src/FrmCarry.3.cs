@@ -266,7 +266,7 @@ namespace customs.customsmanage
             // The new row gets its id and sortno through BaseOp.InsertRow on the grid and detail
             // table.
             DataRow r = BaseOp.InsertRow(MainList, MySet.Tables[1], "id", "sortno");
-            r["customsid"] = customsid;
+            r["declare_id"] = customsid;
             GetDefaultData gdf = new GetDefaultData();
             // Defaults depend on isInOut.
             gdf.GetDetailData(isInOut, r);
@@ -331,15 +331,17 @@ namespace customs.customsmanage
                 int orderno = int.Parse(NewRow["sortno"].ToString());
                 foreach (DataColumn col in MySet.Tables[1].Columns)
                 {
-                    // Every column is copied, including id, customsid and sortno. The lines below
+                    // Every column is copied, including no, declare_id and sortno. The lines below
                     // put back the ones that must differ from the source.
                     NewRow[col.ColumnName] = OldRow[col.ColumnName];
                 }
-                // customsid is taken again from the header row, so the copy belongs to the
+                // declare_id is taken again from the header row (customsid), so the copy belongs to the
                 // declaration shown.
-                NewRow["customsid"] = customsid;
+                NewRow["declare_id"] = customsid;
                 // This restores the new row's own number saved before the copy.
                 NewRow["sortno"] = orderno;
+                // the copy is a new line: it takes no line number (no) of the line copied
+                NewRow["no"] = DBNull.Value;
                 this.SetSortNo();
                 CustomsDetailBinding.EndCurrentEdit();
                 this.ActiveControl = goodno;
@@ -477,7 +479,7 @@ namespace customs.customsmanage
             int totalrows = MainList.Rows.Count;
             int customsid = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "id", "sortno", false);
-            r["customsid"] = customsid;
+            r["declare_id"] = customsid;
             // This is a provisional number equal to the row count. SetSortNo below rewrites it
             // from grid position.
             r["sortno"] = MainList.Rows.Count;

@@ -711,7 +711,7 @@ namespace customs.customsmanage
                     }
                     else
                     {
-                        if (temp == "Y" || temp == "S")
+                        if (temp == "N" || temp == "S")
                         {
                             canupdate = true;
                         }
@@ -721,13 +721,13 @@ namespace customs.customsmanage
                     {
                         string statustr = "Y";
                         string ret = Approval.AuditBill("BG", CustomsId, "Y");
-                        if (ret == "E")
+                        if (ret == "-1")
                         {
                             continue;
                         }
-                        else if (ret == "N")
+                        else if (ret == "2")
                         {
-                            statustr = "N";
+                            statustr = "S";
                         }
 
                         //进行审核修改
@@ -739,7 +739,7 @@ namespace customs.customsmanage
                                 row["isAuditing"] = "B";
                             }
                             //审核成功更新状态
-                            if (statustr == "N")
+                            if (statustr == "Y")
                             {
                                 ComputeCustomsFee computerFee = new ComputeCustomsFee();
                                 string client_no = row["client_no"].ToString();
@@ -770,11 +770,11 @@ namespace customs.customsmanage
                 {
                     string CustomsId = dgvlist.Rows[dgvlist.CurrentRow.Index].Cells["customsid"].Value.ToString();
                     string temp = Logic.isAuditing(CustomsId);
-                    if (temp != "Y")
+                    if (temp != "N")
                     {
                         if (dgvlist["isAuditing", dgvlist.CurrentRow.Index].Value.ToString() == "S") return;
                         string ret = Approval.BackBill("BG", CustomsId);
-                        if (ret == "E")
+                        if (ret == "-1")
                         {
                             return;
                         }
@@ -957,7 +957,7 @@ namespace customs.customsmanage
         {
             if (dgvlist.Rows.Count > 0)
             {
-                string filepath = dgvlist.Rows[dgvlist.CurrentRow.Index].Cells["filepath"].Value.ToString();
+                string filepath = dgvlist.Rows[dgvlist.CurrentRow.Index].Cells["customsid"].Value.ToString();
                 if (filepath != "")
                 {
                     FrmAccessory frf = new FrmAccessory("FILE", filepath);
@@ -1300,7 +1300,7 @@ namespace customs.customsmanage
             // 
             this.selec.DataPropertyName = "selected";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.HeaderText = "";
             this.selec.Name = "selected";
             this.selec.TrueValue = "1";

@@ -216,7 +216,7 @@ namespace customs.customsmanage
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "应付费";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

@@ -35,10 +35,6 @@ namespace customs.customsmanage
         private BindingManagerBase CustomsDetailBinding;        //报关单关联商品绑定
 
         /// <summary>
-        /// The handler receives a goods table together with the declaration id it belongs to.
-        /// </summary>
-        public delegate void DeleSaveas(DataTable Mytable, long customsid);
-        /// <summary>
         /// This stays null until a caller assigns a handler, so invoking it without a check would
         /// throw NullReferenceException.
         /// </summary>

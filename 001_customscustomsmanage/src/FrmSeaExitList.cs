@@ -623,7 +623,7 @@ namespace customs.customsmanage
 					string ls_Before;
 					foreach (DataRow r in Rows)
 					{
-						ls_customid = r["numerical_no"].ToString();
+						ls_customid = r["customsid"].ToString();
 						ls_status = r["client_no"].ToString();
 						ls_Before = Logic.isAuditing(ls_customid);
 						// Only rows whose stored status is R move to Y. Fees are computed only
@@ -657,7 +657,7 @@ namespace customs.customsmanage
 					string ls_Before;
 					foreach (DataRow r in Rows)
 					{
-						ls_customid = r["numerical_no"].ToString();
+						ls_customid = r["customsid"].ToString();
 						ls_Before = Logic.isAuditing(ls_customid);
 						// This is the reverse of ShenHe. Only stored status Y returns to R, and
 						// the grid cell changes only after the update succeeds.
@@ -694,7 +694,7 @@ namespace customs.customsmanage
 				string ls_Before;
 				foreach (DataRow r in Rows)
 				{
-					ls_customid = r["numerical_no"].ToString();
+					ls_customid = r["customsid"].ToString();
 					ls_Before = Logic.isAuditing(ls_customid);
 					bool bl; bl = false;
 					// When isSp is true, A or R can be submitted, unless the grid already shows Y.
@@ -712,12 +712,12 @@ namespace customs.customsmanage
 					{
 						string ls_Status = "A";
 						string ls_audit = Approval.AuditBill("DA_HDBS_DECLARE", ls_customid, "A");
-						// NoSetRole skips the row without changing its status. The progress count
+						// "-1" (no step of the user's) skips the row without changing its status. The progress count
 						// still advances.
-						if (ls_audit == "NoSetRole") continue;
-						// "Yes" from the approval flow means the last step is reached, so the
+						if (ls_audit == "-1") continue;
+						// "3" from the approval flow means the last step is reached, so the
 						// status becomes Y. Any other reply leaves it at A.
-						if (ls_audit == "Yes")
+						if (ls_audit == "3")
 						{
 							ls_Status = "Y";
 						}
@@ -773,9 +773,9 @@ namespace customs.customsmanage
 							return;
 						}
 						string ls_audit = Approval.BackBill("DA_HDBS_DECLARE", as_customid);
-						if (ls_audit == "NoSetRole") return;
+						if (ls_audit == "-1") return;
 						string ls_Status = "R";
-						if (ls_audit == "Yes") 
+						if (ls_audit == "3") 
 						{
 							ls_Status = "R";
 						}
@@ -1304,7 +1304,7 @@ namespace customs.customsmanage
 			// 
 			this.selec.DataPropertyName = "selec";
 			this.selec.FalseValue = "0";
-			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
 			this.selec.HeaderText = "";
 			this.selec.Name = "selec";
 			this.selec.TrueValue = "1";

@@ -234,10 +234,10 @@ namespace customs.customsmanage
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void isAuditing()
         {
-            // A status of "已审核" locks the record: all text boxes in MainPanel become read-only and
+            // An audited record ("T", as the list and the approve button set it) locks the record: all text boxes in MainPanel become read-only and
             // gray, editing buttons are disabled, and only new and print stay enabled.
-            string isAudited = MySet.Tables[0].Rows[0]["status"].ToString();
-            if (isAudited == "已审核")
+            string isAudited = MySet.Tables[0].Rows[0]["isAuditing"].ToString();
+            if (isAudited == "T")
             {
                 foreach (Control control in this.MainPanel.Controls)
                 {
@@ -529,17 +529,17 @@ namespace customs.customsmanage
                      double mainNum;
                      // Header totals are the sums of insured_amount and net_weight over all grid
                      // rows, with a null cell counted as 0.
-                     mainNum = MainList["insured_amount", i].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList["insured_amount", i].Value);
+                     mainNum = MainList["Dgvamt", i].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList["Dgvamt", i].Value);
                      insured_amount = insured_amount + mainNum;
                      double mainNet;
-                     mainNet = MainList["net_weight", i].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList["net_weight", i].Value);
+                     mainNet = MainList["Dgvqty", i].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList["Dgvqty", i].Value);
                      net_weight = net_weight + mainNet;
                  }
                  // The header's manual number, country and currency are copied from the first
                  // goods line only.
-                 this.MySet.Tables[0].Rows[0]["manualno"] = MainList["pact_no", 0].Value;
-                 this.MySet.Tables[0].Rows[0]["country"] = MainList["country", 0].Value;
-                 this.MySet.Tables[0].Rows[0]["currency"] = MainList["currency", 0].Value;
+                 this.MySet.Tables[0].Rows[0]["manualno"] = MainList["Dgvgoodno", 0].Value;
+                 this.MySet.Tables[0].Rows[0]["country"] = MainList["Dgvcountry", 0].Value;
+                 this.MySet.Tables[0].Rows[0]["currency"] = MainList["Dgvcur", 0].Value;
                  this.MySet.Tables[0].Rows[0]["total_amount"] = insured_amount;
                  this.MySet.Tables[0].Rows[0]["net_weight"] = net_weight;
 
@@ -599,7 +599,7 @@ namespace customs.customsmanage
                 BtnEnbled(true);
                 if (this.TableList != null)
                 {
-                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsliststatus");
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid");
                 }
                 this.DataChanged = false;
             }

@@ -40,7 +40,7 @@ namespace customs.customsmanage
             if (this.MainList.Rows.Count > 0)
             {
                 DataRow arg_row = ((DataRowView) this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
-                int num = int.Parse(this.MySet.Tables[0].Rows[0]["custom_limitsprices"].ToString());
+                int num = int.Parse(this.MySet.Tables[0].Rows[0]["customsid"].ToString());
                 // AddRow assigns a fresh id to the new row. That id is saved here because the
                 // column-by-column copy below overwrites it with the source row's id.
                 DataRow row = BaseOp.AddRow(this.MainList, this.MySet.Tables[1], "autoid", "id");
@@ -49,10 +49,11 @@ namespace customs.customsmanage
                 {
                     row[column.ColumnName] = arg_row[column.ColumnName];
                 }
-                // The price limit always comes from the header row, not from the copied row. The
+                // The bill (declare_id) always comes from the header row, not from the copied row. The
                 // id is then put back so the copy keeps its own key.
-                row["custom_limitsprices"] = num;
+                row["declare_id"] = num;
                 row["id"] = num2;
+                row["no"] = DBNull.Value;    // a new line: SaveData numbers it
                 this.SetSortNo();
                 this.CustomsDetailBinding.EndCurrentEdit();
                 base.ActiveControl = this.goodno;
@@ -93,9 +94,9 @@ namespace customs.customsmanage
             // This is the row count before the add. It is used later as the index of the new row
             // when moving the cursor.
             int num = this.MainList.Rows.Count;
-            int num2 = int.Parse(this.MySet.Tables[0].Rows[0]["custom_limitsprices"].ToString());
+            int num2 = int.Parse(this.MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow row = BaseOp.AddRow(this.MainList, this.MySet.Tables[1], "autoid", "id", false);
-            row["custom_limitsprices"] = num2;
+            row["declare_id"] = num2;
             // autoid is read after the add, so it is one more than the earlier count. For example,
             // 3 existing rows give index 3 and autoid 4.
             row["autoid"] = this.MainList.Rows.Count;
@@ -111,16 +112,16 @@ namespace customs.customsmanage
 
         private void Btn_MoveDown_Click(object sender, EventArgs e)
         {
-            // The view must be sorted by sortcol before moving. Moving works by changing sortcol
+            // The view must be sorted by sortno before moving. Moving works by changing sortno
             // values, and the display only reorders when the view follows that column.
-            this.MySet.Tables[1].DefaultView.Sort = "sortcol";
-            BaseOp.MoveDown(this.MainList, "sortcol");
+            this.MySet.Tables[1].DefaultView.Sort = "sortno";
+            BaseOp.MoveDown(this.MainList, "sortno");
         }
 
         private void Btn_MoveUp_Click(object sender, EventArgs e)
         {
-            this.MySet.Tables[1].DefaultView.Sort = "sortcol";
-            BaseOp.MoveUp(this.MainList, "sortcol");
+            this.MySet.Tables[1].DefaultView.Sort = "sortno";
+            BaseOp.MoveUp(this.MainList, "sortno");
         }
 
         private void btn_newgon_Click(object sender, EventArgs e)
@@ -357,9 +358,9 @@ namespace customs.customsmanage
 
         private void InsertCustomsdetail()
         {
-            int num = int.Parse(this.MySet.Tables[0].Rows[0]["custom_limitsprices"].ToString());
+            int num = int.Parse(this.MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow row = BaseOp.InsertRow(this.MainList, this.MySet.Tables[1], "autoid", "id");
-            row["custom_limitsprices"] = num;
+            row["declare_id"] = num;
             new GetDefaultData().GetDetailData(this.isInOut, row);
             this.SetSortNo();
             this.CustomsDetailBinding.EndCurrentEdit();
@@ -369,8 +370,8 @@ namespace customs.customsmanage
         private void Newitem_Click(object sender, EventArgs e)
         {
             CallService service = new CallService();
-            // The printed report is keyed by the header's wms_gid, which must parse as a long.
-            long num = long.Parse(this.MySet.Tables[0].Rows[0]["wms_gid"].ToString());
+            // The printed report is keyed by the header's customsid, which must parse as a long.
+            long num = long.Parse(this.MySet.Tables[0].Rows[0]["customsid"].ToString());
             ToolStripMenuItem item = (ToolStripMenuItem) sender;
             string[] strArray = item.Tag.ToString().Split(new char[] { ';' });
             string str = strArray[0];
@@ -441,14 +442,14 @@ namespace customs.customsmanage
         }
 
         /// <summary>
-        /// Renumbers sortcol as 1, 2, 3 and so on in the grid's current order. Every add, insert,
+        /// Renumbers sortno as 1, 2, 3 and so on in the grid's current order. Every add, insert,
         /// copy, select and delete calls it so the stored order matches what is shown.
         /// </summary>
         private void SetSortNo()
         {
             for (int i = 0; i < this.MainList.RowCount; i++)
             {
-                this.MainList["sortcol", i].Value = i + 1;
+                this.MainList["sortno", i].Value = i + 1;
             }
         }
 

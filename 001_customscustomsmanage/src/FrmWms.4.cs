@@ -18,32 +18,32 @@ namespace customs.customsmanage
         {
             // The header table is expected to hold its record in row 0.
             DataRow Drow = MySet.Tables[0].Rows[0];
-            string GuidPara = Drow["GUID"].ToString();
+            string GuidPara = Drow["customsid"].ToString();
             string DeclTrnRel = Drow["DECLTRNREL"].ToString();
-            // With an empty GUID the click does nothing and shows no message.
+            // With an empty id the click does nothing and shows no message.
             if (GuidPara != "")
             {
                 string State = Logic.isAuditing(GuidPara);
-                // Only state "0" lets approval go ahead; any other value shows the "already
+                // Only state "N" (not audited) lets approval go ahead; any other value shows the "already
                 // declared" message, so a declaration is approved once.
-                if (State == "0")
+                if (State == "N")
                 {
                     // Fees are worked out only when the status update changed at least one row.
-                    // long.Parse throws if GUID is not numeric.
-                    if (Logic.SetAuditing(GuidPara, "1") > 0)
+                    // long.Parse throws if the id is not numeric.
+                    if (Logic.SetAuditing(GuidPara, "T") > 0)
                     {
                         ComputeCustomsFee Fee = new ComputeCustomsFee();
                         Fee.ComputeFee(
                             long.Parse(GuidPara),
                             DeclTrnRel
                             );
-                        Drow["APPROVE"] = "1";//确认
+                        Drow["isAuditing"] = "T";//确认
                         isAuditing();
                         if (TableList != null)
                         {
-                            // Passes the header's MODIFYMARK to the list view so it matches the
+                            // Passes the header to the list view (by customsid) so it matches the
                             // approved record.
-                            BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "MODIFYMARK");
+                            BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid");
                         }
                         // The form is marked unchanged and the approve flag accepted, so it is not
                         // treated as an unsaved edit.
@@ -61,11 +61,11 @@ namespace customs.customsmanage
         //添加细表明细
         void Btn_AddPd_Click_1(object sender, EventArgs e)
         {
-            // Each new detail line takes the header's MODIFYMARK. int.Parse throws if that field
-            // is empty or not numeric.
-            int ModifyMark = int.Parse(MySet.Tables[0].Rows[0]["MODIFYMARK"].ToString());
+            // Each new detail line takes the header's customsid (as its declare_id). int.Parse throws
+            // if that field is empty or not numeric.
+            int ModifyMark = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow Nrow = BaseOp.InsertRow(MainList, MySet.Tables[1], "CAPNO", "");
-            Nrow["MODIFYMARK"] = ModifyMark;
+            Nrow["declare_id"] = ModifyMark;
             // Sort numbers are renumbered before the edit is committed to the binding.
             SetSortNo();
             CustomsDetailBinding.EndCurrentEdit();

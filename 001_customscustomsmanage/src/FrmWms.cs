@@ -161,7 +161,7 @@ namespace customs.customsmanage
         private void DataBings()
         {
             this.client_name.DataBindings.Clear();
-            this.client_name.DataBindings.Add(new Binding("Text", MySet.Tables[0], "cent_name"));
+            this.client_name.DataBindings.Add(new Binding("Text", MySet.Tables[0], "client_name"));
             this.remarks.DataBindings.Clear();
             this.remarks.DataBindings.Add(new Binding("Text", MySet.Tables[0], "remark"));
             this.currency.DataBindings.Clear();
@@ -348,7 +348,7 @@ namespace customs.customsmanage
             DataBings();
             // The header fields are read after binding; ToString turns DBNull into an empty
             // string, so a missing value leaves these fields empty, not null.
-            isInOut = MySet.Tables[0].Rows[0]["inoutflag"].ToString();
+            isInOut = MySet.Tables[0].Rows[0]["customstypeid"].ToString();   // the kind InsertRow gave it
             // CusTitle is filled from TrafMode here, while a blank declaration takes it from
             // arg_typetex.
             CusTitle = MySet.Tables[0].Rows[0]["TrafMode"].ToString();

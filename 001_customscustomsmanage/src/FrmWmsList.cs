@@ -556,7 +556,7 @@ namespace customs.customsmanage
         }
 
         /// <summary>
-        /// Colours the status column: "B" red, "Y" green and "P" orange-red. Any other value keeps
+        /// Colours the status column: "N" (not audited) red, "Y" green and "P" orange-red. Any other value keeps
         /// the default colour. The selection colour is set too, so the colour stays while a row is
         /// selected.
         /// </summary>
@@ -564,7 +564,7 @@ namespace customs.customsmanage
         {
             if (this.dgvlist.Columns[e.ColumnIndex].Name == "isAuditing")
             {
-                if (e.Value.ToString() == "B")
+                if (e.Value.ToString() == "N")
                 {
                     e.CellStyle.ForeColor = Color.Red;
                     e.CellStyle.SelectionForeColor = Color.Red;
@@ -632,7 +632,7 @@ namespace customs.customsmanage
         }
 
         /// <summary>
-        /// Plain approval: acts on every checked row. Only rows whose stored state is "B" move to
+        /// Plain approval: acts on every checked row. Only rows whose stored state is "N" (not audited, as a new bill is) move to
         /// "T". Fees are computed only after SetAuditing reports a changed row.
         /// </summary>
         private void ShenHe()
@@ -661,7 +661,7 @@ namespace customs.customsmanage
                         // The state is read fresh from the data layer, not from the grid cell, so
                         // a row changed elsewhere is not approved twice.
                         string auditing = Logic.isAuditing(ls_customsid);
-                        if (auditing == "B")
+                        if (auditing == "N")
                         {
                             if (Logic.SetAuditing(ls_customsid, "T") > 0)
                             {
@@ -679,7 +679,7 @@ namespace customs.customsmanage
         }
 
         /// <summary>
-        /// Reverses ShenHe for checked rows: only "T" goes back to "B". Rows in any other state are
+        /// Reverses ShenHe for checked rows: only "T" goes back to "N". Rows in any other state are
         /// left alone without a message.
         /// </summary>
         private void FanShen()
@@ -697,9 +697,9 @@ namespace customs.customsmanage
                         string auditing = Logic.isAuditing(ls_customsid);
                         if (auditing == "T")
                         {
-                            if (Logic.SetAuditing(ls_customsid, "B") > 0)
+                            if (Logic.SetAuditing(ls_customsid, "N") > 0)
                             {
-                                row["isAuditing"] = "B";
+                                row["isAuditing"] = "N";
                             }
                         }
                     }
@@ -734,7 +734,7 @@ namespace customs.customsmanage
                     string auditing = Logic.isAuditing(ls_customsid);
                     bool isable = false;
                     // With isSp set, rows whose stored state is "Y" or "P" may proceed. A row
-                    // already shown as "R" in the grid is excluded. Otherwise "B" and "P" may
+                    // already shown as "R" in the grid is excluded. Otherwise "N" and "P" may
                     // proceed.
                     if (isSp)
                     {
@@ -749,7 +749,7 @@ namespace customs.customsmanage
                     }
                     else
                     {
-                        if (auditing == "B" || auditing == "P")
+                        if (auditing == "N" || auditing == "P")
                         {
                             isable = true;
                         }
@@ -759,11 +759,11 @@ namespace customs.customsmanage
                         string approval_status = "Y";
                         //发送审查服务器进行审核保存
                         string ls_approval_status = Approval.AuditBill(this.Tag.ToString(), ls_customsid, "Y");
-                        if (ls_approval_status == "O")
+                        if (ls_approval_status == "-1")
                         {
                             continue;
                         }
-                        if (ls_approval_status == "T")
+                        if (ls_approval_status == "3")
                         {
                             approval_status = "T";
                         }
@@ -805,8 +805,8 @@ namespace customs.customsmanage
 
         /// <summary>
         /// Workflow rejection. It acts on the current row only, not on checked rows. Rows in state
-        /// "B" are refused with a message, and rows already shown as "P" are left unchanged. A
-        /// result of "O" from BackBill stops without saving. Otherwise the row is stored as "P".
+        /// "N" are refused with a message, and rows already shown as "P" are left unchanged. A
+        /// result of "-1" (not the user's step) from BackBill stops without saving. Otherwise the row is stored as "P".
         /// </summary>
         private void TuiHui()
         {
@@ -816,19 +816,19 @@ namespace customs.customsmanage
                 {
                     string ls_customsid = this.dgvlist.Rows[this.dgvlist.CurrentRow.Index].Cells["customsid"].Value.ToString();
                     string auditing = Logic.isAuditing(ls_customsid);
-                    if (auditing != "B")
+                    if (auditing != "N")
                     {
                         if (this.dgvlist["isAuditing", this.dgvlist.CurrentRow.Index].Value.ToString() == "P")
                         {
                             return;
                         }
                         string ls_approval_status = Approval.BackBill(this.Tag.ToString(), ls_customsid);
-                        if (ls_approval_status == "O")
+                        if (ls_approval_status == "-1")
                         {
                             return;
                         }
                         string approval_status = "P";
-                        if (ls_approval_status == "T")
+                        if (ls_approval_status == "3")
                         {
                             approval_status = "P";
                         }
@@ -1314,11 +1314,11 @@ namespace customs.customsmanage
             // selec
             // 
             this.selec.DataPropertyName = "selec";
-            this.selec.FalseValue = "O";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FalseValue = "0";
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
-            this.selec.TrueValue = "T";
+            this.selec.TrueValue = "1";
             this.selec.Width = 35;
             // 
             // isAuditing

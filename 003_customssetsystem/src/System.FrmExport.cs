@@ -309,7 +309,7 @@ namespace customs.setsystem
             this.isimp.DataPropertyName = "isimp";
             this.isimp.FalseValue = "0";
             this.isimp.FillWeight = 60F;
-            this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.isimp.HeaderText = "启用";
             this.isimp.Name = "isimp";
             this.isimp.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -8,13 +8,23 @@ create table sys_log (id bigint auto_increment primary key, username varchar(50)
 create table codecollect (code varchar(50) not null, name varchar(200), codetype varchar(100) not null, primary key (codetype, code));
 
 -- Fees: FrmAamT (m_alex_mtadj; fee items GlobaVariable.Var.Feetable; 监管点 from BaseOp.SelectCs) and
--- FrmBankEdit 编辑开户行 (acctbank, acctshare; currencies GlobaVariable.Var.Curtable).
+-- FrmBankEdit 编辑开户行 (acctbank, acctshare; currencies GlobaVariable.Var.Curtable). acctbank.IniAmt is text: its
+-- box is bound unformatted, and a decimal column would hold the focus in the box while it is empty.
 create table feecode (code varchar(50) primary key, feename varchar(100));
-create table currency (Currency varchar(10) primary key, name varchar(50));
+create table currency (Currency varchar(10) primary key, name varchar(50),
+  -- exchange rate (BaseOp.GetExchange2, FrmAgent)
+  rate decimal(18,6));
 create table customer (id bigint auto_increment primary key, cs varchar(200), current_value varchar(100),
-  ClientCode varchar(50), ClientName varchar(200), CustomsCode varchar(50), ServiceContract varchar(100), ClientScc varchar(50), ClientAddress varchar(200), ContrTel varchar(50), Contrman varchar(50));
+  ClientCode varchar(50), ClientName varchar(200), CustomsCode varchar(50), ServiceContract varchar(100), ClientScc varchar(50), ClientAddress varchar(200), ContrTel varchar(50), Contrman varchar(50),
+  -- selectors of FrmAccreditation, FrmAgent, FrmCarry, FrmAccreditationQry
+  TYPE_CODE int, TYPE_ENAME varchar(100), NAME varchar(100), orgname varchar(100), orgcode varchar(100), orgtype varchar(100), oldorgname varchar(100), contactman varchar(100), contactadd varchar(100), customsorg varchar(100), cusorgcode varchar(100), cuscode varchar(100), isCustoms int, isAgreement int, isTradeUnit int, client_name varchar(100), client_id varchar(100), taxrate varchar(100), custmasterid varchar(100), customcode varchar(100), customduty varchar(100), customdesc varchar(100), eccode varchar(100), customrole varchar(100), agentcode varchar(100), locationcode varchar(100), iso2code varchar(100), currcode varchar(100), fullname varchar(100), code varchar(100), cstype varchar(100), saleworld varchar(100), eco_dept_no varchar(100), addr varchar(100), cus_client_no varchar(100), bank_key_no varchar(100), Cname varchar(100), tradecode varchar(100), addrcode varchar(100), fax varchar(100), country varchar(100), tel varchar(100), sh_area varchar(100), isunusual varchar(100), isdomestic varchar(100), regno varchar(100), vatno varchar(100), artificial varchar(100), telepnone varchar(100), email varchar(100), atype varchar(100),
+  -- FrmAirCheck's 对仓 (rows of Code dec_smooth_check), FrmTruckQry's customer selector
+  keyword varchar(100), TC_GkCode varchar(100), CLIENT_CNAME varchar(200), CLIENT_CO varchar(50),
+  -- selectors of FrmWms (type 2: the warehouses), FrmWmsQry, FrmSeaExitQry
+  type int, cusrelationcompanyid varchar(50), ccompany varchar(200), cunit varchar(50), client_cpcode varchar(50), client_cpname varchar(200), client_scc varchar(50), `count` varchar(50),
+  CS_CD varchar(50), CS_CTM_NM varchar(200));
 create table m_alex_mtadj (assignkub decimal(18,2), stmk varchar(100), cs decimal(18,2), others_type varchar(10), others_name varchar(100), begin_date date, end_date date, spjymk varchar(100));
-create table acctbank (id bigint primary key, Kai_name varchar(200), bank varchar(200), Accountno varchar(50), Currency varchar(10), IniAmt decimal(18,2), createby varchar(50), createdate varchar(20), modifyby varchar(50));
+create table acctbank (id bigint primary key, Kai_name varchar(200), bank varchar(200), Accountno varchar(50), Currency varchar(10), IniAmt varchar(20), createby varchar(50), createdate varchar(20), modifyby varchar(50));
 create table acctshare (id bigint auto_increment primary key, accountno varchar(50));
 
 -- Queries, defaults: FrmDefaultCheckData 默认参数设置 (H2k_Customs_BaseData, one row per 类型编号对照).
@@ -24,6 +34,8 @@ create table H2k_Customs_BaseData (ID bigint primary key, BondinvtnoType varchar
 -- them as one DataSet: 报关 (customs), 报关子表 (customs_detail), 集装箱 (customs_truck), 随附单证 (customs_bill),
 -- 企业资质 (customs_coplimit), 许可证 (customs_goodslimit), 电子关税确认表 (customs_ecorelation), 报关编码关系表
 -- (customs_codebill), 许可证VIN (customs_goodslimitvin); the lines hang on their declaration by declare_id.
+-- customs has more columns than InnoDB's strict row-size check allows for a row of them all filled; its rows are far smaller.
+set session innodb_strict_mode = 0;
 create table customs (customsid bigint primary key, numerical_no varchar(50), client_no varchar(50), client_code varchar(50), client_name text, customstypeid varchar(50), customstype varchar(50), customsno varchar(50), isAuditing varchar(10) default 'N', isRead varchar(10), isdeclare varchar(10), deleted varchar(1) default 'N',
   importexportflag varchar(10), effective_date text, declarationdate varchar(20), exportdate text, subscribedate text, desp_date text,
   ownercode_scc text, tradecoscc text, agentcodescc text, agentcode_scc text, truckcount decimal(18,4), packages decimal(18,4), grossweight decimal(18,4), netweight decimal(18,4),
@@ -40,25 +52,62 @@ create table customs (customsid bigint primary key, numerical_no varchar(50), cl
   otherpactype text, otherpacname text, useorgpersoncode text, useorgpersontel text, cusremark text, declatetype text, isconfirm varchar(10), bondinvtno text, ctnno varchar(50),
   porttype varchar(10), isincludecode text, idname text, countlineno int, boxsum int, linkman text, linkman_tel text, containerno text, trucktype text, sumcount decimal(18,4), goodsname text,
   Cuspecial varchar(10), GoodsFlag varchar(10), DeclTrnRel varchar(10), CusTitle varchar(200), SysID varchar(50), billNo varchar(100), ReceTime varchar(20), Owner varchar(200), OwnerCode varchar(50),
-  Consignor varchar(200), ContrNoS varchar(100), ContrEnddate varchar(50), ClientAddress varchar(200), ContrTel varchar(50), Contrman varchar(50));
+  Consignor varchar(200), ContrNoS varchar(100), ContrEnddate varchar(50), ClientAddress varchar(200), ContrTel varchar(50), Contrman varchar(50),
+  -- 空运报检 FrmAirCheckList / FrmAirCheck (the air checks: customstypeid FrmAirCheckList)
+  ioType varchar(10), declarationtype text, Revoker varchar(10), state varchar(20), consignoId text, DcCol text, DcTel text,
+  signo text, signotime varchar(20), signoYq text, Checktype text, Jypt text, custodytel text, notice text, Sjjl text,
+  KdNo text, KdMemo text, signo_Hg text, Hgsignotime varchar(20), signoYq_Hg text, HgChecktype text, Jypt_Hg text,
+  custodytel_Hg text, Hgjl text, HgMemo text, KdNo_Gh text, KdMemo_Gh text,
+  -- 仓储管理 FrmWmsList / FrmWms, 海运出口 FrmSeaExitList, 空运出口 FrmAirExitList (their bills: customstypeid = the list's code)
+  remark text, isCheck text, wood_sx text, DespPortCode text, EntyPortCode text, tradeunit_address text, tradeunit_tel text, whs_ename text, whs_address text, whs_tel text,
+  ysmqc text, yfmqc text, TrafMode text, I_E_Type text, pact_no text, insured_amount text, manualno text, country text, total_amount text, net_weight text, approveno text,
+  fee_coin text, details_quantity text, client_cpcode text, client_cpname text, client_scc text, D2NAME text, D1NAME text, OVERSEASCONSIGNOR text, CUSCARNO text, WHSNAMENO text,
+  declareflag text, username text, billdate text, waybillno text, shipname text);
 create table customs_detail (no bigint primary key, declare_id bigint, sortno int, goodsno varchar(50), goodsname varchar(200), spec varchar(500), caseno varchar(50), qty decimal(18,5), qty1 decimal(18,5), qty2 decimal(18,5), prc decimal(18,5), amt decimal(18,5),
   unit varchar(50), unit1 varchar(50), unit2 varchar(50), curr varchar(50), currency varchar(50), origcountry varchar(50), detorigincountry varchar(50), detrepeatcustoms varchar(50), dest_country varchar(50), destinationcountry varchar(50), editionno varchar(50), cargono varchar(50),
   tarifftax varchar(50), dutypaytypecode varchar(50), ciq_name varchar(200), ciq_code varchar(50), importtaxratetype varchar(50), dest_code varchar(50), orig_place_code varchar(50), goods_spec_list varchar(500), goods_attr_show varchar(500), use_to varchar(50),
   goodsnetweight decimal(18,5), goodsgrossweight decimal(18,5), packqty decimal(18,5), produce_date varchar(20), goodsqty decimal(18,5),
   goodno varchar(50), goodname varchar(200), goodunit varchar(50), gcountry varchar(50), country varchar(50), countryname varchar(100), dopartycode varchar(50), quantity decimal(18,5), unitprice decimal(18,5), totalprice decimal(18,5),
-  quantity9 decimal(18,5), unitprice9 decimal(18,5), gstax varchar(50), gcode varchar(50), gname varchar(200), gmodel varchar(200), specifications varchar(500));
+  quantity9 decimal(18,5), unitprice9 decimal(18,5), gstax varchar(50), gcode varchar(50), gname varchar(200), gmodel varchar(200), specifications varchar(500),
+  customsdetailid bigint, customsid bigint, gno int, goods_num varchar(50), goods_name text, ciqname text, goodsspeclist text, goodsattrshow text, cur varchar(50),
+  supervise text, jyjyjg text, goodsattr text, detailsproperty text, goodname_en text, engmanentcnm text, goodsbrand text, goodsmodel text, goodsspec text, prodbatchno text, prodpermitnodis text,
+  prodqgp text, producedate text, prodvaliddt text, stuff text, nodangflag text, uncode text, dangname text, dangpacktype text, dangpackspec text, rceporigplacecode text,
+  -- goods lines of FrmWms
+  unit1name text, gcountryorigin text, autoid int,
+  -- goods lines of FrmAccreditation, FrmAgent, FrmCarry
+  amount decimal(18,5), ciq text, declarationcount int, destination text, destinationcode text, dutypym text, goodscode text, goodscount int, gprice decimal(18,5), gqty decimal(18,5), hscode text, impose text, isgift varchar(10), isoem varchar(10), mak_country_code text, npack decimal(18,5), packtype text, pdname text, pdno text, pdunit text, plcprice decimal(18,5), plctotalprice decimal(18,5), printnum int, remark text, rowno bigint, sublineno int, tbtax text, total decimal(18,5), unicode text, thisqty decimal(18,5), otherfee decimal(18,5), consigno text, measurement text, contractno text, giwt decimal(18,5), gtotalvalue decimal(18,5), pdqty decimal(18,5), piece text, jx text, pkgnum decimal(18,5));
 create table customs_truck (no bigint primary key, declare_id bigint, sortno int, truckno varchar(50), truckspec varchar(50), truckweight decimal(18,4), lcl_flag varchar(10), goods_no varchar(200), containertype varchar(10), containerspec varchar(10),
   packagetype varchar(10), packagenum decimal(18,4), containerweight decimal(18,4), selectcol varchar(10));
 create table customs_bill (no bigint primary key, declare_id bigint, assistbillcode varchar(50), assistcodename varchar(200), assistbillno varchar(100), assistbillflag varchar(50), othdoumark varchar(10), billno varchar(100));
-create table customs_coplimit (no bigint primary key, declare_id bigint);
-create table customs_goodslimit (no bigint primary key, declare_id bigint);
-create table customs_ecorelation (no bigint primary key, declare_id bigint);
-create table customs_codebill (no bigint primary key, declare_id bigint);
-create table customs_goodslimitvin (no bigint primary key, declare_id bigint);
+create table customs_coplimit (no bigint primary key, declare_id bigint, EntQualifNo varchar(100), EntQualifTypeCode varchar(50), EntQualifTypeName varchar(200));
+create table customs_goodslimit (no bigint primary key, declare_id bigint, customsid bigint, customsdetailid bigint, rowguid varchar(50), DecGoodsID varchar(50), goods_no varchar(50), g_no varchar(50),
+  LicTypeCode varchar(50), licence_name varchar(200), LicTypeName varchar(200), Licence_no varchar(100), LicenceNo varchar(100), LicWrtof_Detail_No varchar(50), LicWrtofDetailNo varchar(50),
+  LicWrtof_Qty decimal(18,5), LicWrtofQty decimal(18,5), LicWrtof_Qty_Unit varchar(50), LicWrtofQtyUnit varchar(50));
+create table customs_ecorelation (no bigint primary key, declare_id bigint, CustomsID bigint, CustomsDetailID bigint, CompanyID varchar(50), CertCode varchar(100), CertType varchar(50),
+  EcoGNo varchar(50), GNo varchar(50), JointlyDeclareWade varchar(10), OperStat varchar(10), operationname varchar(20));
+create table customs_codebill (no bigint primary key, declare_id bigint, CustomsID bigint, CustomsDetailID bigint, DataType varchar(10), CaseNum varchar(100), CertCode varchar(100), CertType varchar(50),
+  JointlyDeclareWade varchar(10), OperStat varchar(10), operationname varchar(20));
+create table customs_goodslimitvin (no bigint primary key, declare_id bigint, vin_id bigint, customsid bigint, customsdetailid bigint, DecGoodsID varchar(50), stat varchar(10), VinNo varchar(100),
+  BillLadDate varchar(20), QualityQgp varchar(50), VinCode varchar(100), MotorNo varchar(100), InvoiceNo varchar(100), InvoiceNum decimal(18,4), ProdCnnm varchar(200), ProdEnnm varchar(200),
+  ModelEn varchar(200), ChassisNo varchar(100), PricePerUnit decimal(18,4));
+-- FrmCustomsList's 打印资料卡 (exec p_Print_customs @id = customsid): the declaration with its fee lines.
+create procedure p_Print_customs(p_id bigint)
+  select a.numerical_no as 内部编号, a.customsno as 报关单号, a.client_name as 客户名称, a.customstype as 报关类型, a.declarationdate as 申报日期,
+    a.tradeunit as 经营单位, a.consigno as 托运单号, f.feetype as 费用类别, f.feename as 费用名称, f.amount as 金额, f.currency as 币制
+  from customs a left join customsfee f on f.customsid = a.customsid where a.customsid = p_id order by f.feetype, f.feeid;
+-- The inspection codes of the goods codes (FrmCustomNew's CiqCode, CiqClass.GetCiqNo2).
+create table ciqcode (HSCODE varchar(20) not null, CIQCODE varchar(20) not null, CIQNAME_C varchar(200), GOODSNAME_C varchar(200), primary key (HSCODE, CIQCODE));
+-- FrmCustomNew's dialogs: FrmDeclarekey 申报要素 (the elements of a goods code, in order), FrmGoodShux 货物属性 (syscode by flagno),
+-- FrmOtherPack 其他包装 (cus_systemtype, codename otherdocpacktype).
+create table customs_declarekey (hscode varchar(20) not null, sortno int not null, keyname varchar(100), primary key (hscode, sortno));
+create table syscode (syscodeno varchar(50) not null, syscodename varchar(200), flagno varchar(100) not null, primary key (flagno, syscodeno));
+create table cus_systemtype (id bigint primary key, codename varchar(100), syscodeno varchar(50), syscodename varchar(200), ischeck int default 0, isdisable int default 0);
 -- The clients of the declarations (FrmCustomsList joins them by the declaration's client_no, or client_code where FrmCustomNew's
 -- client selector set it).
 create table client (client_no varchar(50) primary key, client_name varchar(200), client_ename varchar(200), coucode varchar(50), client_type varchar(50),
-  ifrdelivery varchar(10), ifrelativetr varchar(10), agentcode_scc varchar(50), agentcode varchar(50), agentname varchar(200));
+  ifrdelivery varchar(10), ifrelativetr varchar(10), agentcode_scc varchar(50), agentcode varchar(50), agentname varchar(200),
+  -- contacts shown by FrmAccreditationList, FrmAgentList, FrmCarryList
+  linkman varchar(50), linkman_tel varchar(50));
 
 -- Shared dialogs: the print menus and FrmRptPrint (billreport, loaded once as GlobaVariable.Var.BillReport; every list
 -- and editor filters it by its own columns and reads its own), the server files of CallService (templates, attachments
@@ -75,7 +124,10 @@ create table billreport (id bigint auto_increment primary key, billtype varchar(
   client_no varchar(50), printmenu varchar(200), billreport varchar(200), billreport_id int,
   tablecode varchar(50), TabOrder int, reportcode varchar(200), rparam varchar(200), sumfield varchar(200),
   `开展业务ID` varchar(50), `子菜单顺序` int, `报表代码` varchar(200), `报表名称` varchar(200), `报表打开类型` varchar(50), `报表程序集名称` varchar(200), `报表文件名称` varchar(200), `报表版本` varchar(50),
-  blltname varchar(200), reportlang int, reporturl varchar(200), signets int);
+  blltname varchar(200), reportlang int, reporturl varchar(200), signets int,
+  -- print menus of FrmWmsList (reporttypeid, by orderid) and FrmWms (billid, by sortcol)
+  reporttypeid varchar(50), reportname2 varchar(200), issigned varchar(200), ishps int, isexp varchar(200), ishps3 int, orderid int,
+  billid varchar(50), sortcol int, reporttitle varchar(200), pagesize int, pagenumber varchar(200), printcount int);
 create table serverfile (folder varchar(200) not null, filename varchar(200) not null, content longblob, filesize int, upman varchar(50), uptime datetime, primary key (folder, filename));
 create table EdocRelationDetail (EdocID varchar(100) primary key, Customsid varchar(50), EdocCode varchar(50), EdocCodeName varchar(200), EdocCopId varchar(200), StockCustomsid varchar(50), StockCode varchar(50));
 create table EntryDeclarationMaster (Customsid varchar(50) primary key);
@@ -126,3 +178,61 @@ create table customsfee (feeid bigint primary key, customsid bigint not null, fe
   currency varchar(10), client_no varchar(50), isdf varchar(1) not null default 'N', remarks varchar(500), createuser varchar(50), createdate datetime, key (customsid, feetype));
 create table dbcarryfee (id bigint auto_increment primary key, area varchar(100), TruckCol varchar(200), TruckLinker varchar(50), TruckTel varchar(50),
   SendType varchar(50), Carry_Fee decimal(18,2), Chetype varchar(50), Shtype varchar(50));
+
+-- Entrustment, agency, carriage: FrmAccreditationList 委托报关列表 / FrmAccreditation, FrmAgentList 代理报关单 / FrmAgent,
+-- FrmCarryList 报关列表 / FrmCarry (the bills in customs above, each list's by customstypeid = the list's code). The audit
+-- chain of the bills (Approval: t_ceb_auditconfig above; t_audit the bills waiting for an auditor and the steps done), the
+-- standard fees that an audit puts on a bill (ComputeCustomsFee: feestandard -> customsfee), the overseas customers
+-- (BaseOp.SelectExCs), the platform's goods data (GetWebData), the defaults of a new goods line (GetDefaultData: CusDef, one
+-- row per Stype), and what the lists' PDF export, quick search and query read (PUB_CODE, FX_Customs, p_GetPrint,
+-- T_InspectQuarantineElectron_INPUT, il_s_diffcommodity).
+-- customs_more: the fields of these bills that customs does not hold (one row a bill, more_id = customsid); CustomsLogic
+-- loads them into the bill's head and saves them with it.
+create table customs_more (more_id bigint primary key,
+  addr text, agenttotalm text, amount text, amt text, AREA text, bank_key_no text, billtype text, cgetnSendCitye text, change_flag text, ciqgoodsno text, code text, CompleteSata text, COMWEIGH text, currcode text, cus_client_no text, cuscode text, cusorgcode text, customno text, customsorg text, DELIVERYADDRESS text, destinationportcode text, DIMENSIONS text, entrustmentcode text, EXSHIPPERADD text, EXSHIPPERNAME text, EXSHIPPERTEL text, goodnum text, goodsmount text, goodsorigin text, grosswt text, InvoNo text, iso2code text, locationcode text, measurement text, mianprc text, netwt text, nPacnSendCitykage text, otherfeecost text, ownaddress text, owncode text, owneccode text, owner_address text, owner_tel text, ownname text, pakagenum text, pdid text, procer text, rNo text, SENDCITY text, stotalamount text, subtype text, SubType_code text, TOCITY text, tra_mode text, trade_address text, trade_id text, trade_tel text, tradeaddress text, tradecode text, tradeeccode text, tradename text, TRADEUNITADDRESS text, TRADEUNITTEL text, TRUCKCOL text, TRUCKLINKTEL text, type text, Vailedate text, VOLUME text, voyageur text, warnsnSendCiteno text, WHSADDRESS text, WHSNAME text, WHSTEL text, WOODSX text, `征免性质` text, `征免类型` text, `报关单抬头` text, `贸易方式` text, DecFlag text, Def_13 text, Def_14 text, packageno text, exportno text);
+create table t_audit (auditid bigint auto_increment primary key, id bigint not null, billtype varchar(50), optr varchar(50), to_single int not null default 0,
+  auditman varchar(50), audittime datetime, opinion varchar(200), key (id));
+create table feestandard (id bigint auto_increment primary key, client_no varchar(50), feetype varchar(20), feename varchar(100), amount decimal(18,2), currency varchar(10));
+create table excustomer (id bigint auto_increment primary key, code varchar(50), name varchar(200), fullname varchar(200), address varchar(200), tel varchar(50),
+  -- FrmWms's 境外收发货人 selector
+  ename varchar(200), `count` varchar(50));
+create table webgoods (id bigint auto_increment primary key, code varchar(50), goodno varchar(50), pd_no varchar(50), pdname varchar(200), pd_name varchar(200), pdspec varchar(500),
+  g_model varchar(500), unit varchar(50), hscode varchar(20), hscodeshow varchar(20), country varchar(50), tax varchar(20), tbtax varchar(20), price decimal(18,4), plcprice decimal(18,4),
+  -- FrmWms's goods line
+  GoodsName varchar(200), GModel varchar(500), CodeTS varchar(20), GQty varchar(50), GoodsNoID varchar(50), key (code));
+create table CusDef (id bigint primary key, Stype varchar(50),
+  -- FrmDefaultData 默认值 (from FrmCustomNew)
+  declareciq varchar(50), Customstype varchar(50), port varchar(50), EntyPortCode varchar(50), UseTo varchar(50), country varchar(50), DestinationCountry varchar(50), DistrictCode varchar(50),
+  impose varchar(50), GoodsAttr varchar(200), DestCode varchar(50), MarkNo varchar(500), VsaOrgCode varchar(50), GoodsPlace varchar(200), PurpOrgCode varchar(50), InspOrgCode varchar(50), OrgCode varchar(50),
+  supervisetype varchar(50), shipport varchar(50), bargaintype varchar(50), kind varchar(50), arrive varchar(50), conveyancetype varchar(50), consignee varchar(200), AgentCodeScc varchar(50),
+  consigneeno varchar(50), DeclCiqCode varchar(50), TradeCountry varchar(50), DespPortCode varchar(50), PromiseItmes varchar(50));
+create table PUB_CODE (CODE varchar(50), CodeName varchar(200), CTYPE varchar(50), DefFlag1 varchar(10));
+create view FX_Customs as select c.customsid as CustomsId, c.client_code as ClientCode, m.DecFlag from customs c left join customs_more m on m.more_id = c.customsid;
+create procedure p_GetPrint(p_customsid bigint)
+  select * from customs where customsid = p_customsid;
+create table T_InspectQuarantineElectron_INPUT (id bigint auto_increment primary key, APPRECORD_NO bigint, content text);
+create table il_s_diffcommodity (cgoodsno varchar(50), cgoodsname varchar(200));
+
+-- Inspection, checklists: FrmAirCheckList 空运报检 / FrmAirCheck (the air checks are bills of customs above; FrmAirCheck
+-- saves them through the view Customs_Air_Check_head; its pick lists: Customs_Customer_btoc_head, Customs_Pass_Way_head,
+-- communicate_control_head, Customs_tcode_temp and customer's rows of Code dec_smooth_check), FrmJzxList 核注清单处理 (the
+-- truck rows customstruck, edited by FrmCheckEdit, FrmAppCy, FrmAppHgCy; also the rows of FrmTruckList) and FrmTruckQry's
+-- carriers (service_base).
+create view Customs_Air_Check_head as select * from customs;
+create table Customs_Customer_btoc_head (id bigint auto_increment primary key, CustomsNo varchar(100));
+create table Customs_Pass_Way_head (id bigint auto_increment primary key, PassCode varchar(50), PassText varchar(100), ExitIEType varchar(10), Maintaining tinyint(1) default 0);
+create table communicate_control_head (id bigint auto_increment primary key, comclass varchar(50), Comtext varchar(200), maintaining tinyint(1) default 0);
+create table Customs_tcode_temp (id bigint auto_increment primary key, TC_WGdcode varchar(50), TC_GkCode varchar(50), tc_address varchar(200));
+create table customstruck (CustomstruckID bigint primary key, customsid bigint, client_no varchar(50), client_name varchar(200), numerical_no varchar(50), customstype varchar(50),
+  customsno varchar(50), port varchar(50), consigno varchar(50), aimport varchar(100), goodsname varchar(200), packages decimal(18,4), declarationdate datetime, tradeunit varchar(200),
+  trademethod varchar(50), contractno varchar(100), amount varchar(20), grossweight decimal(18,4), truck_no varchar(50), trucktype varchar(50), shipcol varchar(100), is_in_out varchar(10),
+  send_time datetime, Hddate varchar(100), Mqtyday varchar(50), Mt varchar(50), AppPlan varchar(50), DcCol varchar(100), Hdate datetime, signo varchar(100), signotime datetime,
+  signoYq varchar(200), Checktype varchar(100), Jypt varchar(100), custodytel varchar(100), GetBilldz varchar(200), notice varchar(500), Hgsignotime datetime, HgFxtime datetime,
+  HgChecktype varchar(100), Hgjl varchar(100), HgMemo varchar(500), key (customsid));
+create table service_base (service_id varchar(50) primary key, service_name varchar(200), order_num int, status int default 1);
+
+-- 仓储管理 FrmWmsList, 海运出口 FrmSeaExitList, 空运出口 FrmAirExitList: what the lists' default view and FrmSeaExitQry read
+-- (the bills are in customs above, each list's by customstypeid = the list's code): da_hdbs_fjsqd the sea export bills in
+-- their order (no, then dispIndex: the newest first), cfetradecargo the goods of the bills that have a declaration number.
+create view da_hdbs_fjsqd as select customsid, 0 as no, customsid as dispIndex from customs where customstypeid = 'FrmSeaExitList';
+create view cfetradecargo as select customsno, goodsname as CargoName from customs where customsno <> '';

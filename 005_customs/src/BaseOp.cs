@@ -132,6 +132,8 @@ namespace customs
 					DataTable columns = GetDt("select column_name, column_key from information_schema.columns where table_schema = database() and table_name = @t", "@t", table);
 					List<string> names = columns.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).Where(c => dt.Columns.Contains(c)).ToList();
 					List<string> keys = columns.Rows.Cast<DataRow>().Where(r => Convert.ToString(r[1]) == "PRI").Select(r => Convert.ToString(r[0])).ToList();
+					if (keys.Count == 0 && where != null && dt.Columns.Contains(where))
+						keys.Add(where);    // a view has no primary key: the key column the caller names
 					string match = string.Join(" and ", keys.Select((k, i) => k + " = @k" + i));
 					int saved = 0;
 					foreach (DataRow row in dt.Rows.Cast<DataRow>().ToList())
@@ -230,6 +232,14 @@ namespace customs
 			return GetDt("select * from customer");
 		}
 
+		/// <summary>The customers (SelectCs) that meet a row filter, e.g. " type=2 " (the warehouses).</summary>
+		public static DataView CompanyView(string filter)
+		{
+			DataView view = new DataView(SelectCs());
+			view.RowFilter = filter;
+			return view;
+		}
+
 		/// <summary>Whether a column of an edited row differs from the value read; a new row counts as changed.</summary>
 		public static bool IsDataChanged(DataRow row, string column)
 		{
@@ -291,6 +301,12 @@ namespace customs
 			popup.Deactivate += delegate { popup.Close(); };
 			popup.Show();
 			calendar.Focus();
+		}
+
+		/// <summary>Drops the calendar under a date box (SelectDate); the format the callers name is the one it writes anyway.</summary>
+		public static void SelectDate(Control box, string format)
+		{
+			SelectDate(box);
 		}
 
 		/// <summary>Opens the multi-line editor on a text box (the Down key in a long text field); OK writes the text back.</summary>
@@ -422,7 +438,7 @@ namespace customs
 			dt.Rows.Add(row);
 			if (toRow)
 			{
-				DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();    // Mono's GetFirstColumn(Visible) finds none
 				foreach (DataGridViewRow gridRow in grid.Rows)
 				{
 					DataRowView view = gridRow.DataBoundItem as DataRowView;
@@ -430,6 +446,14 @@ namespace customs
 						grid.CurrentCell = gridRow.Cells[first.Index];
 				}
 			}
+			return row;
+		}
+
+		/// <summary>Adds a new row to a table that no grid shows (name and title name the table; its key is given at the save).</summary>
+		public static DataRow AddRow(DataTable dt, string name, string title)
+		{
+			DataRow row = dt.NewRow();
+			dt.Rows.Add(row);
 			return row;
 		}
 
@@ -473,7 +497,7 @@ namespace customs
 
 		private static void GoToRow(DataGridView grid, DataRow row)
 		{
-			DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+			DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();    // Mono's GetFirstColumn(Visible) finds none
 			foreach (DataGridViewRow gridRow in grid.Rows)
 			{
 				DataRowView view = gridRow.DataBoundItem as DataRowView;
@@ -526,6 +550,14 @@ namespace customs
 				row[column] = line;
 				dt.Rows.Add(row);
 			}
+		}
+
+		/// <summary>Prints a report whose data a stored procedure returns (exec ...): its tables in the print preview, titled as the screen.</summary>
+		public static void PrintProcReport(string sql, Form owner)
+		{
+			customsmanage.FrmRptPrint frm = new customsmanage.FrmRptPrint(GetDs(sql), GlobaVariable.Var.RptDataName, owner.Text);
+			frm.Owner = owner;
+			frm.Show();
 		}
 
 		/// <summary>A date field: with drop the calendar drops under it (SelectDate).</summary>

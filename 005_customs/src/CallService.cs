@@ -21,6 +21,24 @@ namespace customs_bll
 			}
 		}
 
+		/// <summary>The server's date and time.</summary>
+		public System.DateTime GetServerDate()
+		{
+			return BaseOp.GetServerDateTime();
+		}
+
+		/// <summary>Runs a query (also exec of a stored procedure): its tables.</summary>
+		public System.Data.DataSet GetDs(string sql)
+		{
+			return BaseOp.GetDs(sql);
+		}
+
+		/// <summary>Runs a query: its first table.</summary>
+		public System.Data.DataTable GetDt(string sql)
+		{
+			return BaseOp.GetDt(sql);
+		}
+
 		// Server files (templates, attachments, seals): kept in table serverfile by folder and name; they travel
 		// gzip-compressed (BaseOp.Compress / BaseOp.Decompress on the user's side).
 
@@ -71,7 +89,7 @@ namespace customs_bll
 		public System.Data.DataSet CustomReport(long customsid, string dataname)
 		{
 			System.Data.DataSet set = new System.Data.DataSet(string.IsNullOrEmpty(dataname) ? "Report" : dataname);
-			string[,] parts = { { "报关", "select * from customs where customsid = @id" }, { "报关子表", "select * from customs_detail where declare_id = @id order by sortno, no" },
+			string[,] parts = { { "报关", "select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c.customsid = @id" }, { "报关子表", "select * from customs_detail where declare_id = @id order by sortno, no" },
 				{ "费用", "select * from customsfee where customsid = @id order by feeid" } };
 			for (int i = 0; i < parts.GetLength(0); i++)
 			{

@@ -57,6 +57,8 @@ namespace customs_bll
 			row["basesid"] = id;
 			row["customstypeid"] = arg_type;
 			row["isAuditing"] = "N";
+			if (arg_type == AirCheckKind)
+				row["isAuditing"] = "0";    // 空运报检's lists count "0" as not audited
 			row["deleted"] = "N";
 			set.Tables[0].Rows.Add(row);
 			return set;
@@ -70,10 +72,42 @@ namespace customs_bll
 				DataTable dt = i == 0
 					? BaseOp.GetDt("select a.*, a.customsid as id, a.customsid as declare_id, a.customsid as basesid from customs a " + headWhere, "@id", id)
 					: BaseOp.GetDt("select t.*, t.declare_id as id from " + DeclareTables[i, 1] + " t " + lineWhere + " order by t.no", "@id", id);
+				dt.DataSet.Tables.Remove(dt);
+				if (i == 0)
+					LoadMore(dt);
 				dt.TableName = DeclareTables[i, 0];
 				set.Tables.Add(dt);
+				if (i == 1)
+					dt.ColumnChanged += LineColumnChanged;
 			}
 			return set;
+		}
+
+		/// <summary>
+		/// The columns of a goods line that the editor and its dialogs name differently (the line's id no is their
+		/// customsdetailid, its declaration's customsid, its sortno their gno): each keeps the others' value.
+		/// </summary>
+		private static readonly string[][] LineSynonyms =
+		{
+			new[] { "goodsno", "goodno", "goods_num" }, new[] { "goodsname", "goodname", "goods_name" }, new[] { "spec", "specifications" },
+			new[] { "currency", "curr", "cur" }, new[] { "tarifftax", "impose", "dutypaytypecode" }, new[] { "dest_country", "destinationcountry" },
+			new[] { "ciq_name", "ciqname" }, new[] { "goods_spec_list", "goodsspeclist" }, new[] { "goods_attr_show", "goodsattrshow" },
+			new[] { "no", "customsdetailid" }, new[] { "declare_id", "customsid" }, new[] { "sortno", "gno" }
+		};
+
+		private static void LineColumnChanged(object sender, DataColumnChangeEventArgs e)
+		{
+			string changed = e.Column.ColumnName.ToLower();
+			foreach (string[] names in LineSynonyms)
+			{
+				if (Array.IndexOf(names, changed) < 0)
+					continue;
+				foreach (string name in names)
+				{
+					if (name != changed && e.Row.Table.Columns.Contains(name) && Convert.ToString(e.Row[name]) != Convert.ToString(e.Row[e.Column]))
+						e.Row[name] = e.Row[e.Column];
+				}
+			}
 		}
 
 		/// <summary>
@@ -99,6 +133,8 @@ namespace customs_bll
 							row["no"] = BaseOp.GetTableId(table);
 					}
 				}
+				if (table == "customs")
+					SaveMore(dt);
 				int n = BaseOp.SaveRow(dt, table, "");
 				if (n < 0)
 					return -1;
@@ -132,7 +168,7 @@ namespace customs_bll
 					{
 						row["customsid"] = id;
 						row["basesid"] = id;
-						row["isAuditing"] = "N";
+						row["isAuditing"] = Convert.ToString(row["customstypeid"]) == AirCheckKind ? "0" : "N";
 						row["isRead"] = DBNull.Value;
 						row["isconfirm"] = DBNull.Value;
 						row["customsno"] = "";
@@ -152,6 +188,7 @@ namespace customs_bll
 			for (int i = 1; i < DeclareTables.GetLength(0); i++)
 				BaseOp.ExcStr("delete from " + DeclareTables[i, 1] + " where declare_id = @id", "@id", arg_customsid);
 			BaseOp.ExcStr("delete from customs where customsid = @id", "@id", arg_customsid);
+			BaseOp.ExcStr("delete from customs_more where more_id = @id", "@id", arg_customsid);
 		}
 
 		/// <summary>The audit mark of a declaration (isAuditing); empty where there is none.</summary>
@@ -288,6 +325,305 @@ namespace customs_bll
 				CopyRows(arg_table, arg_goods[i], row, arg_subtype, is_history);
 			}
 			return arg_goods.Length;
+		}
+		#endregion
+
+		#region 委托报关、代理报关单、报关列表 (FrmAccreditationList, FrmAgentList, FrmCarryList) and the goods lines of their editors
+		/// <summary>
+		/// Adds to a bill's head table the fields that customs_more keeps for it (the bills' fields that customs does not hold),
+		/// with each row's values, the rows left unchanged.
+		/// </summary>
+		private static void LoadMore(DataTable head)
+		{
+			DataTable more = BaseOp.GetDt("select * from customs_more where 1 = 0");
+			foreach (DataColumn column in more.Columns)
+				if (column.ColumnName != "more_id" && !head.Columns.Contains(column.ColumnName))
+					head.Columns.Add(column.ColumnName, column.DataType);
+			foreach (DataRow row in head.Rows)
+			{
+				DataTable values = BaseOp.GetDt("select * from customs_more where more_id = @id", "@id", row["customsid"]);
+				if (values.Rows.Count == 0)
+					continue;
+				foreach (DataColumn column in more.Columns)
+					if (column.ColumnName != "more_id")
+						row[column.ColumnName] = values.Rows[0][column.ColumnName];
+				row.AcceptChanges();
+			}
+		}
+
+		/// <summary>Saves the customs_more fields of a bill's head rows that are new, changed or deleted (before the head itself is saved).</summary>
+		private static void SaveMore(DataTable head)
+		{
+			DataTable more = BaseOp.GetDt("select * from customs_more where 1 = 0");
+			System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+			foreach (DataColumn column in more.Columns)
+				if (column.ColumnName != "more_id" && head.Columns.Contains(column.ColumnName))
+					names.Add(column.ColumnName);
+			if (names.Count == 0)
+				return;
+			foreach (DataRow row in head.Rows)
+			{
+				if (row.RowState == DataRowState.Unchanged)
+					continue;
+				object id = row.RowState == DataRowState.Deleted ? row["customsid", DataRowVersion.Original] : row["customsid"];
+				BaseOp.ExcStr("delete from customs_more where more_id = @id", "@id", id);
+				if (row.RowState == DataRowState.Deleted)
+					continue;
+				System.Collections.Generic.List<object> args = new System.Collections.Generic.List<object> { "@id", id };
+				for (int i = 0; i < names.Count; i++)
+					args.AddRange(new[] { "@v" + i, row[names[i]] });
+				BaseOp.ExcStr("insert into customs_more (more_id, `" + string.Join("`, `", names) + "`) values (@id, "
+					+ string.Join(", ", names.ConvertAll(n => "@v" + names.IndexOf(n))) + ")", args.ToArray());
+			}
+		}
+
+		/// <summary>The goods of the library of this code (of the trade mode; history goods only on request).</summary>
+		public int GoodsNoCount(string arg_goodsno, string arg_subtype, bool is_history)
+		{
+			return SelectRows("goodno", arg_goodsno, arg_subtype, is_history).Rows.Count;
+		}
+
+		/// <summary>The goods of the library of this name.</summary>
+		public int GoodsNameCount(string arg_goodsname, string arg_subtype, bool is_history)
+		{
+			return SelectRows("goodname", arg_goodsname, arg_subtype, is_history).Rows.Count;
+		}
+
+		/// <summary>Fills a goods line from the (one) goods of the library of this code.</summary>
+		public void SelectGoodsFromPdno(DataTable arg_table, string arg_goodsno, DataRow arg_row, string arg_subtype, bool is_history)
+		{
+			DataTable goods = SelectRows("goodno", arg_goodsno, arg_subtype, is_history);
+			if (goods.Rows.Count > 0)
+				CopyRows(arg_table, goods.Rows[0], arg_row, arg_subtype, is_history);
+		}
+
+		/// <summary>Fills a goods line from the (one) goods of the library of this name.</summary>
+		public void SelectGoodsFromPdname(DataTable arg_table, string arg_goodsname, DataRow arg_row, string arg_subtype, bool is_history)
+		{
+			DataTable goods = SelectRows("goodname", arg_goodsname, arg_subtype, is_history);
+			if (goods.Rows.Count > 0)
+				CopyRows(arg_table, goods.Rows[0], arg_row, arg_subtype, is_history);
+		}
+
+		/// <summary>
+		/// The bills of a kind (customstypeid, the list that made them) that carry a consignment number (consigno), newest
+		/// first, for the editors' consigno selectors: consigno (also as eportNo), the bill's id (custmasterid, ID, GUID), client.
+		/// </summary>
+		public DataTable GetConsigno(string arg_type)
+		{
+			return BaseOp.GetDt("select consigno, consigno as eportNo, customsid as custmasterid, customsid as ID, customsid as GUID, client_name from customs"
+				+ " where customstypeid = @t and consigno <> '' order by customsid desc", "@t", arg_type ?? "");
+		}
+
+		/// <summary>
+		/// Fills the head of an edited bill (arg_set.Tables[0]) from the latest other bill of this consignment number or id: each
+		/// column the bill has a value in, except the bill's own keys, numbers and marks.
+		/// </summary>
+		public void GetCustomData(string arg_key, DataSet arg_set)
+		{
+			DataRow head = arg_set.Tables[0].Rows[0];
+			DataTable source = BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid"
+				+ " where (c.consigno = @k or c.customsid = @k) and c.customsid <> @id order by c.customsid desc limit 1",
+				"@k", arg_key ?? "", "@id", head["customsid"]);
+			if (source.Rows.Count == 0)
+				return;
+			string[] own = { "customsid", "id", "declare_id", "basesid", "numerical_no", "customsno", "isAuditing", "isRead", "deleted", "customstypeid", "consigno", "pdid", "code", "customno", "more_id" };
+			foreach (DataColumn column in source.Columns)
+			{
+				if (Array.Exists(own, c => string.Equals(c, column.ColumnName, StringComparison.OrdinalIgnoreCase)) || !head.Table.Columns.Contains(column.ColumnName)
+					|| head.Table.Columns[column.ColumnName].ReadOnly || source.Rows[0][column] == DBNull.Value)
+					continue;
+				head[column.ColumnName] = source.Rows[0][column];
+			}
+		}
+
+		/// <summary>The declarations that have a declaration number (CustomsNo), for the customsno selector.</summary>
+		public DataTable GetCustomNo()
+		{
+			return BaseOp.GetDt("select customsid, customsno as CustomsNo, client_name from customs where customsno <> '' order by customsid desc");
+		}
+
+		/// <summary>
+		/// The list of a list screen (its Tag: the kind of bill, customstypeid) with the fee sums of each bill (ysamt receivable,
+		/// yfamt payable, by the fee kinds that the screen's fee buttons open, lr the difference) and a tick column. The where clauses:
+		/// FrmAccreditationList's start with " and" and name the bill a, the trade unit b, the client c (and @op, the user);
+		/// FrmAgentList's and FrmCarryList's are bare conditions on the list's columns, possibly with an order by.
+		/// </summary>
+		public DataTable OtherRetrieveRowList(string arg_tag, string arg_where)
+		{
+			if (arg_tag == "FrmWmsList" || arg_tag == "FrmSeaExitList")
+				return ExitList(arg_tag, arg_where);
+			string where = (arg_where ?? "").Trim();
+			string[] fee = arg_tag == "FrmAccreditationList" ? new[] { "IN", "OUT" } : arg_tag == "FrmAgentList" ? new[] { "1", "3" } : new[] { "DD", "SD" };
+			string sums = "(select sum(f.amount) from customsfee f where f.customsid = {0}.customsid and f.feetype = @in) as ysamt,"
+				+ " (select sum(f.amount) from customsfee f where f.customsid = {0}.customsid and f.feetype = @out) as yfamt,"
+				+ " ifnull((select sum(f.amount) from customsfee f where f.customsid = {0}.customsid and f.feetype = @in), 0)"
+				+ " - ifnull((select sum(f.amount) from customsfee f where f.customsid = {0}.customsid and f.feetype = @out), 0) as lr";
+			if (arg_tag == "FrmAccreditationList")
+			{
+				return BaseOp.GetDt("select 0 as selec, a.*, " + string.Format(sums, "a")
+					+ " from (select customs.*, m.*, customs.customsid as id, customs.client_name as clientname, customs.client_code as user_code, customs.client_name as simplename,"
+					+ " m.ciqgoodsno as cgoodsno, customs.goodsname as cgoodsname from customs left join customs_more m on m.more_id = customs.customsid where customs.customstypeid = @tag) a"
+					+ " left join (select client_no as code, client_name as cname from client) b on b.cname = a.tradeunit"
+					+ " left join (select client_no as code from client) c on c.code = a.client_code"
+					+ " where 1 = 1 " + where + " order by a.customsid desc",
+					"@tag", arg_tag, "@in", fee[0], "@out", fee[1], "@op", GlobaVariable.Var.Userid);
+			}
+			return BaseOp.GetDt("select * from (select 0 as selec, 0 as selected, c.*, m.*, c.client_name as clientname, c.consigno as ConsignNo,"
+				+ " m.EXSHIPPERNAME as OverseasConsignorEname, " + string.Format(sums, "c")
+				+ " from customs c left join customs_more m on m.more_id = c.customsid where c.customstypeid = @tag) x"
+				+ (where == "" ? "" : " where " + where),
+				"@tag", arg_tag, "@in", fee[0], "@out", fee[1]);
+		}
+
+		/// <summary>The data of the carriage print (FrmCarry, FrmCarryList): the bills of these ids (comma separated) and their goods lines.</summary>
+		public DataSet OtherBussReport(string arg_ids)
+		{
+			DataSet set = new DataSet("pts_custom");
+			string ids = string.Join(",", Array.ConvertAll((arg_ids ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), s => long.Parse(s.Trim()).ToString()));
+			if (ids == "")
+				ids = "0";
+			DataTable head = BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c.customsid in (" + ids + ") order by c.customsid");
+			head.TableName = "报关";
+			set.Tables.Add(head);
+			DataTable lines = BaseOp.GetDt("select * from customs_detail where declare_id in (" + ids + ") order by declare_id, sortno, no");
+			lines.TableName = "报关子表";
+			set.Tables.Add(lines);
+			return set;
+		}
+		#endregion
+
+		#region 空运报检、核注清单处理 (FrmAirCheckList / FrmAirCheck, FrmJzxList) and the truck rows of the truck lists
+		/// <summary>The kind (customstypeid) of an air check: the code of the list that makes them (FrmAirCheck's InsertRow takes its Tag).</summary>
+		private const string AirCheckKind = "FrmAirCheckList";
+
+		/// <summary>A list's where clause: kept where it starts with "where", else a bare condition or one after "and".</summary>
+		private static string ListWhere(string arg_where)
+		{
+			string where = (arg_where ?? "").Trim();
+			if (where == "" || where.StartsWith("where", StringComparison.OrdinalIgnoreCase))
+				return where;
+			return System.Text.RegularExpressions.Regex.IsMatch(where, @"^and\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase) ? "where 1 = 1 " + where : "where " + where;
+		}
+
+		/// <summary>The ids of a list of ids separated by , or ; (each a number), for an "in (...)".</summary>
+		private static string IdList(string arg_ids)
+		{
+			string ids = string.Join(",", Array.ConvertAll((arg_ids ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries), s => long.Parse(s.Trim()).ToString()));
+			return ids == "" ? "0" : ids;
+		}
+
+		/// <summary>
+		/// 空运报检's list: the air checks (bills of customs of kind AirCheckKind; FrmAirCheck saves them through the view
+		/// Customs_Air_Check_head) with a tick column, clientname, is_in_out (ioType), guid (the key of their attachments) and
+		/// the fee sums: ysamt of the fees of 进口开单 (kind "1"), yfamt of 出口开单 and 代付 ("0"), lr the difference.
+		/// </summary>
+		public DataTable AirCheckList(string arg_where)
+		{
+			return BaseOp.GetDt("select * from (select '0' as selec, a.*, a.client_name as clientname, a.ioType as is_in_out, cast(a.customsid as char) as guid,"
+				+ " (select sum(f.amount) from customsfee f where f.customsid = a.customsid and f.feetype = '1') as ysamt,"
+				+ " (select sum(f.amount) from customsfee f where f.customsid = a.customsid and f.feetype = '0') as yfamt,"
+				+ " ifnull((select sum(f.amount) from customsfee f where f.customsid = a.customsid and f.feetype = '1'), 0)"
+				+ " - ifnull((select sum(f.amount) from customsfee f where f.customsid = a.customsid and f.feetype = '0'), 0) as lr"
+				+ " from customs a where a.customstypeid = @kind) x " + ListWhere(arg_where) + " order by customsid desc", "@kind", AirCheckKind);
+		}
+
+		/// <summary>The declarations (bills other than air checks) that carry a consignment number, newest first, for FrmAirCheck's consigno selector; every in/out flag.</summary>
+		public DataTable GetConsigno2(string arg_type)
+		{
+			return BaseOp.GetDt("select consigno, customsid, customsno, client_name from customs where consigno <> '' and ifnull(customstypeid, '') <> @kind order by customsid desc",
+				"@kind", AirCheckKind);
+		}
+
+		/// <summary>Fills an air check's head (arg_set.Tables[0]) from the declaration of this customsid: its number, client, declaration and goods data.</summary>
+		public void GetCustomData2(string arg_customsid, DataSet arg_set)
+		{
+			DataTable source = BaseOp.GetDt("select * from customs where customsid = @id", "@id", arg_customsid);
+			if (source.Rows.Count == 0)
+				return;
+			DataRow head = arg_set.Tables[0].Rows[0];
+			foreach (string column in new[] { "numerical_no", "client_no", "client_code", "client_name", "customstype", "customsno", "consigno", "port", "tradeunit", "goodsname", "packages", "grossweight", "contractno", "declarationdate" })
+				head[column] = source.Rows[0][column];
+		}
+
+		/// <summary>
+		/// 核注清单处理's list: the truck rows (customstruck), with a tick column, custom_stype, truck_type and the names that
+		/// FrmTruckQry's conditions give them (a: trade_date, customs_send_op_time, customs_no, voyageur_no, client_id,
+		/// yunshufangshi, car_no, imp_exp_flag, shipper; b: goods_no). arg_tag, the screen's code, narrows nothing.
+		/// </summary>
+		public DataTable ZtList(string arg_tag, string arg_where)
+		{
+			return BaseOp.GetDt("select a.*, b.goods_no from (select 0 as selec_cw, t.*, t.customstype as custom_stype, t.trucktype as truck_type,"
+				+ " t.declarationdate as trade_date, t.send_time as customs_send_op_time, t.customsno as customs_no, t.contractno as voyageur_no, t.client_name as client_id,"
+				+ " 1 as yunshufangshi, t.truck_no as car_no, t.is_in_out as imp_exp_flag, t.tradeunit as shipper from customstruck t) a"
+				+ " left join (select CustomstruckID as b_id, numerical_no as goods_no from customstruck) b on b.b_id = a.CustomstruckID "
+				+ ListWhere(arg_where) + " order by a.CustomstruckID desc");
+		}
+
+		/// <summary>Saves a list's changed rows: truck rows (they have CustomstruckID) to customstruck, air checks to customs. The rows saved, or -1.</summary>
+		public int SaveTruckData(DataTable arg_table)
+		{
+			return BaseOp.SaveRow(arg_table, arg_table.Columns.Contains("CustomstruckID") ? "customstruck" : "customs", "");
+		}
+
+		/// <summary>The data of the truck rows' prints (面单, 装货通知单 ...): the truck rows of these CustomstruckIDs (separated by , or ;).</summary>
+		public DataSet SendRpt(string arg_ids)
+		{
+			DataTable trucks = BaseOp.GetDt("select * from customstruck where CustomstruckID in (" + IdList(arg_ids) + ") order by CustomstruckID");
+			trucks.TableName = "车辆";
+			DataSet set = new DataSet(GlobaVariable.Var.RptDataName);
+			set.Tables.Add(trucks);
+			return set;
+		}
+		#endregion
+
+		#region 仓储管理、海运出口、空运出口 (FrmWmsList / FrmWms, FrmSeaExitList / FrmSeaExit, FrmAirExitList)
+		/// <summary>
+		/// The list of a warehouse or export screen: its bills (customs of kind customstypeid = the screen's code, as its editor's
+		/// InsertRow makes them) with a tick column, the names its grid, quick search and query dialog give them, and the fee sums
+		/// (ysamt receivable, yfamt payable: the fee kinds of the list's fee buttons; lr the difference); the fields that customs_more
+		/// keeps for a bill from there. The where clauses: bare,
+		/// after "where" or after "and"; the bill is a, b its dates and goods (EndDate, CargoName; FrmSeaExitQry).
+		/// </summary>
+		private DataTable ExitList(string arg_tag, string arg_where)
+		{
+			string where = ListWhere(arg_where);
+			if (where.Trim().Equals("where", StringComparison.OrdinalIgnoreCase))
+				where = "";
+			string[] fee = arg_tag == "FrmWmsList" ? new[] { "T", "O" } : new[] { "I", "O" };
+			string sums = "(select sum(f.amount) from customsfee f where f.customsid = c.customsid and f.feetype = @in) as ysamt,"
+				+ " (select sum(f.amount) from customsfee f where f.customsid = c.customsid and f.feetype = @out) as yfamt,"
+				+ " ifnull((select sum(f.amount) from customsfee f where f.customsid = c.customsid and f.feetype = @in), 0)"
+				+ " - ifnull((select sum(f.amount) from customsfee f where f.customsid = c.customsid and f.feetype = @out), 0) as lr,"
+				+ " (select sum(d.qty) from customs_detail d where d.declare_id = c.customsid) as sumcount";
+			string bill = arg_tag == "FrmWmsList"
+				? "m.WHSNAME as whsname, c.whs_ename as OverseasConsignorEname, c.fee_coin as whsDays, c.ysmqc, c.yfmqc, m.COMWEIGH as ComWeigh, c.wood_sx as woodSx, c.waybillno, 99 as orderid"
+				: "c.overseas_consignor_ename as OverseasConsignorEname, c.consignee, c.shipname, c.voy, c.trucktype, c.bargainon, c.conveyance, c.isCheck, m.mianprc,"
+					+ " c.customstype, c.customstypeid as CustomsTypeCode, c.customstype as type, c.tradeunit as TradeUnitID, c.client_name as ClientID, c.consignee as ConsigneeID";
+			return BaseOp.GetDt("select a.*, b.EndDate, b.CargoName from (select 0 as selec, c.customsid, c.isAuditing, c.numerical_no, c.client_name as "
+				+ (arg_tag == "FrmSeaExitList" ? "ClientName" : "clientname") + ", l.linkman, l.linkman_tel, c.tradeunit, c.containerno, c.consigno, c.exportdate,"
+				+ " c.declarationdate, c.goodsname, c.customsno, c.packages, c.grossweight, c.currency, m.amount, c.username, c.billdate,"
+				+ " ifnull(c.client_no, c.client_code) as client_no, " + bill + ", " + sums
+				+ " from customs c left join customs_more m on m.more_id = c.customsid left join client l on l.client_no = c.client_code where c.customstypeid = @tag) a"
+				+ " left join (select customsid as b_id, exportdate as EndDate, goodsname as CargoName from customs) b on b.b_id = a.customsid "
+				+ where + " order by a.customsid desc", "@tag", arg_tag, "@in", fee[0], "@out", fee[1]);
+		}
+
+		/// <summary>
+		/// The list of a screen by its code: 空运出口's (FrmAirExitList) as ExitList; another screen's bills (customs of kind
+		/// customstypeid = its code) with a tick column.
+		/// </summary>
+		public DataTable RetrieveRowList(string arg_tag, string arg_where)
+		{
+			if (arg_tag == "FrmAirExitList")
+				return ExitList(arg_tag, arg_where);
+			return BaseOp.GetDt("select * from (select 0 as selec, c.* from customs c where c.customstypeid = @tag) x " + ListWhere(arg_where), "@tag", arg_tag);
+		}
+
+		/// <summary>The bills of a kind (customstypeid, the list that made them) that carry a consignment number, for FrmSeaExit's consigno selector: consigno, ID (the bill), client.</summary>
+		public DataTable GetConsigno3(string arg_type)
+		{
+			return BaseOp.GetDt("select consigno, customsid as ID, client_name from customs where customstypeid = @t and consigno <> '' order by customsid desc", "@t", arg_type ?? "");
 		}
 		#endregion
 	}

@@ -130,7 +130,8 @@ namespace customs_bll
 					while (reader.Read())
 					{
 						object[] values = new object[reader.FieldCount];
-						reader.GetValues(values);
+						for (int i = 0; i < values.Length; i++)
+							values[i] = reader.GetValue(i);
 						rows.Add(values);
 					}
 					sheets.Add(rows);

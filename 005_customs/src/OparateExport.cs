@@ -21,8 +21,8 @@ namespace customs_bll
 		public DataSet RetrieveRow(long arg_id)
 		{
 			DataSet set = new DataSet();
-			set.Tables.Add(OparateImport.Detach(BaseOp.GetDt("select * from af_ex_set where FileId = @id", "@id", arg_id)));
-			set.Tables.Add(OparateImport.Detach(BaseOp.GetDt("select * from af_ex_set_r where R_SetId = @id order by R_ID", "@id", arg_id)));
+			set.Tables.Add(OparateImport.Detach("af_ex_set", BaseOp.GetDt("select * from af_ex_set where FileId = @id", "@id", arg_id)));
+			set.Tables.Add(OparateImport.Detach("af_ex_set_r", BaseOp.GetDt("select * from af_ex_set_r where R_SetId = @id order by R_ID", "@id", arg_id)));
 			return set;
 		}
 

@@ -20,8 +20,8 @@ namespace customs_bll
 		public DataSet RetrieveRow(long arg_id)
 		{
 			DataSet set = new DataSet();
-			set.Tables.Add(Detach(BaseOp.GetDt("select * from T_IM_AsIs where FPlanID = @id", "@id", arg_id)));
-			set.Tables.Add(Detach(BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id order by FBeID", "@id", arg_id)));
+			set.Tables.Add(Detach("T_IM_AsIs", BaseOp.GetDt("select * from T_IM_AsIs where FPlanID = @id", "@id", arg_id)));
+			set.Tables.Add(Detach("T_IM_Beinform", BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id order by FBeID", "@id", arg_id)));
 			return set;
 		}
 
@@ -70,10 +70,12 @@ namespace customs_bll
 			return BaseOp.ExcStr("update T_IM_AsIs set isdel = 1 where FPlanID = @id", "@id", arg_id);
 		}
 
-		internal static DataTable Detach(DataTable table)
+		/// <summary>A query's table, taken out of its DataSet and named, to go into another.</summary>
+		internal static DataTable Detach(string name, DataTable table)
 		{
 			if (table.DataSet != null)
 				table.DataSet.Tables.Remove(table);
+			table.TableName = name;
 			return table;
 		}
 

@@ -13,12 +13,18 @@ namespace SqlServer
         private static readonly Regex Concat = new Regex(@"(?<t>" + Term + @")(?:\s*\+\s*(?<t>" + Term + @"))+|N?'(?:[^']|'')*'");
         // exec name a, @b = c: a stored procedure's call, its arguments by position.
         private static readonly Regex Exec = new Regex(@"^\s*exec(?:ute)?\s+(\w+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        // in (select top N ...): MariaDB takes no limit in an in-subquery, but does in a derived table inside it.
+        private static readonly Regex InTop = new Regex(@"\bin\s*\(\s*select\s+top\s+(\d+)\s+((?:[^()']|'(?:[^']|'')*'|(?<o>\()|(?<-o>\)))*(?(o)(?!)))\)", RegexOptions.IgnoreCase);
+        // to_date('text', 'format'): the text as a date (its separators as the format's or any other).
+        private static readonly Regex ToDate = new Regex(@"\bto_date\s*\(\s*('(?:[^']|'')*')\s*,\s*'[^']*'\s*\)", RegexOptions.IgnoreCase);
 
         private static readonly (Regex Form, string MariaDb)[] Rules =
         {
             (new Regex(@"\bwith\s*\(\s*nolock\s*\)", RegexOptions.IgnoreCase), ""),
             (new Regex(@"\[([^\]\[]+)\]"), "`$1`"),
             (new Regex(@"\bisnull\s*\(", RegexOptions.IgnoreCase), "ifnull("),
+            // getdate() - n: the date n days before (T-SQL counts days in date arithmetic).
+            (new Regex(@"\bgetdate\s*\(\s*\)\s*-\s*(\d+)\b", RegexOptions.IgnoreCase), "now() - interval $1 day"),
             (new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase), "now()"),
             // dateadd(unit, n, date): MariaDB's timestampadd takes the same arguments.
             (new Regex(@"\bdateadd\s*\(", RegexOptions.IgnoreCase), "timestampadd("),
@@ -53,6 +59,8 @@ namespace SqlServer
                 start = end;
             }
             string text = result.ToString();
+            text = InTop.Replace(text, "in (select * from (select $2 limit $1) top_in)");
+            text = ToDate.Replace(text, "cast($1 as date)");
             Match top = Top.Match(text);
             if (top.Success)
                 text = top.Groups[1].Value + text.Substring(top.Length).TrimEnd().TrimEnd(';') + " limit " + top.Groups[2].Value;
