@@ -215,7 +215,7 @@ namespace customs.customsmanage
         private void UpLoadFile(string Filename, DataRow MyRow)
         {
             //告诉服务器该存取文件名
-            string str_path = Filename + @"\";
+            string str_path = Filename;
             // The stored attachment name is the document ID with a trailing backslash. The same
             // value is written to EdocCopId and later read back to open the file.
             string str_attachname = MyRow["EdocID"].ToString() + @"\";

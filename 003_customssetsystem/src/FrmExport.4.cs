@@ -511,6 +511,7 @@ namespace customs.setsystem
             {
                 // A new pick always marks the file for upload on the next save.
                 filepath.Text = files.FileName;
+                filepath.DataBindings["Text"].WriteValue(); // Mono's EndCurrentEdit does not take a value set by code into the row
                 FileChanged = true;
             }
 

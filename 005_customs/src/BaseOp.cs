@@ -327,14 +327,14 @@ namespace customs
 		/// <summary>A file of the user's, gzip-compressed, to send to the server (CallService.Decompress stores it).</summary>
 		public static byte[] Compress(string path)
 		{
-			return Zip(File.ReadAllBytes(path.TrimEnd('\\', '/')), true);
+			return Zip(File.ReadAllBytes(path), true);
 		}
 
 		/// <summary>Writes compressed data from the server (CallService.Compress) as a file of the user's; its size.</summary>
 		public static int Decompress(byte[] data, string path)
 		{
 			byte[] content = Zip(data, false);
-			path = path.TrimEnd('\\', '/').Replace('\\', Path.DirectorySeparatorChar);
+			path = path.Replace('\\', Path.DirectorySeparatorChar);
 			string dir = Path.GetDirectoryName(Path.GetFullPath(path));
 			Directory.CreateDirectory(dir);
 			File.WriteAllBytes(path, content);
