@@ -510,7 +510,7 @@ namespace customs.customsmanage
         {
             for (int i = 0; i < MainList.RowCount; i++)
             {
-                MainList["SORTNO", i].Value = i + 1;
+                MainList["sortno", i].Value = i + 1;
             }
         }
 

@@ -412,9 +412,9 @@ namespace customs.customsmanage
         private void driver_AfterSelector(object sender, MyControls.MyComBox.AfterSelectorEventArgs e)
         {
             Mytable.Rows[0]["driver"] = e.Row["driver"];
-            Mytable.Rows[0]["license_plate"] = e.Row["drivertel"];
-            Mytable.Rows[0]["carno"] = e.Row["carno"];
-            Mytable.Rows[0]["Chetype"] = e.Row["Chetype"];
+            Mytable.Rows[0]["drivertel"] = e.Row["driver_tel"];
+            Mytable.Rows[0]["carno"] = e.Row["license_plate"];
+            Mytable.Rows[0]["Chetype"] = e.Row["waytype"];
             this.CustomsBind.EndCurrentEdit();
         }
     }

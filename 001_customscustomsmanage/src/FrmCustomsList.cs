@@ -378,7 +378,7 @@ namespace customs.customsmanage
                 if (BaseOp.Msg("确认复核当前选中的资料？", 2) == DialogResult.Yes)
                 {
                     this.BindingContext[this.Mytable].EndCurrentEdit();
-                    DataRow[] rows = this.Mytable.Select("选择=1");
+                    DataRow[] rows = this.Mytable.Select("selec=1");    // the tick column of the list (selec)
                     if (rows.Length > 0)
                     {
                         foreach (DataRow row in rows)
@@ -417,7 +417,7 @@ namespace customs.customsmanage
                 if (BaseOp.Msg("确认消除当前选中的复核状态？", 2) == DialogResult.Yes)
                 {
                     this.BindingContext[this.Mytable].EndCurrentEdit();
-                    DataRow[] rows = this.Mytable.Select("选择=1");
+                    DataRow[] rows = this.Mytable.Select("selec=1");    // the tick column of the list (selec)
                     if (rows.Length > 0)
                     {
                         foreach (DataRow row in rows)
@@ -587,7 +587,7 @@ namespace customs.customsmanage
         {
             if (this.dgvlist.Rows.Count > 0)
             {
-              string  ls_filenumber= this.dgvlist.Rows[this.dgvlist.CurrentRow.Index].Cells["客户内部编号"].Value.ToString(); 
+              string  ls_filenumber= this.dgvlist.Rows[this.dgvlist.CurrentRow.Index].Cells["numerical_no"].Value.ToString();    // the list's 内部编号 column 
               if (ls_filenumber != "")
               {
                   FrmAccessory fm = new FrmAccessory("Customs", ls_filenumber);

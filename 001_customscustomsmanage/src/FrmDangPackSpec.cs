@@ -41,7 +41,7 @@ namespace customs.customsmanage
             for (int i = 0; i < CheckList.Rows.Count; i++)
             {
                 // The lookup goes by the column Name, not its DataPropertyName.
-                string tmpsortno = (string)CheckList["customsdetailid", i].Value.ToString();
+                string tmpsortno = (string)CheckList["CustomsdetailID", i].Value.ToString();    // the column's name as spelt (Mono's grid matches names by case)
                 if (CustomsdetailID == tmpsortno)
                 {
                     CheckList.Focus();

@@ -12,6 +12,7 @@ using MyControls;
 using System.Net;
 using System.Web;
 using System.Diagnostics;
+using System.Configuration;
 
 namespace customs.customsmanage
 {
@@ -56,7 +57,7 @@ namespace customs.customsmanage
             // This must be written before Navigate so the page is rendered with the requested
             // emulation mode.
             SetWebBrowserFeatures(10);       
-            WebLogin.Navigate("https://kjsvoyagewwwdot.singlewindow.gov.mo/");      
+            WebLogin.Navigate(ConfigurationManager.AppSettings["SingleWindowLoginUrl"]);      
         }
 
         /// <summary>
@@ -254,7 +255,7 @@ namespace customs.customsmanage
             string filename = "";
 
             filename = strDir + "\\" + _tybm + ".xls";
-            string strUrl = @"https://www.singlewindow.gov.mo/mo/e-app/additionalDocument/downloadUploadedDocument.action?declarationNo={0}&blockFlag={1}&excel=Y";
+            string strUrl = ConfigurationManager.AppSettings["SingleWindowDownloadUrl"];
             // blockFlag always comes from the constructor's arg_cusIEFlag, so one form instance
             // uses the same flag for every declaration.
             strUrl = string.Format(strUrl, _tybm,cusIEFlag);
@@ -290,7 +291,7 @@ namespace customs.customsmanage
         {
             string cookieStr = GlobaVariable.Var.SingleCookieString;
 
-            string url = @"https://www.singlewindow.gov.mo/";
+            string url = ConfigurationManager.AppSettings["SingleWindowUrl"];
 
             string[] cookieArr = cookieStr.Split(';');
             foreach (string item in cookieArr)

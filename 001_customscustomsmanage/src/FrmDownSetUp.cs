@@ -76,7 +76,7 @@ namespace customs.customsmanage
                 string spos = dt.Rows[0]["TOPX"].ToString();
                 txtX.Text = spos.Split(',')[0];
                 txtY.Text = spos.Split(',')[1];
-                string efpos = dt.Rows[0]["FOTPAGETOPX"].ToString();
+                string efpos = dt.Rows[0]["LEFTY"].ToString();   // the DLL position is saved in LEFTY
                 fxX.Text = efpos.Split(',')[0];
                 fxY.Text = efpos.Split(',')[1];
                 userno.Text = dt.Rows[0]["CUSTOMSNUM"].ToString();

@@ -157,7 +157,7 @@ namespace customs.customsmanage
             dataGridViewCellStyle3.NullValue = false;
             this.selec.DefaultCellStyle = dataGridViewCellStyle3;
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

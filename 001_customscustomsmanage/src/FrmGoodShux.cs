@@ -467,7 +467,7 @@ namespace customs.customsmanage
             this.selec.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = (object)"0";
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = (object)"1";

@@ -734,9 +734,9 @@ namespace customs.customsmanage
             int retval = 0;
             CallService calls = new CallService();
 
-            // The select returns only the id column, so the new row is built on that table's
+            // The select returns the table's columns, so the new row is built on that table's
             // schema before SaveRow writes it.
-            DataTable dtthreedata = BaseOp.GetDt("select A.id from Base.dbo.[customs_iden_h] A where A.iden_uni_code='" + CreditNo.Replace("'", "''") + "'");
+            DataTable dtthreedata = BaseOp.GetDt("select A.* from Base.dbo.[customs_iden_h] A where A.iden_uni_code='" + CreditNo.Replace("'", "''") + "'");
             if (dtthreedata.Rows.Count == 0)
             {
                 DataRow drthreedata = dtthreedata.NewRow();
@@ -772,7 +772,7 @@ namespace customs.customsmanage
             int retval = 0;
             CallService calls = new CallService();
 
-            DataTable dtthreedata = BaseOp.GetDt("select A.id from Base.dbo.Overseassupplier A where A.fullname='" + fullname.Replace("'", "''") + "'");
+            DataTable dtthreedata = BaseOp.GetDt("select A.* from Base.dbo.Overseassupplier A where A.fullname='" + fullname.Replace("'", "''") + "'");
             if (dtthreedata.Rows.Count == 0)
             {
                 DataRow drthreedata = dtthreedata.NewRow();
@@ -868,6 +868,8 @@ namespace customs.customsmanage
             string strNote = "";
             string strCheckFlag = "";
             XmlNode xn = null;
+            XmlNamespaceManager nsmgr = new XmlNamespaceManager(xml.NameTable);
+            nsmgr.AddNamespace("ceb", "http://www.chinaport.gov.cn/ceb");
             //订单编号
             xn = xml.SelectSingleNode("//orderNo");
             if (xn != null)
@@ -875,30 +877,30 @@ namespace customs.customsmanage
                 strOrderNo = xn.InnerText;
             }
             //处理状态
-            xn = xml.SelectSingleNode("//ceb:processStatus");
+            xn = xml.SelectSingleNode("//ceb:processStatus", nsmgr);
             if (xn != null)
             {
                 strStatus = xn.InnerText;
             }
             //报文编号
-            xn = xml.SelectSingleNode("//ceb:eventGUID");
+            xn = xml.SelectSingleNode("//ceb:eventGUID", nsmgr);
             if (xn != null)
             {
                 strSeqNo = xn.InnerText;
             }
             //回执编号
-            xn = xml.SelectSingleNode("//ceb:processCode");
+            xn = xml.SelectSingleNode("//ceb:processCode", nsmgr);
             if (xn != null)
             {
                 strCode = xn.InnerText;
             }
-            xn = xml.SelectSingleNode("//ceb:checkFlag");
+            xn = xml.SelectSingleNode("//ceb:checkFlag", nsmgr);
             if (xn != null)
             {
                 strCheckFlag = xn.InnerText;
             }
             //回执内容
-            xn = xml.SelectSingleNode("//ceb:processMessage");
+            xn = xml.SelectSingleNode("//ceb:processMessage", nsmgr);
             if (xn != null)
             {
                 strNote = xn.InnerText;

@@ -100,7 +100,7 @@ namespace customs.customsmanage
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
                 // A DBNull cell counts as empty, the same as an empty string.
-                string carriageno = MainList["carriageno", i].Value == DBNull.Value ? "" : MainList["carriageno", i].Value.ToString();
+                string carriageno = MainList["dgvcarriageno", i].Value == DBNull.Value ? "" : MainList["dgvcarriageno", i].Value.ToString();
                 if (carriageno == "")
                 {
                     BaseOp.Msg("运输工具编码不能为空！");
@@ -109,7 +109,7 @@ namespace customs.customsmanage
                     this.ActiveControl = this.carriageno;
                     return;
                 }
-                string paytype = MainList["paytype", i].Value == DBNull.Value ? "" : MainList["paytype", i].Value.ToString();
+                string paytype = MainList["dgvpaytype", i].Value == DBNull.Value ? "" : MainList["dgvpaytype", i].Value.ToString();
                 if (paytype == "")
                 {
                     BaseOp.Msg("货物费用支付方式不能为空！");
@@ -118,7 +118,7 @@ namespace customs.customsmanage
                     return;
                 }
 
-                string cuscode = MainList["cuscode", i].Value == DBNull.Value ? "" : MainList["cuscode", i].Value.ToString();
+                string cuscode = MainList["dgvcuscode", i].Value == DBNull.Value ? "" : MainList["dgvcuscode", i].Value.ToString();
                 if (cuscode == "")
                 {
                     BaseOp.Msg("商品项号不能为空！");
@@ -126,7 +126,7 @@ namespace customs.customsmanage
                     this.ActiveControl = this.cuscode;
                     return;
                 }
-                string sumfeeqty = MainList["sumfeeqty", i].Value == DBNull.Value ? "" : MainList["sumfeeqty",i].Value.ToString();
+                string sumfeeqty = MainList["dgvsumfeeqty", i].Value == DBNull.Value ? "" : MainList["dgvsumfeeqty",i].Value.ToString();
                 if (sumfeeqty == "")
                 {
                     BaseOp.Msg("货物总件数不能为空！");
@@ -134,7 +134,7 @@ namespace customs.customsmanage
                     this.ActiveControl = this.sumfeeqty;
                     return;
                 }
-                string feepacktype = MainList["feepacktype", i].Value == DBNull.Value ? "" : MainList["feepacktype",i].Value.ToString();
+                string feepacktype = MainList["dgvfeepacktype", i].Value == DBNull.Value ? "" : MainList["dgvfeepacktype",i].Value.ToString();
                 if (feepacktype == "")
                 {
                     BaseOp.Msg("件数单位不能为空！");
@@ -143,7 +143,7 @@ namespace customs.customsmanage
                     return;
                 }
 
-                string sumgrossweight = MainList["sumgrossweight", i].Value == DBNull.Value ? "" : MainList["sumgrossweight",i].Value.ToString();
+                string sumgrossweight = MainList["dgvsumgrossweight", i].Value == DBNull.Value ? "" : MainList["dgvsumgrossweight",i].Value.ToString();
                 if (sumgrossweight == "")
                 {
                     BaseOp.Msg("货物毛重不能为空！");
@@ -151,7 +151,7 @@ namespace customs.customsmanage
                     this.ActiveControl = this.sumgrossweight;
                     return;
                 }
-                string Sumcost = MainList["Sumcost", i].Value == DBNull.Value ? "" : MainList["Sumcost",i].Value.ToString();
+                string Sumcost = MainList["dgvSumcost", i].Value == DBNull.Value ? "" : MainList["dgvSumcost",i].Value.ToString();
                 if (Sumcost == "")
                 {
                     BaseOp.Msg("货物总价不能为空！");
@@ -160,7 +160,7 @@ namespace customs.customsmanage
                     return;
                 }
 
-                string billcur = MainList["billcur", i].Value == DBNull.Value ? "" : MainList["billcur",i].Value.ToString();
+                string billcur = MainList["dgvbillcur", i].Value == DBNull.Value ? "" : MainList["dgvbillcur",i].Value.ToString();
                 if (billcur == "")
                 {
                     BaseOp.Msg("币制不能为空！");
@@ -168,7 +168,7 @@ namespace customs.customsmanage
                     this.ActiveControl = this.billcur;
                     return;
                 }
-                string consignee = MainList["consignee", i].Value == DBNull.Value ? "" : MainList["consignee",i].Value.ToString();
+                string consignee = MainList["dgvconsignee", i].Value == DBNull.Value ? "" : MainList["dgvconsignee",i].Value.ToString();
                 if (consignee == "")
                 {
                     BaseOp.Msg("收货人不能为空！");
@@ -176,7 +176,7 @@ namespace customs.customsmanage
                     this.ActiveControl = this.consignee;
                     return;
                 }
-                string consigner = MainList["consigner", i].Value == DBNull.Value ? "" : MainList["consigner",i].Value.ToString();
+                string consigner = MainList["dgvconsigner", i].Value == DBNull.Value ? "" : MainList["dgvconsigner",i].Value.ToString();
                 if (consigner == "")
                 {
                     BaseOp.Msg("发货人不能为空！");
@@ -401,7 +401,7 @@ namespace customs.customsmanage
                 TruckRow["BILLID"] = RoadBillID;
                 // Copies VoyageNo from the bill selected now. This needs MainList.CurrentRow to be
                 // set.
-                TruckRow["VoyageNo"] = MainList.Rows[MainList.CurrentRow.Index].Cells["VoyageNo"].Value;
+                TruckRow["VoyageNo"] = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem)["VoyageNo"];
 
                 TruckList.CurrentCell = TruckList[0, MyRow];
                 this.ActiveControl = this.truckno;
@@ -430,7 +430,7 @@ namespace customs.customsmanage
                 TruckRow["BILLID"] = RoadBillID;
                 // Copies VoyageNo from the bill selected now. This needs MainList.CurrentRow to be
                 // set.
-                TruckRow["VoyageNo"] = MainList.Rows[MainList.CurrentRow.Index].Cells["VoyageNo"].Value;
+                TruckRow["VoyageNo"] = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem)["VoyageNo"];
 
                 // Selects the new goods line and moves focus to sortno so it can be entered first.
                 PdList.CurrentCell = PdList[0, MyRow];

@@ -76,7 +76,7 @@ namespace customs.customsmanage
             // Skip filtering when the grid has no rows.
             if (MainList.Rows.Count > 0)
             {
-                string strRoadbillid = MainList.Rows[e.RowIndex].Cells["ROADBILLID"].Value.ToString();
+                string strRoadbillid = ((DataRowView)MainList.Rows[e.RowIndex].DataBoundItem)["ROADBILLID"].ToString();
                 // Limit the goods and truck tables to the selected bill, so their grids show only
                 // that bill's rows. The id is put straight into the filter expression, so it must
                 // be numeric.

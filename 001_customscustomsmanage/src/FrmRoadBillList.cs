@@ -636,7 +636,7 @@ namespace customs.customsmanage
             // 
             selec.DataPropertyName = "selec";
             selec.FalseValue = "false";
-            selec.FlatStyle = FlatStyle.Popup;
+            selec.FlatStyle = FlatStyle.Flat; // Mono's check box cell refuses Popup
             selec.HeaderText = "";
             selec.Name = "selec";
             selec.TrueValue = "true";

@@ -108,7 +108,7 @@ namespace customs.customsmanage
                     // The port list loads only on first entry and stays in port.Dt afterwards.
                     if (port.Dt == null)
                     {
-                        StringBuilder StrSql = BaseOp.CodeView("61");
+                        System.Data.DataView StrSql = BaseOp.CodeView("61");
                         Dt = StrSql.ToTable();
                         //加载Combox数据
                         port.Dt = Dt;

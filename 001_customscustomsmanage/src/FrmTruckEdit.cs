@@ -456,8 +456,6 @@ namespace customs.customsmanage
             Mytable.Rows[0]["Slinker"] = e.Row["linker"];
             Mytable.Rows[0]["Stel"] = e.Row["tel"];
             Mytable.Rows[0]["Yq"] = e.Row["customer_code"];
-            Mytable.Rows[0]["GLS"] = e.Row["GLS"];
-            Mytable.Rows[0]["area"] = e.Row["Area"];
             Mytable.Rows[0]["alterop"] = "修改保存";
             TruckGup.Enabled = true;
             CustomsBind.EndCurrentEdit();
@@ -529,10 +527,9 @@ namespace customs.customsmanage
 
         private void driver_AfterSelector(object sender, MyComBox.AfterSelectorEventArgs e)
         {
-            Mytable.Rows[0]["driver"] = e.Row["driver"];
-            Mytable.Rows[0]["drivertel"] = e.Row["drivertel"];
-            Mytable.Rows[0]["carno"] = e.Row["carno"];
-            Mytable.Rows[0]["chetype"] = e.Row["chetype"];
+            Mytable.Rows[0]["driver"] = e.Row["driver_name"];
+            Mytable.Rows[0]["drivertel"] = e.Row["driver_linker"];
+            Mytable.Rows[0]["carno"] = e.Row["driver_car"];
             CustomsBind.EndCurrentEdit();
         }
 

@@ -295,7 +295,7 @@ namespace customs.customsmanage
             // 
             this.selec_cw.DataPropertyName = "selec_cw";
             this.selec_cw.FalseValue = "0";
-            this.selec_cw.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec_cw.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec_cw.Frozen = true;
             this.selec_cw.HeaderText = "";
             this.selec_cw.Name = "selec_cw";

@@ -998,7 +998,8 @@ namespace customs.customsmanage
         {
             if (dgvlist.Rows.Count > 0)
             {
-                string ls_id = this.dgvlist.Rows[this.dgvlist.CurrentRow.Index].Cells["waybillno"].Value.ToString();
+                // the grid shows no waybill column: the number is read from the row it shows
+                string ls_id = ((DataRowView)this.dgvlist.Rows[this.dgvlist.CurrentRow.Index].DataBoundItem)["waybillno"].ToString();
                 if (ls_id != "")
                 {
                     FrmAccessory frm = new FrmAccessory("fileinfo",ls_id);

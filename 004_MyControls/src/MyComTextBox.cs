@@ -87,6 +87,23 @@ namespace MyControls
             set { number = value; }
         }
 
+        public MyComTextBox()
+        {
+            // 清空的数字字段写回为空值（DBNull）：Mono 的绑定把空文本按数字解析会出错。
+            this.DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && b != null)
+                    b.Parse += EmptyToNull;
+            };
+        }
+
+        private static void EmptyToNull(object sender, ConvertEventArgs e)
+        {
+            if (e.Value is string && ((string)e.Value).Trim() == "" && e.DesiredType != typeof(string) && e.DesiredType != typeof(object))
+                e.Value = DBNull.Value;
+        }
+
         private SelectorList MyList;    //下拉列表，第一次打开时创建
         private bool KeyTyped;          //文本的改变来自键盘输入
         private bool Picking;           //正在写入选中的值

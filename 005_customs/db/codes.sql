@@ -52,3 +52,12 @@ insert ignore into codecollect (codetype, code, name) values ('成交方式代�
 insert ignore into CusDef (id, Stype) values (1, '1'), (2, '0');
 insert ignore into syscode (syscodeno, syscodename, flagno) values ('1', '3C目录内', 'hs_batchno_batch_feature'), ('2', '3C目录外', 'hs_quality_seal_feature'), ('3', '无需办理3C认证', 'hs_True_Weight_Feature');
 insert ignore into cus_systemtype (id, codename, syscodeno, syscodename) values (1, 'otherdocpacktype', '22', '纸制或纤维板制盒/箱'), (2, 'otherdocpacktype', '23', '木制或竹藤等植物性材料制盒/箱');
+-- Trucks, road bills: FrmTruckEdit's and FrmAppSend's, FrmAppCarry's (0007 交货方式, 0019 承运车型, I047 承运方式), FrmRoadBillEdit's and FrmRoadBillQry's (61 口岸) selectors.
+insert ignore into codecollect (codetype, code, name) values ('运输方式', '4', '公路运输'), ('车辆组成', '1', '单车'), ('车辆组成', '2', '挂车'), ('送货类型', '1', '门到门'), ('送货类型', '2', '仓到仓'),
+ ('重量单位', 'KG', '千克'), ('重量单位', 'T', '吨'), ('体积单位', 'CBM', '立方米'), ('0007', '1', '自提'), ('0007', '2', '送货'), ('0019', '1', '厢式货车'), ('0019', '2', '平板车'),
+ ('I047', '1', '整车'), ('I047', '2', '零担'), ('松江申报关区', '2218', '松江海关'), ('运抵国代码', 'HKG', '中国香港'), ('进境口岸', '5320', '文锦渡'), ('包装种类', '22', '纸箱'),
+ ('监管场所', '5320A', '文锦渡监管场所'), ('车辆厢型', '1', '厢式'), ('运费付费方式', '1', '预付'), ('运费付费方式', '2', '到付'), ('货币代码', 'HKD', '港币'), ('货币代码', 'USD', '美元'),
+ ('61', '5320', '文锦渡'), ('61', '5301', '皇岗');
+-- Messages: the company's codes (FrmReportXmlPath edits its one row) and the parameters of FrmDownSetUp (one row, as its boxes start).
+insert ignore into dtsetting (GUID, CopCode, CopName, EnterpriseCode, ICCode, OperName) values ('1', '', '', '', '', '');
+insert ignore into DECLARATIONSET (id, TOPX, LEFTY, FOTPAGETOPX, FOTPAGELEFTY) values (1, '0.1,0.1', '1,1', '1,1', '1,1');

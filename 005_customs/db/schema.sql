@@ -51,6 +51,7 @@ create table customs (customsid bigint primary key, numerical_no varchar(50), cl
   f_wrapper text, f_unit text, manufacturer text, material decimal(18,4), goods_total decimal(18,4), additionalinfo text, promiseitmes text, entstatus varchar(10), declno text, decno text,
   otherpactype text, otherpacname text, useorgpersoncode text, useorgpersontel text, cusremark text, declatetype text, isconfirm varchar(10), bondinvtno text, ctnno varchar(50),
   porttype varchar(10), isincludecode text, idname text, countlineno int, boxsum int, linkman text, linkman_tel text, containerno text, trucktype text, sumcount decimal(18,4), goodsname text,
+  goodscode text, zbcount text, fbcount text, gname text, domesticconsigneeename text, overseasconsignorcname text, overseasconsignoraddr text, pdename text, cmpldschrgdt text,
   Cuspecial varchar(10), GoodsFlag varchar(10), DeclTrnRel varchar(10), CusTitle varchar(200), SysID varchar(50), billNo varchar(100), ReceTime varchar(20), Owner varchar(200), OwnerCode varchar(50),
   Consignor varchar(200), ContrNoS varchar(100), ContrEnddate varchar(50), ClientAddress varchar(200), ContrTel varchar(50), Contrman varchar(50),
   -- 空运报检 FrmAirCheckList / FrmAirCheck (the air checks: customstypeid FrmAirCheckList)
@@ -62,7 +63,10 @@ create table customs (customsid bigint primary key, numerical_no varchar(50), cl
   remark text, isCheck text, wood_sx text, DespPortCode text, EntyPortCode text, tradeunit_address text, tradeunit_tel text, whs_ename text, whs_address text, whs_tel text,
   ysmqc text, yfmqc text, TrafMode text, I_E_Type text, pact_no text, insured_amount text, manualno text, country text, total_amount text, net_weight text, approveno text,
   fee_coin text, details_quantity text, client_cpcode text, client_cpname text, client_scc text, D2NAME text, D1NAME text, OVERSEASCONSIGNOR text, CUSCARNO text, WHSNAMENO text,
-  declareflag text, username text, billdate text, waybillno text, shipname text);
+  declareflag text, username text, billdate text, waybillno text, shipname text,
+  -- 报关单报文收发 FrmInCustomsXmlList: the message status, numbers, file and times of a declaration, its code and kind from an imported file
+  status varchar(100), orderNo varchar(50), seqno varchar(100), outputfilename varchar(500), DCanDate datetime, applydate datetime, pass_port varchar(100),
+  customs_code varchar(50), customs_stype varchar(50), bondinvtdate varchar(20));
 create table customs_detail (no bigint primary key, declare_id bigint, sortno int, goodsno varchar(50), goodsname varchar(200), spec varchar(500), caseno varchar(50), qty decimal(18,5), qty1 decimal(18,5), qty2 decimal(18,5), prc decimal(18,5), amt decimal(18,5),
   unit varchar(50), unit1 varchar(50), unit2 varchar(50), curr varchar(50), currency varchar(50), origcountry varchar(50), detorigincountry varchar(50), detrepeatcustoms varchar(50), dest_country varchar(50), destinationcountry varchar(50), editionno varchar(50), cargono varchar(50),
   tarifftax varchar(50), dutypaytypecode varchar(50), ciq_name varchar(200), ciq_code varchar(50), importtaxratetype varchar(50), dest_code varchar(50), orig_place_code varchar(50), goods_spec_list varchar(500), goods_attr_show varchar(500), use_to varchar(50),
@@ -71,14 +75,23 @@ create table customs_detail (no bigint primary key, declare_id bigint, sortno in
   quantity9 decimal(18,5), unitprice9 decimal(18,5), gstax varchar(50), gcode varchar(50), gname varchar(200), gmodel varchar(200), specifications varchar(500),
   customsdetailid bigint, customsid bigint, gno int, goods_num varchar(50), goods_name text, ciqname text, goodsspeclist text, goodsattrshow text, cur varchar(50),
   supervise text, jyjyjg text, goodsattr text, detailsproperty text, goodname_en text, engmanentcnm text, goodsbrand text, goodsmodel text, goodsspec text, prodbatchno text, prodpermitnodis text,
-  prodqgp text, producedate text, prodvaliddt text, stuff text, nodangflag text, uncode text, dangname text, dangpacktype text, dangpackspec text, rceporigplacecode text,
+  prodqgp text, producedate text, prodvaliddt text, stuff text, nodangflag text, uncode text, dangname text, dangpacktype text, dangpackspec text, rceporigplacecode text, ename text,
   -- goods lines of FrmWms
   unit1name text, gcountryorigin text, autoid int,
   -- goods lines of FrmAccreditation, FrmAgent, FrmCarry
-  amount decimal(18,5), ciq text, declarationcount int, destination text, destinationcode text, dutypym text, goodscode text, goodscount int, gprice decimal(18,5), gqty decimal(18,5), hscode text, impose text, isgift varchar(10), isoem varchar(10), mak_country_code text, npack decimal(18,5), packtype text, pdname text, pdno text, pdunit text, plcprice decimal(18,5), plctotalprice decimal(18,5), printnum int, remark text, rowno bigint, sublineno int, tbtax text, total decimal(18,5), unicode text, thisqty decimal(18,5), otherfee decimal(18,5), consigno text, measurement text, contractno text, giwt decimal(18,5), gtotalvalue decimal(18,5), pdqty decimal(18,5), piece text, jx text, pkgnum decimal(18,5));
+  amount decimal(18,5), ciq text, declarationcount int, destination text, destinationcode text, dutypym text, goodscode text, goodscount int, gprice decimal(18,5), gqty decimal(18,5), hscode text, impose text, isgift varchar(10), isoem varchar(10), mak_country_code text, npack decimal(18,5), packtype text, pdname text, pdno text, pdunit text, plcprice decimal(18,5), plctotalprice decimal(18,5), printnum int, remark text, rowno bigint, sublineno int, tbtax text, total decimal(18,5), unicode text, thisqty decimal(18,5), otherfee decimal(18,5), consigno text, measurement text, contractno text, giwt decimal(18,5), gtotalvalue decimal(18,5), pdqty decimal(18,5), piece text, jx text, pkgnum decimal(18,5),
+  -- goods lines of the declarations that FrmInCustomsXmlList imports
+  tableid bigint, _version varchar(50), seqNo int, project_code text, codets varchar(20), Gunit text, DutyMode text, codetg text, destcode text, origplacecode text, destplace text,
+  dutymodecode text, purpose text, batchno text, prodvalidday text, proddate text, produceddate text, packspec text, origplace text, mnufctrregno text, mnufctrregname text,
+  goodsstatus text, goodsremark text, Classnametemp text, Exciseprice text, UseTo text);
 create table customs_truck (no bigint primary key, declare_id bigint, sortno int, truckno varchar(50), truckspec varchar(50), truckweight decimal(18,4), lcl_flag varchar(10), goods_no varchar(200), containertype varchar(10), containerspec varchar(10),
-  packagetype varchar(10), packagenum decimal(18,4), containerweight decimal(18,4), selectcol varchar(10));
-create table customs_bill (no bigint primary key, declare_id bigint, assistbillcode varchar(50), assistcodename varchar(200), assistbillno varchar(100), assistbillflag varchar(50), othdoumark varchar(10), billno varchar(100));
+  packagetype varchar(10), packagenum decimal(18,4), containerweight decimal(18,4), selectcol varchar(10),
+  -- containers of the declarations that FrmInCustomsXmlList imports
+  customsid bigint, containerid bigint, seqNo int, _version varchar(50), isload varchar(10), lclflag varchar(10), goodsno varchar(50), goodscount int, containerno varchar(50),
+  containersize varchar(50), containerwt varchar(50));
+create table customs_bill (no bigint primary key, declare_id bigint, assistbillcode varchar(50), assistcodename varchar(200), assistbillno varchar(100), assistbillflag varchar(50), othdoumark varchar(10), billno varchar(100),
+  -- documents of the declarations that FrmInCustomsXmlList imports
+  customsid bigint, docid bigint, doctype int, _version varchar(50), doccode varchar(50), docno varchar(100), docname varchar(200));
 create table customs_coplimit (no bigint primary key, declare_id bigint, EntQualifNo varchar(100), EntQualifTypeCode varchar(50), EntQualifTypeName varchar(200));
 create table customs_goodslimit (no bigint primary key, declare_id bigint, customsid bigint, customsdetailid bigint, rowguid varchar(50), DecGoodsID varchar(50), goods_no varchar(50), g_no varchar(50),
   LicTypeCode varchar(50), licence_name varchar(200), LicTypeName varchar(200), Licence_no varchar(100), LicenceNo varchar(100), LicWrtof_Detail_No varchar(50), LicWrtofDetailNo varchar(50),
@@ -189,7 +202,14 @@ create table dbcarryfee (id bigint auto_increment primary key, area varchar(100)
 -- customs_more: the fields of these bills that customs does not hold (one row a bill, more_id = customsid); CustomsLogic
 -- loads them into the bill's head and saves them with it.
 create table customs_more (more_id bigint primary key,
-  addr text, agenttotalm text, amount text, amt text, AREA text, bank_key_no text, billtype text, cgetnSendCitye text, change_flag text, ciqgoodsno text, code text, CompleteSata text, COMWEIGH text, currcode text, cus_client_no text, cuscode text, cusorgcode text, customno text, customsorg text, DELIVERYADDRESS text, destinationportcode text, DIMENSIONS text, entrustmentcode text, EXSHIPPERADD text, EXSHIPPERNAME text, EXSHIPPERTEL text, goodnum text, goodsmount text, goodsorigin text, grosswt text, InvoNo text, iso2code text, locationcode text, measurement text, mianprc text, netwt text, nPacnSendCitykage text, otherfeecost text, ownaddress text, owncode text, owneccode text, owner_address text, owner_tel text, ownname text, pakagenum text, pdid text, procer text, rNo text, SENDCITY text, stotalamount text, subtype text, SubType_code text, TOCITY text, tra_mode text, trade_address text, trade_id text, trade_tel text, tradeaddress text, tradecode text, tradeeccode text, tradename text, TRADEUNITADDRESS text, TRADEUNITTEL text, TRUCKCOL text, TRUCKLINKTEL text, type text, Vailedate text, VOLUME text, voyageur text, warnsnSendCiteno text, WHSADDRESS text, WHSNAME text, WHSTEL text, WOODSX text, `征免性质` text, `征免类型` text, `报关单抬头` text, `贸易方式` text, DecFlag text, Def_13 text, Def_14 text, packageno text, exportno text);
+  addr text, agenttotalm text, amount text, amt text, AREA text, bank_key_no text, billtype text, cgetnSendCitye text, change_flag text, ciqgoodsno text, code text, CompleteSata text, COMWEIGH text, currcode text, cus_client_no text, cuscode text, cusorgcode text, customno text, customsorg text, DELIVERYADDRESS text, destinationportcode text, DIMENSIONS text, entrustmentcode text, EXSHIPPERADD text, EXSHIPPERNAME text, EXSHIPPERTEL text, goodnum text, goodsmount text, goodsorigin text, grosswt text, InvoNo text, iso2code text, locationcode text, measurement text, mianprc text, netwt text, nPacnSendCitykage text, otherfeecost text, ownaddress text, owncode text, owneccode text, owner_address text, owner_tel text, ownname text, pakagenum text, pdid text, procer text, rNo text, SENDCITY text, stotalamount text, subtype text, SubType_code text, TOCITY text, tra_mode text, trade_address text, trade_id text, trade_tel text, tradeaddress text, tradecode text, tradeeccode text, tradename text, TRADEUNITADDRESS text, TRADEUNITTEL text, TRUCKCOL text, TRUCKLINKTEL text, type text, Vailedate text, VOLUME text, voyageur text, warnsnSendCiteno text, WHSADDRESS text, WHSNAME text, WHSTEL text, WOODSX text, `征免性质` text, `征免类型` text, `报关单抬头` text, `贸易方式` text, DecFlag text, Def_13 text, Def_14 text, packageno text, exportno text,
+  -- the head fields of the declarations that FrmInCustomsXmlList imports from the inspection's files
+  ebentname text, SCuSoCode text, trade_creditno text, trade_ciqno text, trade_ciqcode text, fcode text, foreigndeliveryrcvrcode text, foreigndeliveryrcvr text,
+  foreigndeliveryrcvrcountry text, foreigndeliveryrcvraddr text, foreigndeliveryrcvrtel text, consumercreditno text, consumerciqno text, consumerciqcode text, consumername text,
+  manufacturecreditno text, manufactureciqno text, manufactureciqcode text, manufacturename text, ownertype text, contrno text, cutmode text, transmode text, feemark text,
+  carriagecost text, carriagecostbz text, insurmark text, premiumcost text, premiumcostbz text, othermark text, othercost text, feebz text, wraptype text, tradecountrycode text,
+  transac text, trafname text, transtype text, districtcode text, notes text, voyageno text, despport text, destport text, entryport text, ddate text, iedate text, loadport text,
+  arrivecport text, totalqty text, disGoodsQty text, containernos text, containertypes text, containercount text, docnos text);
 create table t_audit (auditid bigint auto_increment primary key, id bigint not null, billtype varchar(50), optr varchar(50), to_single int not null default 0,
   auditman varchar(50), audittime datetime, opinion varchar(200), key (id));
 create table feestandard (id bigint auto_increment primary key, client_no varchar(50), feetype varchar(20), feename varchar(100), amount decimal(18,2), currency varchar(10));
@@ -199,7 +219,9 @@ create table excustomer (id bigint auto_increment primary key, code varchar(50),
 create table webgoods (id bigint auto_increment primary key, code varchar(50), goodno varchar(50), pd_no varchar(50), pdname varchar(200), pd_name varchar(200), pdspec varchar(500),
   g_model varchar(500), unit varchar(50), hscode varchar(20), hscodeshow varchar(20), country varchar(50), tax varchar(20), tbtax varchar(20), price decimal(18,4), plcprice decimal(18,4),
   -- FrmWms's goods line
-  GoodsName varchar(200), GModel varchar(500), CodeTS varchar(20), GQty varchar(50), GoodsNoID varchar(50), key (code));
+  GoodsName varchar(200), GModel varchar(500), CodeTS varchar(20), GQty varchar(50), GoodsNoID varchar(50),
+  -- the regulations of a goods code that FrmInCustomsXmlList's import reads (归类名称, 消费税率, 使用方向)
+  GYMC varchar(200), XFS_SL_HS varchar(20), SYFX varchar(100), key (code));
 create table CusDef (id bigint primary key, Stype varchar(50),
   -- FrmDefaultData 默认值 (from FrmCustomNew)
   declareciq varchar(50), Customstype varchar(50), port varchar(50), EntyPortCode varchar(50), UseTo varchar(50), country varchar(50), DestinationCountry varchar(50), DistrictCode varchar(50),
@@ -228,7 +250,12 @@ create table customstruck (CustomstruckID bigint primary key, customsid bigint, 
   trademethod varchar(50), contractno varchar(100), amount varchar(20), grossweight decimal(18,4), truck_no varchar(50), trucktype varchar(50), shipcol varchar(100), is_in_out varchar(10),
   send_time datetime, Hddate varchar(100), Mqtyday varchar(50), Mt varchar(50), AppPlan varchar(50), DcCol varchar(100), Hdate datetime, signo varchar(100), signotime datetime,
   signoYq varchar(200), Checktype varchar(100), Jypt varchar(100), custodytel varchar(100), GetBilldz varchar(200), notice varchar(500), Hgsignotime datetime, HgFxtime datetime,
-  HgChecktype varchar(100), Hgjl varchar(100), HgMemo varchar(500), key (customsid));
+  HgChecktype varchar(100), Hgjl varchar(100), HgMemo varchar(500),
+  -- FrmTruckList's dispatch: confirmed, instructions sent (FrmAppSend), carrier (FrmAppCarry, FrmTruckEdit); text where bound unformatted
+  isZt varchar(10) default '否', isSend varchar(10) default '否', Saddress varchar(200), area varchar(200), Slinker varchar(50), Stel varchar(50), Sdate varchar(30),
+  Gls varchar(20), PdWeight varchar(20), PdVol varchar(20), Yq varchar(500), Yq2 varchar(500), TruckCol varchar(200), TruckLinker varchar(50), TruckTel varchar(50),
+  driver varchar(50), drivertel varchar(50), carno varchar(50), SendType varchar(50), Carry_Fee varchar(20), CarryFee_Bj varchar(20), Chetype varchar(50),
+  Shtype varchar(50), createdate datetime, operator varchar(50), signo_time datetime, alterop varchar(50), key (customsid));
 create table service_base (service_id varchar(50) primary key, service_name varchar(200), order_num int, status int default 1);
 
 -- 仓储管理 FrmWmsList, 海运出口 FrmSeaExitList, 空运出口 FrmAirExitList: what the lists' default view and FrmSeaExitQry read
@@ -236,3 +263,66 @@ create table service_base (service_id varchar(50) primary key, service_name varc
 -- their order (no, then dispIndex: the newest first), cfetradecargo the goods of the bills that have a declaration number.
 create view da_hdbs_fjsqd as select customsid, 0 as no, customsid as dispIndex from customs where customstypeid = 'FrmSeaExitList';
 create view cfetradecargo as select customsno, goodsname as CargoName from customs where customsno <> '';
+
+-- Trucks, road bills: FrmTruckList (the truck rows customstruck above; the senders of a client customers (FrmTruckEdit,
+-- FrmAppSend), the carriers customscarry, customscarryman, driverinfo_qy (FrmTruckEdit) and customs_structure,
+-- customs_struct_other (FrmAppCarry); the carriage fees in customsfee; its print menu's data usp_Rpt_BillReport), FrmRoadBillList
+-- 陆地路单列表 / FrmRoadBillEdit (roadbill, its 载货清单 roadbill_cus, trucks roadbill_truck and goods roadbill_pd by BILLID, the
+-- messages sent roadbill_xml; what 载货清单添加 reads: the message templates T_MESSAGE_HEAD, the pre-entry trucks and books
+-- T_PAS_RMWBILL_ROAD_TRUCK, T_PAS_RMWBILL_ROAD_BOOK, and FrmSelectStore's t_tr_declaration_packout, ..._focus, t_cf_client, t_dic_info).
+create table customers (customer_code varchar(50) primary key, customer_name varchar(200), linker varchar(50), tel varchar(50), customs_no varchar(50));
+create table customscarry (csno varchar(50) primary key, csname varchar(200), ValidStyle int default 0);
+create table customscarryman (id bigint auto_increment primary key, Linker varchar(50), Tel varchar(50), unitcode varchar(50), unitname varchar(200), ValidStyle int default 0);
+create table driverinfo_qy (id bigint auto_increment primary key, driver_name varchar(50), driver_linker varchar(50), outletunit varchar(200), driver_car varchar(50), valid_style int default 0);
+create table customs_structure (custructid bigint primary key, tra_code varchar(50), tra_conco varchar(50), tra_coname varchar(200), car_ancode varchar(50), car_ancname varchar(200),
+  bgflag varchar(20), usable varchar(10));
+create table customs_struct_other (custructid bigint primary key, frombi_le_id varchar(200), truck_linker varchar(50), truck_tel varchar(50), driver_tel varchar(50), license_plate varchar(50),
+  driver varchar(50), car_chargemount varchar(20), car_chargeamount varchar(20), carry_addr varchar(200), delivery_type varchar(50), waytype varchar(50), walletmodel varchar(50));
+create procedure usp_Rpt_BillReport(p_id bigint)
+  select * from customstruck where CustomstruckID = p_id;
+create table roadbill (RoadBillID bigint primary key, BillType varchar(20), actiontag varchar(20), ApplyNo varchar(50), conveyancetype varchar(50), port varchar(50),
+  truckcode varchar(50), conveyancecode varchar(50), unloaddate varchar(30), unloadport varchar(100), comedate varchar(30), declareciq varchar(50), CompanyOrgCode varchar(50),
+  CompanyOrg varchar(200), memo varchar(500), carriageno varchar(50), contractno varchar(100), isAuditing varchar(20) default '', isRead varchar(20) default '未读',
+  READSTATE varchar(20), PACKAGENOS varchar(200), ownerCode varchar(50), customsNo varchar(20) not null default '', createDate datetime, creator varchar(50), isdel varchar(10));
+create table roadbill_cus (RoadCusID bigint primary key, BILLID bigint, BillNo varchar(50), VoyageNo varchar(50), SEALNO varchar(100), carriageno varchar(50), trucktype varchar(50),
+  paytype varchar(50), cuscode varchar(50), zyd varchar(50), sumfeeqty varchar(20), sumfeeqty1 varchar(50), feepacktype varchar(20), feepacktype1 varchar(20), sumvol varchar(20),
+  sumgrossweight varchar(20), sumgrossweight1 varchar(20), Sumcost varchar(20), billcur varchar(10), jcontry varchar(50), CxrCode varchar(50), consigner varchar(200),
+  consignee varchar(200), gunittype varchar(20), weightunittype varchar(20), key (BILLID));
+create table roadbill_truck (RoadTruckID bigint primary key, BILLID bigint, VoyageNo varchar(50), truckno varchar(50), tanktype varchar(50), lytype varchar(50), kxtype varchar(50), key (BILLID));
+create table roadbill_pd (RoadPdID bigint primary key, BILLID bigint, VoyageNo varchar(50), sortno varchar(10), Sumcount varchar(20), pdpacktype varchar(20), grossweight varchar(20),
+  pdDescribe varchar(500), wxpcode varchar(50), bpddescrible varchar(500), cuscode varchar(50), billcur varchar(10), DeclTrnRel varchar(200), key (BILLID));
+create table roadbill_xml (id bigint auto_increment primary key, RoadBillID bigint, sendtime datetime, sender varchar(50), content longtext, key (RoadBillID));
+create table T_MESSAGE_HEAD (EDI_ID varchar(50) primary key, carriageno varchar(50), port varchar(50), CompanyOrgCode varchar(50), CompanyOrg varchar(200), VoyageNo varchar(50),
+  feepacktype1 varchar(20), cuscode varchar(50));
+create table T_PAS_RMWBILL_ROAD_TRUCK (id bigint auto_increment primary key, billno varchar(50), truckno varchar(50));
+create table T_PAS_RMWBILL_ROAD_BOOK (id bigint auto_increment primary key, billno varchar(50), DeclTrnRel varchar(200));
+create table t_tr_declaration_packout (id bigint auto_increment primary key, stype varchar(50), client_id varchar(50), punishdate datetime, randtimestar varchar(50), batcadate datetime,
+  batchour datetime, IsSpecialPackout int default 0, imcode varchar(50), customsman varchar(50), inportdate datetime, inporttime datetime, taxno varchar(50), numerical_no varchar(50),
+  inportmanner varchar(50), extendstag int, port varchar(50), consigno varchar(50), voy varchar(50), masterbillno varchar(50), contractno varchar(100), masterwaybill varchar(50),
+  iocflag varchar(10), internal_no varchar(50), currency varchar(10), amount decimal(18,2), packages decimal(18,4), grossweight decimal(18,4), remark varchar(500),
+  keepOnfile varchar(10), keepfilebill varchar(50), ctneturl varchar(200), obtainfileman varchar(50), rectime datetime, modifyman varchar(50), modifytime datetime,
+  LCLCode varchar(50), Taxation_date varchar(30));
+create table t_tr_declaration_packoutback_focus (id bigint auto_increment primary key, stype varchar(50), numerical_no varchar(50), voy varchar(50), extendstag int, isconfirm varchar(1), chkftf int default 0);
+create table t_cf_client (client_id varchar(50) primary key, client_name varchar(200));
+create table t_dic_info (alias varchar(50) primary key, value_desc varchar(200));
+
+-- Messages: FrmInCustomsXmlList 报关单报文收发 (the declarations of customs above, their message fields there: status, orderNo,
+-- seqno, outputfilename ...; seekseqno the declarations to send: those whose data 生成报关数据 made ready (isRead 1) and that
+-- have no message file yet; customoutput the export declarations; CUSTOMINPUT_EXT the customs side's marks of a declaration;
+-- the parties' credentials customs_iden_h and the overseas parties Overseassupplier that an imported declaration adds;
+-- customoutputpathset the company's folder for the checklists' receipts), FrmReportXmlPath (dtsetting: the company's codes,
+-- one row), FrmDownSetUp 参数设置 (DECLARATIONSET, one row), FrmDownDataFromSingleWindow 从单一窗口下载数据 (V_UserInfo,
+-- CBIEInfo: the user's enterprise and its name on the single window).
+create view seekseqno as select customsid, 'INPUT' as customs_stype, case when isRead = '1' then 1 else 0 end as cando, outputfilename from customs where ifnull(deleted, 'N') <> 'Y';
+create view customoutput as select * from customs where customstypeid = 'OUTPUT';
+create table CUSTOMINPUT_EXT (id bigint auto_increment primary key, _parent_id bigint, customsid bigint, status varchar(100), imgtype varchar(100), imgtype_code varchar(50), key (customsid));
+create table customs_iden_h (id bigint primary key, _operator varchar(50), _constatus int, _condate varchar(20), _version varchar(50), currency varchar(10), check_type varchar(10),
+  h_yn int, status int, company_code int, customs_code int, one_stop_c_class_code int, user_name varchar(50), operate_time varchar(20), iden_uni_code varchar(50), iden_code varchar(50),
+  c_class_code varchar(50), iden_code_old varchar(50), fullname varchar(200), key (iden_uni_code));
+create table Overseassupplier (id bigint primary key, status int, fcode varchar(50), fullname varchar(200), key (fullname));
+create table customoutputpathset (id bigint auto_increment primary key, companycode varchar(50), name varchar(200), filename varchar(500));
+create table dtsetting (GUID varchar(50) primary key, CopCode varchar(50), CopName varchar(200), EnterpriseCode varchar(50), ICCode varchar(50), OperName varchar(50), customs_code varchar(50));
+create table DECLARATIONSET (id int primary key, TOPX varchar(50), LEFTY varchar(50), FOTPAGETOPX varchar(50), FOTPAGELEFTY varchar(50), CUSTOMSNUM varchar(50), CUSTOMSPWD varchar(50),
+  CARDPWD varchar(50), CUSTOMSURL varchar(200), FXTURL varchar(200));
+create table V_UserInfo (username varchar(50) primary key, EntCode varchar(50));
+create table CBIEInfo (CODE varchar(50) primary key, wybmName varchar(100));

@@ -174,6 +174,25 @@ namespace customs
 			}
 		}
 
+		/// <summary>The lists' kinds of loading (FrmTruckList's RunMul): today, three days, a month, all, the query's conditions.</summary>
+		public const string is_OneDay = "oneday", is_ThreeDay = "threeday", is_OneMonth = "onemonth", is_AllData = "alldata", is_Qry = "qry";
+
+		/// <summary>Keeps a list's total label under a column of its grid (as the grid scrolls and its columns change).</summary>
+		public static void SetControlLocation(DataGridView grid, DataGridViewColumn column, Control label)
+		{
+			EventHandler place = delegate
+			{
+				System.Drawing.Rectangle cell = grid.GetColumnDisplayRectangle(column.Index, false);
+				label.Visible = column.Visible && cell.Width > 0;
+				label.Left = grid.Left + cell.Right - label.Width;
+			};
+			grid.Scroll += (s, e) => place(s, e);
+			grid.ColumnWidthChanged += (s, e) => place(s, e);
+			grid.ColumnDisplayIndexChanged += (s, e) => place(s, e);
+			grid.SizeChanged += place;
+			place(grid, EventArgs.Empty);
+		}
+
 		/// <summary>Writes a line of the user's change log.</summary>
 		public static void InsertLog(string text)
 		{

@@ -94,10 +94,23 @@ namespace customs_bll
 			for (int i = 0; i < parts.GetLength(0); i++)
 			{
 				System.Data.DataTable dt = BaseOp.GetDt(parts[i, 1], "@id", customsid);
+				dt.DataSet.Tables.Remove(dt);
 				dt.TableName = parts[i, 0];
 				set.Tables.Add(dt);
 			}
 			return set;
+		}
+
+		/// <summary>The next id of a table (BaseOp.GetTableId).</summary>
+		public long GetTableId(string table)
+		{
+			return BaseOp.GetTableId(table);
+		}
+
+		/// <summary>Saves a DataTable's changes to a table, key the key column (BaseOp.SaveRow): the rows saved, or -1.</summary>
+		public int SaveRow(System.Data.DataTable dt, string table, string key)
+		{
+			return BaseOp.SaveRow(dt, table, key);
 		}
 	}
 }

@@ -89,10 +89,10 @@ namespace customs_bll
 		/// </summary>
 		private static readonly string[][] LineSynonyms =
 		{
-			new[] { "goodsno", "goodno", "goods_num" }, new[] { "goodsname", "goodname", "goods_name" }, new[] { "spec", "specifications" },
+			new[] { "goodsno", "goodno", "goods_num" }, new[] { "goodsname", "goodname", "goods_name", "gname" }, new[] { "spec", "specifications" },
 			new[] { "currency", "curr", "cur" }, new[] { "tarifftax", "impose", "dutypaytypecode" }, new[] { "dest_country", "destinationcountry" },
 			new[] { "ciq_name", "ciqname" }, new[] { "goods_spec_list", "goodsspeclist" }, new[] { "goods_attr_show", "goodsattrshow" },
-			new[] { "no", "customsdetailid" }, new[] { "declare_id", "customsid" }, new[] { "sortno", "gno" }
+			new[] { "no", "customsdetailid" }, new[] { "declare_id", "customsid" }, new[] { "sortno", "gno" }, new[] { "goodname_en", "ename" }
 		};
 
 		private static void LineColumnChanged(object sender, DataColumnChangeEventArgs e)
@@ -446,7 +446,7 @@ namespace customs_bll
 		/// <summary>
 		/// The list of a list screen (its Tag: the kind of bill, customstypeid) with the fee sums of each bill (ysamt receivable,
 		/// yfamt payable, by the fee kinds that the screen's fee buttons open, lr the difference) and a tick column. The where clauses:
-		/// FrmAccreditationList's start with " and" and name the bill a, the trade unit b, the client c (and @op, the user);
+		/// FrmAccreditationList's start with " and" (or are bare) and name the bill a, the trade unit b, the client c (and @op, the user);
 		/// FrmAgentList's and FrmCarryList's are bare conditions on the list's columns, possibly with an order by.
 		/// </summary>
 		public DataTable OtherRetrieveRowList(string arg_tag, string arg_where)
@@ -461,6 +461,9 @@ namespace customs_bll
 				+ " - ifnull((select sum(f.amount) from customsfee f where f.customsid = {0}.customsid and f.feetype = @out), 0) as lr";
 			if (arg_tag == "FrmAccreditationList")
 			{
+				// a bare condition (the grid's own query, Btn_OneDay) joins the others with "and"
+				if (where != "" && !System.Text.RegularExpressions.Regex.IsMatch(where, @"^(and|order)\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+					where = "and " + where;
 				return BaseOp.GetDt("select 0 as selec, a.*, " + string.Format(sums, "a")
 					+ " from (select customs.*, m.*, customs.customsid as id, customs.client_name as clientname, customs.client_code as user_code, customs.client_name as simplename,"
 					+ " m.ciqgoodsno as cgoodsno, customs.goodsname as cgoodsname from customs left join customs_more m on m.more_id = customs.customsid where customs.customstypeid = @tag) a"
@@ -484,9 +487,11 @@ namespace customs_bll
 			if (ids == "")
 				ids = "0";
 			DataTable head = BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c.customsid in (" + ids + ") order by c.customsid");
+			head.DataSet.Tables.Remove(head);
 			head.TableName = "报关";
 			set.Tables.Add(head);
 			DataTable lines = BaseOp.GetDt("select * from customs_detail where declare_id in (" + ids + ") order by declare_id, sortno, no");
+			lines.DataSet.Tables.Remove(lines);
 			lines.TableName = "报关子表";
 			set.Tables.Add(lines);
 			return set;
@@ -577,6 +582,35 @@ namespace customs_bll
 		}
 		#endregion
 
+		#region 车辆调度 (FrmTruckList, FrmTruckEdit, FrmAppCarry, FrmAppSend)
+		/// <summary>
+		/// FrmTruckList's list: the truck rows (customstruck) with a tick column, turntype (the client shown), and the names its
+		/// where clauses give them: turndate, series_no, truck_col, and FrmTruckQry's (a, b as in ZtList). arg_tag narrows nothing.
+		/// </summary>
+		public DataTable TruckList(string arg_tag, string arg_where)
+		{
+			return BaseOp.GetDt("select a.*, b.goods_no from (select 0 as selec_cw, t.*, t.client_name as turntype, t.declarationdate as turndate, t.numerical_no as series_no,"
+				+ " t.truck_no as truck_col, t.declarationdate as trade_date, t.send_time as customs_send_op_time, t.customsno as customs_no, t.contractno as voyageur_no,"
+				+ " t.client_name as client_id, 1 as yunshufangshi, t.truck_no as car_no, t.is_in_out as imp_exp_flag, t.tradeunit as shipper from customstruck t) a"
+				+ " left join (select CustomstruckID as b_id, numerical_no as goods_no from customstruck) b on b.b_id = a.CustomstruckID "
+				+ ListWhere(arg_where) + " order by a.CustomstruckID desc");
+		}
+
+		/// <summary>A new truck row to fill (dispatch dialogs): one new row of customstruck's columns, in a DataSet.</summary>
+		public DataTable TruckInsertRow()
+		{
+			DataTable dt = BaseOp.GetDs("select * from customstruck where 1 = 0").Tables[0];
+			dt.Rows.Add(dt.NewRow());
+			return dt;
+		}
+
+		/// <summary>A truck row by its CustomstruckID, in a DataSet.</summary>
+		public DataTable TruckRetrieveRow(long arg_id)
+		{
+			return BaseOp.GetDs("select * from customstruck where CustomstruckID = @id", "@id", arg_id).Tables[0];
+		}
+		#endregion
+
 		#region 仓储管理、海运出口、空运出口 (FrmWmsList / FrmWms, FrmSeaExitList / FrmSeaExit, FrmAirExitList)
 		/// <summary>
 		/// The list of a warehouse or export screen: its bills (customs of kind customstypeid = the screen's code, as its editor's
@@ -624,6 +658,234 @@ namespace customs_bll
 		public DataTable GetConsigno3(string arg_type)
 		{
 			return BaseOp.GetDt("select consigno, customsid as ID, client_name from customs where customstypeid = @t and consigno <> '' order by customsid desc", "@t", arg_type ?? "");
+		}
+		#endregion
+
+		#region 报关单报文收发 (FrmInCustomsXmlList): the list, sending the declarations' messages and reading their receipts
+		/// <summary>
+		/// The message list: the declarations (customs with the fields customs_more keeps, as c; _id their customsid) that meet
+		/// the where clause (conditions after "and", or a bare condition: the grid's own query), newest first.
+		/// </summary>
+		public DataTable InCustomsXmlList(string arg_where)
+		{
+			string where = arg_where.Trim();
+			if (where != "" && !System.Text.RegularExpressions.Regex.IsMatch(where, @"^and\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+				where = "and " + where;
+			return BaseOp.GetDt("select c.* from (select m.*, a.*, a.customsid as _id from customs a left join customs_more m on m.more_id = a.customsid) c where 1 = 1 "
+				+ where + " order by c.customsid desc");
+		}
+
+		/// <summary>The nodes as a table: a row a node, a text column for each child element (by its local name), its text.</summary>
+		public DataTable ConvertXmlNodeListToDataTable(System.Xml.XmlNodeList arg_nodes)
+		{
+			DataTable dt = new DataTable();
+			foreach (System.Xml.XmlNode node in arg_nodes)
+			{
+				DataRow row = dt.NewRow();
+				foreach (System.Xml.XmlNode child in node.ChildNodes)
+				{
+					if (child.NodeType != System.Xml.XmlNodeType.Element)
+						continue;
+					if (!dt.Columns.Contains(child.LocalName))
+						dt.Columns.Add(child.LocalName, typeof(string));
+					row[child.LocalName] = child.InnerText;
+				}
+				dt.Rows.Add(row);
+			}
+			return dt;
+		}
+
+		/// <summary>
+		/// Writes a declaration (its DataSet: the head and its lines) as a message file into the folder: the declaration's
+		/// message number (orderNo, 18 digits of its customsid) and the time name the file; the declaration keeps the file's
+		/// name (outputfilename, so it is not sent again) and the time it was sent (applydate).
+		/// </summary>
+		public bool CreateReportXml(long arg_customsid, string arg_stype, string arg_path)
+		{
+			DataSet set = RetrieveRow(arg_customsid);
+			if (set.Tables[0].Rows.Count == 0)
+				return false;
+			string orderNo = Convert.ToString(set.Tables[0].Rows[0]["orderNo"]);
+			if (orderNo == "")
+				orderNo = arg_customsid.ToString("D18");
+			set.Tables[0].Rows[0]["orderNo"] = orderNo;
+			string file = orderNo + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".xml";
+			WriteMessage(set, "DecMessage", arg_stype, System.IO.Path.Combine(arg_path, file));
+			return BaseOp.ExcStr("update customs set orderNo = @o, outputfilename = @f, applydate = @d where customsid = @id",
+				"@o", orderNo, "@f", file, "@d", DateTime.Now, "@id", arg_customsid) > 0;
+		}
+
+		/// <summary>Writes a road bill (roadbill of this RoadBillID, its 载货清单, trucks and goods) as a message file into the folder, kept in roadbill_xml.</summary>
+		public bool CreateRoadXml(long arg_roadbillid, string arg_path)
+		{
+			DataSet set = new DataSet();
+			string[,] parts = { { "roadbill", "select * from roadbill where RoadBillID = @id" }, { "roadbill_cus", "select * from roadbill_cus where BILLID = @id" },
+				{ "roadbill_truck", "select * from roadbill_truck where BILLID = @id" }, { "roadbill_pd", "select * from roadbill_pd where BILLID = @id" } };
+			for (int i = 0; i < parts.GetLength(0); i++)
+			{
+				DataTable dt = BaseOp.GetDt(parts[i, 1], "@id", arg_roadbillid);
+				dt.DataSet.Tables.Remove(dt);
+				dt.TableName = parts[i, 0];
+				set.Tables.Add(dt);
+			}
+			if (set.Tables[0].Rows.Count == 0)
+				return false;
+			string file = System.IO.Path.Combine(arg_path, "ROAD_" + arg_roadbillid + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".xml");
+			WriteMessage(set, "RoadMessage", "ROAD", file);
+			BaseOp.ExcStr("insert into roadbill_xml (RoadBillID, sendtime, sender, content) values (@id, @t, @u, @c)",
+				"@id", arg_roadbillid, "@t", DateTime.Now, "@u", GlobaVariable.Var.Username, "@c", System.IO.File.ReadAllText(file));
+			return true;
+		}
+
+		/// <summary>A message file (UTF-8): under the root, an element a table of the set, in it a Row a row with an element for each of its values.</summary>
+		private static void WriteMessage(DataSet arg_set, string arg_root, string arg_type, string arg_file)
+		{
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings { Indent = true, Encoding = new System.Text.UTF8Encoding(false) };
+			using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(arg_file, settings))
+			{
+				writer.WriteStartElement(arg_root);
+				writer.WriteAttributeString("type", arg_type);
+				writer.WriteAttributeString("sender", GlobaVariable.Var.Username ?? "");
+				foreach (DataTable dt in arg_set.Tables)
+				{
+					writer.WriteStartElement(System.Xml.XmlConvert.EncodeLocalName(dt.TableName));
+					foreach (DataRow row in dt.Rows)
+					{
+						writer.WriteStartElement("Row");
+						foreach (DataColumn column in dt.Columns)
+						{
+							object value = row[column];
+							if (value == DBNull.Value || Convert.ToString(value) == "")
+								continue;
+							writer.WriteElementString(System.Xml.XmlConvert.EncodeLocalName(column.ColumnName),
+								value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+						}
+						writer.WriteEndElement();
+					}
+					writer.WriteEndElement();
+				}
+				writer.WriteEndElement();
+			}
+		}
+
+		/// <summary>Sets a declaration's message status, kept as a step of it (FrmCusStatus); the rows changed.</summary>
+		public int SetStatus(string arg_customsid, string arg_status)
+		{
+			int n = BaseOp.ExcStr("update customs set status = @s where customsid = @id", "@s", arg_status, "@id", arg_customsid);
+			if (n > 0)
+				Step(arg_customsid, arg_status, arg_status, false);
+			return n;
+		}
+
+		/// <summary>A message step of a declaration (Customs_CusMsgData: FrmCusStatus shows them all, FrmErrorXml the errors).</summary>
+		private static void Step(object arg_customsid, string arg_operation, string arg_text, bool arg_error)
+		{
+			BaseOp.ExcStr("insert into Customs_CusMsgData (customsid, Operation, Survey_Time, OperatorName, DateCli, IsError) values (@c, @o, @t, @u, @d, @e)",
+				"@c", Convert.ToString(arg_customsid), "@o", arg_operation, "@t", DateTime.Now, "@u", GlobaVariable.Var.Username, "@d", arg_text, "@e", arg_error ? 1 : 0);
+		}
+
+		/// <summary>The declarations whose message number (orderNo) or customs number (seqno) is arg_no; none for an empty one.</summary>
+		private static DataTable MessageBills(string arg_no)
+		{
+			return BaseOp.GetDt("select customsid from customs where @no <> '' and (orderNo = @no or seqno = @no)", "@no", arg_no ?? "");
+		}
+
+		/// <summary>A failure receipt: the declarations of the message number are marked 发送失败, the receipt's text an error step (FrmErrorXml); how many.</summary>
+		public int UpdateFailXml(string arg_no, string arg_note)
+		{
+			DataTable bills = MessageBills(arg_no);
+			foreach (DataRow row in bills.Rows)
+			{
+				BaseOp.ExcStr("update customs set status = '发送失败' where customsid = @id", "@id", row["customsid"]);
+				Step(row["customsid"], "发送失败", arg_note, true);
+			}
+			return bills.Rows.Count;
+		}
+
+		/// <summary>A receipt that the message was taken: the declaration of this message number keeps the customs' number (seqno); the rows changed.</summary>
+		public int UpdateSeqNo(string arg_orderno, string arg_seqno)
+		{
+			DataTable bills = BaseOp.GetDt("select customsid from customs where @o <> '' and orderNo = @o", "@o", arg_orderno ?? "");
+			foreach (DataRow row in bills.Rows)
+			{
+				BaseOp.ExcStr("update customs set seqno = @s where customsid = @id", "@s", arg_seqno, "@id", row["customsid"]);
+				Step(row["customsid"], "报文已接收", arg_seqno, false);
+			}
+			return bills.Rows.Count;
+		}
+
+		/// <summary>
+		/// A processing receipt: the declaration of this message number takes the status received (and the customs' number
+		/// where the receipt has one); the receipt's code and text a step (an error step where its check flag is N). How many.
+		/// </summary>
+		public int UpdateCusSta(string arg_orderno, string arg_status, string arg_note, string arg_code, string arg_checkflag, string arg_seqno)
+		{
+			DataTable bills = BaseOp.GetDt("select customsid from customs where @o <> '' and orderNo = @o", "@o", arg_orderno ?? "");
+			foreach (DataRow row in bills.Rows)
+			{
+				BaseOp.ExcStr("update customs set status = @s, seqno = case when @q = '' then seqno else @q end where customsid = @id",
+					"@s", arg_status, "@q", arg_seqno ?? "", "@id", row["customsid"]);
+				Step(row["customsid"], "回执：" + arg_status, (arg_code + " " + arg_note).Trim(), arg_checkflag == "N");
+			}
+			return bills.Rows.Count;
+		}
+
+		/// <summary>A checklist (核注清单) receipt: the declaration of the message number (cargoNo) takes the checklist's number and date; the rows changed.</summary>
+		public int UpdateBondinvtNo(System.Xml.XmlDocument arg_xml, string arg_text, string arg_billno, string arg_cargono, string arg_date)
+		{
+			DataTable bills = MessageBills(arg_cargono);
+			foreach (DataRow row in bills.Rows)
+			{
+				BaseOp.ExcStr("update customs set bondinvtno = @b, bondinvtdate = @d where customsid = @id", "@b", arg_billno, "@d", arg_date, "@id", row["customsid"]);
+				Step(row["customsid"], "核注清单编号", arg_billno, false);
+			}
+			return bills.Rows.Count;
+		}
+
+		/// <summary>A checklist's handling result: the declaration of the message number (cargoNo) takes it as its status, the company a step; the rows changed.</summary>
+		public int UpdateBondinvtStatus(string arg_cargono, string arg_copcode, string arg_result)
+		{
+			DataTable bills = MessageBills(arg_cargono);
+			foreach (DataRow row in bills.Rows)
+			{
+				BaseOp.ExcStr("update customs set status = @s where customsid = @id", "@s", arg_result, "@id", row["customsid"]);
+				Step(row["customsid"], "核注清单：" + arg_result, arg_copcode, false);
+			}
+			return bills.Rows.Count;
+		}
+
+		/// <summary>进区核注清单回执: the declaration of the message number (cargoNo) keeps the entry's number (logisticsNo) as its seqno.</summary>
+		public int UpdateEntrySeqNo(string arg_logisticsno, string arg_cargono)
+		{
+			return UpdateSeqNo(arg_cargono, arg_logisticsno);
+		}
+
+		/// <summary>A checklist's receipt for the company's output folder (customoutputpathset.filename): a copy of it there, named by its cargoNo; 1 when written.</summary>
+		public int ReadBondInvtDt(System.Xml.XmlDocument arg_xml, string arg_folder)
+		{
+			return SaveReceipt(arg_xml, arg_folder, "C_CK_");
+		}
+
+		/// <summary>个体回执.MAWB: a copy of the receipt in the company's output folder (as ReadBondInvtDt).</summary>
+		public int ReadBondInvtDt2(System.Xml.XmlDocument arg_xml, string arg_folder)
+		{
+			return SaveReceipt(arg_xml, arg_folder, "MAWB_");
+		}
+
+		private static int SaveReceipt(System.Xml.XmlDocument arg_xml, string arg_folder, string arg_prefix)
+		{
+			if (string.IsNullOrEmpty(arg_folder) || !System.IO.Directory.Exists(arg_folder))
+				return 0;
+			System.Xml.XmlNodeList cargo = arg_xml.GetElementsByTagName("cargoNo", "http://www.chinaport.gov.cn/ceb");
+			string name = cargo.Count > 0 ? cargo[0].InnerText : DateTime.Now.ToString("yyyyMMddHHmmssfff");
+			arg_xml.Save(System.IO.Path.Combine(arg_folder, arg_prefix + name + ".xml"));
+			return 1;
+		}
+
+		/// <summary>A road bill's receipt: the road bill of this number (ApplyNo or customsNo) takes the status (READSTATE); the rows changed.</summary>
+		public int UpdateRoadStatus(string arg_no, string arg_status)
+		{
+			return BaseOp.ExcStr("update roadbill set READSTATE = @s where @no <> '' and (ApplyNo = @no or customsNo = @no)", "@s", arg_status, "@no", arg_no ?? "");
 		}
 		#endregion
 	}

@@ -18,6 +18,12 @@ namespace customs
 			{ "FrmSetCustomStstus", Screen("客户设置", () => new customsmanage.FrmSetCustomStstus("企业性质")) },
 			{ "FrmMergeDate", Screen("FrmMergeDate", () => new customsmanage.FrmMergeDate()) },
 			{ "FrmChartShow", Screen("FrmChartShow", () => new customsmanage.FrmChartShow()) },
+			{ "FrmImportList", Screen("报关单模版", () => new setsystem.FrmImportList()) },
+			{ "FrmExportList", Screen("导出规则列表", () => new setsystem.FrmExportList()) },
+			{ "FrmSetAudit", Screen("审核配置", () => new setsystem.FrmSetAudit()) },
+			{ "FrmSysArg", Screen("系统参数", () => new setsystem.FrmSysArg()) },
+			{ "FrmAamT", Screen("FrmAamT", () => new feemanage.FrmAamT()) },
+			{ "FrmBankEdit", Screen("编辑开户行", () => new feemanage.FrmBankEdit((System.Data.DataTable)null)) },
 		};
 
 		private static KeyValuePair<string, Func<Form>> Screen(string title, Func<Form> open)

@@ -35,5 +35,11 @@ namespace GlobaVariable
 		public static string CustomerNo_OP = "1=1";
 		/// <summary>The fee columns whose sums a list shows (ShowSum); the lists put a first name of their own before it.</summary>
 		public static string Sum_Col = ",ysamt,yfamt,lr";
+		/// <summary>The operator: the signed-in user's name (V_UserInfo.username).</summary>
+		public static string Operator = Username;
+		/// <summary>The single window's session cookies ("name=value;..."), for its browser (FrmDownDataFromSingleWindow).</summary>
+		public static string SingleCookieString = "";
+		/// <summary>The web address of the server's seal folder (CallService's folder Seal; App.config SealUrl).</summary>
+		public static string SealUrl = ConfigurationManager.AppSettings["SealUrl"] ?? "";
 	}
 }

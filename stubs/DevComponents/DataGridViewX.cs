@@ -80,5 +80,36 @@ namespace DevComponents.DotNetBar.Controls
             }
             base.OnCellFormatting(e);
         }
+
+        // Under Mono the grid raises CellLeave for a row that a filter of its bound view has just taken
+        // away, and then loses all its rows; the grid it stands in for does not.
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < Rows.Count)
+                base.OnCellLeave(e);
+        }
+
+        // Under Mono, Rows.RemoveAt on a bound grid leaves the bound row in its list; here it deletes it,
+        // as the grid it stands in for does.
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new BoundRows(this);
+        }
+
+        private class BoundRows : DataGridViewRowCollection
+        {
+            public BoundRows(DataGridView grid) : base(grid)
+            {
+            }
+
+            public override void RemoveAt(int index)
+            {
+                System.Data.DataRowView view = DataGridView.DataSource == null ? null : this[index].DataBoundItem as System.Data.DataRowView;
+                if (view != null)
+                    view.Delete();
+                else
+                    base.RemoveAt(index);
+            }
+        }
     }
 }

@@ -17,17 +17,16 @@ namespace Customs.Tests
 			using (FrmMain main = new FrmMain())
 				foreach (ToolStripItem item in main.ScreenMenu.Items)
 				{
-					Func<string> seen = Ui.Ok();
+					Func<string> seen = Ui.Ok(true);
 					item.PerformClick();
-					string message = seen();
 					Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => item.Name.Equals(f.Tag));
+					if (form != null)
+						form.Close();
+					string message = seen();
 					if (Hidden.Contains(item.Name))
 						Assert.Contains("hidden string", message);
 					else
-					{
 						Assert.True(form != null, item.Name + ": " + message);
-						form.Close();
-					}
 				}
 		}
 

@@ -7,8 +7,8 @@ namespace Customs.Tests
 	/// <summary>Answers the modal dialog or message box that the code under test opens.</summary>
 	public static class Ui
 	{
-		/// <summary>When a modal form opens, hands it to answer (once); returns what the form showed.</summary>
-		public static Func<string> Answer(Action<Form> answer)
+		/// <summary>When a modal form opens, hands it to answer (once, or each time with all); returns what the forms showed.</summary>
+		public static Func<string> Answer(Action<Form> answer, bool all = false)
 		{
 			string seen = null;
 			Timer timer = new Timer { Interval = 50 };
@@ -17,18 +17,19 @@ namespace Customs.Tests
 				Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
 				if (modal == null)
 					return;
-				timer.Stop();
-				seen = modal.Text + "|" + string.Join("|", Texts(modal));
+				if (!all)
+					timer.Stop();
+				seen += modal.Text + "|" + string.Join("|", Texts(modal));
 				answer(modal);
 			};
 			timer.Start();
 			return () => { timer.Stop(); return seen; };
 		}
 
-		/// <summary>Closes a message box with its first button (OK / Yes).</summary>
-		public static Func<string> Ok()
+		/// <summary>Closes a message box (every one, with all) with its first button (OK / Yes).</summary>
+		public static Func<string> Ok(bool all = false)
 		{
-			return Answer(f => { Button b = Controls(f).OfType<Button>().FirstOrDefault(); if (b != null) b.PerformClick(); else f.Close(); });
+			return Answer(f => { Button b = Controls(f).OfType<Button>().FirstOrDefault(); if (b != null) b.PerformClick(); else f.Close(); }, all);
 		}
 
 		public static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
