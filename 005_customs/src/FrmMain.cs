@@ -12,6 +12,9 @@ namespace customs
 		/// <summary>The one table of screen codes: its menu and the work panel's buttons (by Tag) open them.</summary>
 		public static readonly Dictionary<string, KeyValuePair<string, Func<Form>>> Screens = new Dictionary<string, KeyValuePair<string, Func<Form>>>
 		{
+			{ "FrmAccreditationList", Screen("委托报关列表", () => new customsmanage.FrmAccreditationList()) },
+			{ "FrmAgentList", Screen("代理报关单", () => new customsmanage.FrmAgentList()) },
+			{ "FrmCarryList", Screen("报关列表", () => new customsmanage.FrmCarryList()) },
 			{ "FrmCustomsDetailQry", Screen("FrmCustomsDetailQry", () => new customsmanage.FrmCustomsDetailQry()) },
 			{ "FrmChecCustomQry", Screen("自定义查询", () => new customsmanage.FrmChecCustomQry("E")) },
 			{ "FrmDefaultCheckData", Screen("默认参数设置", () => new customsmanage.FrmDefaultCheckData()) },
