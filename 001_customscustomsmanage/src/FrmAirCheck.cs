@@ -416,8 +416,11 @@ namespace customs.customsmanage
         /// </summary>
         private void DcCol_AfterSelector(object sender, MyControls.MyComBox.AfterSelectorEventArgs e)
         {
+            // Detached while the row takes the values: the handler would write the controls' old texts back over them.
+            this.MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(this.FrmAirCheck_ColumnChanged);
             this.MySet.Tables[0].Rows[0]["DcCol"] = e.Row["keyword"];
             this.MySet.Tables[0].Rows[0]["DcTel"] = e.Row["TC_GkCode"];
+            this.MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(this.FrmAirCheck_ColumnChanged);
             this.CustomsBind.EndCurrentEdit();
         }
 
@@ -448,8 +451,10 @@ namespace customs.customsmanage
         private void consigno_AfterSelector(object sender, MyControls.MyComBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["customsid"].ToString();
+            this.MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(this.FrmAirCheck_ColumnChanged);    // as in DcCol_AfterSelector
             this.MySet.Tables[0].Rows[0]["consignoId"] = str;
             this.Logic.GetCustomData2(str, this.MySet);
+            this.MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(this.FrmAirCheck_ColumnChanged);
         }
 
         protected override void Dispose(bool disposing)

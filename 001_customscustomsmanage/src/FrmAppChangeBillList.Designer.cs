@@ -277,7 +277,8 @@ namespace customs.customsmanage
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            // Mono's check-box cell refuses FlatStyle.Popup (it throws); Flat looks alike.
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

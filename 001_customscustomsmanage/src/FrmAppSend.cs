@@ -93,6 +93,8 @@ namespace customs.customsmanage
             Mytable.Rows[0]["Stel"] = e.Row["tel"];
             Mytable.Rows[0]["Yq"] = e.Row["customer_code"];
             CustomsBind.EndCurrentEdit();
+            foreach (Control box in new Control[] { Slinker, Stel, Yq })
+                box.DataBindings["Text"].ReadValue();
         }
 
         private void Sdate_DropDown(object sender, EventArgs e)

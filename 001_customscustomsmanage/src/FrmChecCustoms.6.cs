@@ -10,7 +10,7 @@ namespace customs.customsmanage
     /// <summary>
     /// 主界面，报关单上报
     /// </summary>
-    public class FrmChecCustoms : FrmBase
+    public partial class FrmChecCustoms : FrmBase
     {
 
         /// <summary>

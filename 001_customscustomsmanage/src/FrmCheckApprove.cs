@@ -658,7 +658,7 @@ namespace customs.customsmanage
         /// <summary>
         /// Approves every ticked row in turn. Only slips whose stored status is "40" or "48" are
         /// sent to Approval.AuditBill. Rows already marked "1" in the grid during this pass are
-        /// left alone. An approval result of "0" skips the slip, "1" moves it to "48", and any
+        /// left alone. An approval result of "-1" skips the slip, "3" moves it to "48", and any
         /// other result records "40".
         /// </summary>
         private void ShenPi()
@@ -703,11 +703,11 @@ namespace customs.customsmanage
                     {
                         string ls_bh = "40";//审核不通过
                         string ls_approval = Approval.AuditBill("2", ls_customid,"40");
-                        if (ls_approval == "0")
+                        if (ls_approval == "-1")
                         {
                             continue;
                         }
-                        else if (ls_approval == "1")
+                        else if (ls_approval == "3")
                         {
                             ls_bh = "48";
                         }
@@ -770,14 +770,14 @@ namespace customs.customsmanage
                             return;
                         }
                         string ls_bh = "48";
-                        // A result of "0" from BackBill cancels the rollback. Every other result
+                        // A result of "-1" from BackBill cancels the rollback. Every other result
                         // sets the status to "48".
                         string ls_approval = Approval.BackBill("2", ls_customid);
-                        if (ls_approval == "0")
+                        if (ls_approval == "-1")
                         {
                             return;
                         }
-                        else if (ls_approval == "1")
+                        else if (ls_approval == "3")
                         {
                             ls_bh = "48";
                         }
@@ -1019,7 +1019,8 @@ namespace customs.customsmanage
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            // Mono's check-box cell refuses FlatStyle.Popup (it throws); Flat looks alike.
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

@@ -61,3 +61,8 @@ insert ignore into codecollect (codetype, code, name) values ('运输方式', '4
 -- Messages: the company's codes (FrmReportXmlPath edits its one row) and the parameters of FrmDownSetUp (one row, as its boxes start).
 insert ignore into dtsetting (GUID, CopCode, CopName, EnterpriseCode, ICCode, OperName) values ('1', '', '', '', '', '');
 insert ignore into DECLARATIONSET (id, TOPX, LEFTY, FOTPAGETOPX, FOTPAGELEFTY) values (1, '0.1,0.1', '1,1', '1,1', '1,1');
+-- Checking: FrmAppChangeBill 申报单变更's 产品 (YSP) and 申报计划 (YSA); the Excel export menus of FrmCheckApprove, FrmHzCustoms and
+-- FrmAppChangeBillList (their templates are uploaded to the server's files).
+insert ignore into codecollect (codetype, code, name) values ('YSP', '01', '水果'), ('YSP', '02', '蔬菜'), ('YSA', '01', '按日申报'), ('YSA', '02', '按月申报');
+insert ignore into exportmenu (id, Name, Tag, text, datagroup, export, code_1) values (1, '舟山电子口岸', null, null, null, null, null),
+ (2, null, 'Customs', '报关合同', null, null, null), (3, null, null, null, 1, '补充通关单', 'ChangeBill');

@@ -209,7 +209,10 @@ create table customs_more (more_id bigint primary key,
   manufacturecreditno text, manufactureciqno text, manufactureciqcode text, manufacturename text, ownertype text, contrno text, cutmode text, transmode text, feemark text,
   carriagecost text, carriagecostbz text, insurmark text, premiumcost text, premiumcostbz text, othermark text, othercost text, feebz text, wraptype text, tradecountrycode text,
   transac text, trafname text, transtype text, districtcode text, notes text, voyageno text, despport text, destport text, entryport text, ddate text, iedate text, loadport text,
-  arrivecport text, totalqty text, disGoodsQty text, containernos text, containertypes text, containercount text, docnos text);
+  arrivecport text, totalqty text, disGoodsQty text, containernos text, containertypes text, containercount text, docnos text,
+  -- 核放单审批 FrmCheckApprove, 报关合同 FrmHzCustoms, 补充通关单 FrmAppChangeBillList: their list columns and quick-search fields
+  declarationno text, clientname text, custom_stype text, datasource text, EtpspreentNo text, cus_pre_entry_no text, HGBM text, DclcusFlag text,
+  is_in_out text, customsmemo text, isdel text, BondinvttypeCd text);
 create table t_audit (auditid bigint auto_increment primary key, id bigint not null, billtype varchar(50), optr varchar(50), to_single int not null default 0,
   auditman varchar(50), audittime datetime, opinion varchar(200), key (id));
 create table feestandard (id bigint auto_increment primary key, client_no varchar(50), feetype varchar(20), feename varchar(100), amount decimal(18,2), currency varchar(10));
@@ -326,3 +329,8 @@ create table DECLARATIONSET (id int primary key, TOPX varchar(50), LEFTY varchar
   CARDPWD varchar(50), CUSTOMSURL varchar(200), FXTURL varchar(200));
 create table V_UserInfo (username varchar(50) primary key, EntCode varchar(50));
 create table CBIEInfo (CODE varchar(50) primary key, wybmName varchar(100));
+-- Checking: FrmCheckApprove (核放单审批), FrmHzCustoms 报关合同, FrmAppChangeBillList 补充通关单 / FrmAppChangeBill: the change bill
+-- of a declaration (YSB, one row a declaration, SN = customsid) and the lists' Excel export menus (exportmenu, GlobaVariable.Var.ExPort:
+-- FrmCheckApprove picks by Name, FrmHzCustoms by Tag, FrmAppChangeBillList by datagroup; the template's name is the item's id or code_1).
+create table YSB (SN bigint primary key, shipcol varchar(200), Mt varchar(100), Mqtyday varchar(20), Hddate varchar(20), AppPlan varchar(100));
+create table exportmenu (id bigint auto_increment primary key, Name varchar(200), Tag varchar(50), text varchar(200), datagroup int, export varchar(200), code_1 varchar(100));

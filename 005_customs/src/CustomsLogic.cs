@@ -575,6 +575,7 @@ namespace customs_bll
 		public DataSet SendRpt(string arg_ids)
 		{
 			DataTable trucks = BaseOp.GetDt("select * from customstruck where CustomstruckID in (" + IdList(arg_ids) + ") order by CustomstruckID");
+			trucks.DataSet.Tables.Remove(trucks);
 			trucks.TableName = "车辆";
 			DataSet set = new DataSet(GlobaVariable.Var.RptDataName);
 			set.Tables.Add(trucks);
@@ -651,8 +652,62 @@ namespace customs_bll
 		{
 			if (arg_tag == "FrmAirExitList")
 				return ExitList(arg_tag, arg_where);
+			if (arg_tag == "FrmHzCustoms")
+				return CheckingList("c.customstypeid = @tag", arg_where, "@tag", arg_tag);
 			return BaseOp.GetDt("select * from (select 0 as selec, c.* from customs c where c.customstypeid = @tag) x " + ListWhere(arg_where), "@tag", arg_tag);
 		}
+
+		#region 核放单审批 FrmCheckApprove, 报关合同 FrmHzCustoms, 补充通关单 FrmAppChangeBillList / FrmAppChangeBill
+		/// <summary>
+		/// The bills of the checking lists with a tick column: customs (condition arg_cond), their list fields of customs_more and
+		/// their change bill (YSB; SN = customsid, also where none was made yet).
+		/// </summary>
+		private DataTable CheckingList(string arg_cond, string arg_where, params object[] args)
+		{
+			return BaseOp.GetDt("select * from (select 0 as selec, c.*, m.declarationno, m.clientname, m.custom_stype, m.datasource, m.mianprc, m.amount, m.CompleteSata,"
+				+ " m.EtpspreentNo, m.cus_pre_entry_no, m.HGBM, m.DclcusFlag, m.is_in_out, m.customsmemo, m.isdel, m.BondinvttypeCd,"
+				+ " c.customsid as SN, y.shipcol, y.Mt, y.Mqtyday, y.Hddate, y.AppPlan"
+				+ " from customs c left join customs_more m on m.more_id = c.customsid left join YSB y on y.SN = c.customsid where " + arg_cond + ") x " + ListWhere(arg_where), args);
+		}
+
+		/// <summary>核放单审批: the bills in the audit chain (isAuditing 40 not passed / waiting, 48 passed, 90 declared).</summary>
+		public DataTable CheckAuditList(string arg_where)
+		{
+			return CheckingList("c.isAuditing in ('40', '48', '90')", arg_where);
+		}
+
+		/// <summary>补充通关单: the declarations (the list's clauses choose them) with their change bills.</summary>
+		public DataTable RetrieveRowList(string arg_where)
+		{
+			return CheckingList("1 = 1", arg_where);
+		}
+
+		/// <summary>The change bill (YSB) of a declaration, made on its first opening; a table of a DataSet.</summary>
+		public DataTable RetrieveChangeBillRow(long arg_customsid)
+		{
+			BaseOp.ExcStr("insert ignore into YSB (SN) values (@id)", "@id", arg_customsid);
+			return BaseOp.GetDt("select * from YSB where SN = @id", "@id", arg_customsid);
+		}
+
+		/// <summary>A bill whose audit chain is through becomes a formal declaration: marked declared (isdeclare 49).</summary>
+		public int BecomeCustoms(long arg_customsid)
+		{
+			return BaseOp.ExcStr("update customs set isdeclare = '49' where customsid = @id", "@id", arg_customsid);
+		}
+
+		/// <summary>The goods of a filing by its item number (gno), in the names of FrmChecCustoms' goods lines.</summary>
+		public DataTable GetGdsSeqNo(string arg_subtype, string arg_filingno, string arg_gdsseqno)
+		{
+			return BaseOp.GetDt("select codets, gno as Gno, gname as Gname, country as produce, model, goodscode as gStno, unit as Funits, unit as Unit"
+				+ " from customs_l_itemproduct where subtype = @s and filingno = @f and gno = @g", "@s", arg_subtype, "@f", arg_filingno, "@g", arg_gdsseqno);
+		}
+
+		/// <summary>Links a bill (op_id) to its business (ex_id) in customs.SysID; the rows changed.</summary>
+		public int UpdateBussID(string arg_opid, string arg_exid)
+		{
+			return BaseOp.ExcStr("update customs set SysID = @ex where customsid = @op", "@ex", arg_exid, "@op", arg_opid);
+		}
+		#endregion
 
 		/// <summary>The bills of a kind (customstypeid, the list that made them) that carry a consignment number, for FrmSeaExit's consigno selector: consigno, ID (the bill), client.</summary>
 		public DataTable GetConsigno3(string arg_type)

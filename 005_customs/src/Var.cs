@@ -41,5 +41,11 @@ namespace GlobaVariable
 		public static string SingleCookieString = "";
 		/// <summary>The web address of the server's seal folder (CallService's folder Seal; App.config SealUrl).</summary>
 		public static string SealUrl = ConfigurationManager.AppSettings["SealUrl"] ?? "";
+		/// <summary>The key column of the declaration lists (FrmCheckApprove's grid and table).</summary>
+		public static string FieldID = "customsid";
+		/// <summary>The column of the declaration lists that names a bill (the export file's name).</summary>
+		public static string TitleName = "numerical_no";
+		/// <summary>The Excel export menus of the lists (exportmenu): each list picks its items by its own columns.</summary>
+		public static DataTable ExPort = customs.BaseOp.GetDt("select * from exportmenu");
 	}
 }

@@ -15,6 +15,8 @@ namespace SqlServer
         private static readonly Regex Exec = new Regex(@"^\s*exec(?:ute)?\s+(\w+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         // in (select top N ...): MariaDB takes no limit in an in-subquery, but does in a derived table inside it.
         private static readonly Regex InTop = new Regex(@"\bin\s*\(\s*select\s+top\s+(\d+)\s+((?:[^()']|'(?:[^']|'')*'|(?<o>\()|(?<-o>\)))*(?(o)(?!)))\)", RegexOptions.IgnoreCase);
+        // datediff(d, start, end) (also 'd', dd, day): the days from start to end; MariaDB's datediff(end, start). Applied to the whole text (the unit may be quoted).
+        private static readonly Regex DateDiff = new Regex(@"\bdatediff\s*\(\s*'?(?:d|dd|day)'?\s*,\s*([^,()']+?)\s*,\s*((?:[^,()']|\([^()]*\))+?)\s*\)", RegexOptions.IgnoreCase);
         // to_date('text', 'format'): the text as a date (its separators as the format's or any other).
         private static readonly Regex ToDate = new Regex(@"\bto_date\s*\(\s*('(?:[^']|'')*')\s*,\s*'[^']*'\s*\)", RegexOptions.IgnoreCase);
         // (select top N ...) as a value or a derived table: MariaDB's limit.
@@ -74,6 +76,7 @@ namespace SqlServer
             string text = result.ToString();
             text = InTop.Replace(text, "in (select * from (select $2 limit $1) top_in)");
             text = ToDate.Replace(text, "cast($1 as date)");
+            text = DateDiff.Replace(text, "datediff($2, $1)");
             text = SubTop.Replace(text, "(select $2 limit $1)");
             Match top = Top.Match(text);
             if (top.Success)
