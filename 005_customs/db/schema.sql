@@ -211,7 +211,7 @@ create table customs_more (more_id bigint primary key,
   transac text, trafname text, transtype text, districtcode text, notes text, voyageno text, despport text, destport text, entryport text, ddate text, iedate text, loadport text,
   arrivecport text, totalqty text, disGoodsQty text, containernos text, containertypes text, containercount text, docnos text,
   -- 核放单审批 FrmCheckApprove, 报关合同 FrmHzCustoms, 补充通关单 FrmAppChangeBillList: their list columns and quick-search fields
-  declarationno text, clientname text, custom_stype text, datasource text, EtpspreentNo text, cus_pre_entry_no text, HGBM text, DclcusFlag text,
+  declarationno text, custom_stype text, datasource text, EtpspreentNo text, cus_pre_entry_no text, HGBM text, DclcusFlag text,
   is_in_out text, customsmemo text, isdel text, BondinvttypeCd text);
 create table t_audit (auditid bigint auto_increment primary key, id bigint not null, billtype varchar(50), optr varchar(50), to_single int not null default 0,
   auditman varchar(50), audittime datetime, opinion varchar(200), key (id));

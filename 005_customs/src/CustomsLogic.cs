@@ -664,7 +664,7 @@ namespace customs_bll
 		/// </summary>
 		private DataTable CheckingList(string arg_cond, string arg_where, params object[] args)
 		{
-			return BaseOp.GetDt("select * from (select 0 as selec, c.*, m.declarationno, m.clientname, m.custom_stype, m.datasource, m.mianprc, m.amount, m.CompleteSata,"
+			return BaseOp.GetDt("select * from (select 0 as selec, c.*, m.declarationno, c.client_name as clientname, m.custom_stype, m.datasource, m.mianprc, m.amount, m.CompleteSata,"
 				+ " m.EtpspreentNo, m.cus_pre_entry_no, m.HGBM, m.DclcusFlag, m.is_in_out, m.customsmemo, m.isdel, m.BondinvttypeCd,"
 				+ " c.customsid as SN, y.shipcol, y.Mt, y.Mqtyday, y.Hddate, y.AppPlan"
 				+ " from customs c left join customs_more m on m.more_id = c.customsid left join YSB y on y.SN = c.customsid where " + arg_cond + ") x " + ListWhere(arg_where), args);
