@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using customs;
 
 namespace customs_bll
@@ -78,7 +79,12 @@ namespace customs_bll
 				dt.TableName = DeclareTables[i, 0];
 				set.Tables.Add(dt);
 				if (i == 1)
+				{
+					foreach (DataRow row in dt.Rows)
+						SameLineValues(row);
+					dt.AcceptChanges();
 					dt.ColumnChanged += LineColumnChanged;
+				}
 			}
 			return set;
 		}
@@ -94,6 +100,22 @@ namespace customs_bll
 			new[] { "ciq_name", "ciqname" }, new[] { "goods_spec_list", "goodsspeclist" }, new[] { "goods_attr_show", "goodsattrshow" },
 			new[] { "no", "customsdetailid" }, new[] { "declare_id", "customsid" }, new[] { "sortno", "gno" }, new[] { "goodname_en", "ename" }
 		};
+
+		/// <summary>A line as read: each group of LineSynonyms takes its first value that is not empty.</summary>
+		private static void SameLineValues(DataRow row)
+		{
+			foreach (string[] names in LineSynonyms)
+			{
+				string first = names.FirstOrDefault(n => row.Table.Columns.Contains(n) && Convert.ToString(row[n]) != "");
+				if (first == null)
+					continue;
+				foreach (string name in names)
+				{
+					if (row.Table.Columns.Contains(name) && Convert.ToString(row[name]) != Convert.ToString(row[first]))
+						row[name] = row[first];
+				}
+			}
+		}
 
 		private static void LineColumnChanged(object sender, DataColumnChangeEventArgs e)
 		{

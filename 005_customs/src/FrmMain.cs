@@ -15,6 +15,8 @@ namespace customs
 			{ "FrmAccreditationList", Screen("委托报关列表", () => new customsmanage.FrmAccreditationList()) },
 			{ "FrmAgentList", Screen("代理报关单", () => new customsmanage.FrmAgentList()) },
 			{ "FrmCarryList", Screen("报关列表", () => new customsmanage.FrmCarryList()) },
+			{ "FrmAirCheckList", Screen("空运报检", () => new customsmanage.FrmAirCheckList()) },
+			{ "FrmJzxList", Screen("核注清单处理", () => new customsmanage.FrmJzxList()) },
 			{ "FrmDownDataFromSingleWindow", Screen("从单一窗口下载数据", () => new customsmanage.FrmDownDataFromSingleWindow(new System.Data.DataTable(), "I")) },
 			{ "FrmDownSetUp", Screen("参数设置", () => new customsmanage.FrmDownSetUp()) },
 			{ "FrmCustomsDetailQry", Screen("FrmCustomsDetailQry", () => new customsmanage.FrmCustomsDetailQry()) },
