@@ -12,11 +12,16 @@ namespace customs
 		/// <summary>The one table of screen codes: its menu and the work panel's buttons (by Tag) open them.</summary>
 		public static readonly Dictionary<string, KeyValuePair<string, Func<Form>>> Screens = new Dictionary<string, KeyValuePair<string, Func<Form>>>
 		{
+			{ "FrmCustomsList", Screen("报关单作业列表", () => new customsmanage.FrmCustomsList()) },
 			{ "FrmAccreditationList", Screen("委托报关列表", () => new customsmanage.FrmAccreditationList()) },
 			{ "FrmAgentList", Screen("代理报关单", () => new customsmanage.FrmAgentList()) },
 			{ "FrmCarryList", Screen("报关列表", () => new customsmanage.FrmCarryList()) },
+			{ "FrmWmsList", Screen("仓储管理", () => new customsmanage.FrmWmsList()) },
+			{ "FrmSeaExitList", Screen("海运出口", () => new customsmanage.FrmSeaExitList()) },
+			{ "FrmAirExitList", Screen("空运出口", () => new customsmanage.FrmAirExitList()) },
 			{ "FrmAirCheckList", Screen("空运报检", () => new customsmanage.FrmAirCheckList()) },
 			{ "FrmJzxList", Screen("核注清单处理", () => new customsmanage.FrmJzxList()) },
+			{ "FrmInCustomsXmlList", Screen("报关单报文收发", () => new customsmanage.FrmInCustomsXmlList()) },
 			{ "FrmDownDataFromSingleWindow", Screen("从单一窗口下载数据", () => new customsmanage.FrmDownDataFromSingleWindow(new System.Data.DataTable(), "I")) },
 			{ "FrmDownSetUp", Screen("参数设置", () => new customsmanage.FrmDownSetUp()) },
 			{ "FrmCustomsDetailQry", Screen("FrmCustomsDetailQry", () => new customsmanage.FrmCustomsDetailQry()) },

@@ -1,0 +1,583 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using customs;
+using customs.customsmanage;
+using Xunit;
+
+namespace Customs.Tests
+{
+	/// <summary>
+	/// Warehouse and export: FrmWmsList 仓储管理 (FrmWms, FrmWmsQry), FrmSeaExitList 海运出口 and FrmAirExitList 空运出口
+	/// (FrmSeaExitQry; their editor FrmSeaExit reads hidden strings and does not open), on the test database.
+	/// </summary>
+	public class WarehouseTests
+	{
+		#region FrmWmsList 仓储管理
+
+		[Fact]
+		public void WmsListQueries()
+		{
+			string no = Unique();
+			long first = Seed("FrmWmsList", no + "A", "N"), second = Seed("FrmWmsList", no + "B", "N");
+			Form f = OpenList("FrmWmsList");
+			Assert.Contains(first, Listed(f));
+			Search(f, no);
+			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
+			Func<string> seen = Ui.Answer(q => { Find(q, "numerical_no").Text = no + "B"; Find(q, "exportdate_bg").Text = "2024-02-01"; Press(q, "mybutton1"); });
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { second }, Listed(f));
+			seen = Ui.Answer(q => { Find(q, "exportdate_ed").Text = "明天"; Func<string> msg = Ui.Ok(); Press(q, "mybutton1"); Assert.Contains("日期输入错误", msg()); Assert.True(q.Visible); Press(q, "mybutton2"); });
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { second }, Listed(f));
+			seen = Ui.Answer(d =>
+			{
+				((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "numerical_no", "等于", no + "A");
+				Press(d, "Btn_Ok");
+			});
+			Get<ToolStripMenuItem>(f, "Btn_OneDay").PerformClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { first }, Listed(f));
+			f.Close();
+		}
+
+		[Fact]
+		public void WmsNewSaves()
+		{
+			string no = Unique();
+			Form f = OpenList("FrmWmsList");
+			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
+			FrmWms e = Editor<FrmWms>();
+			Type(e, "customsno", no);
+			Func<string> seen = Ui.Ok();
+			Tool(e, "btn_save");
+			Assert.Contains("请填写发货公司", seen());
+			Type(e, "client_name", "发货" + no);
+			Type(e, "exportdate", "2024-05-01");
+			Type(e, "declarationdate", "2024-05-03");
+			Press(e, "Btn_AddPd");
+			Type(e, "goodname", "电脑");
+			Type(e, "qty", "3");
+			Type(e, "amt", "30");
+			Tool(e, "btn_save");
+			DataRow head = Bill("customsno", no);
+			Assert.Equal("FrmWmsList", head["customstypeid"]);
+			Assert.Equal("N", head["isAuditing"]);
+			Assert.StartsWith("CRW", head["approveno"].ToString());
+			Assert.Equal("3", head["fee_coin"]);
+			DataRow line = Lines(head["customsid"]).Rows.Cast<DataRow>().Single();
+			Assert.Equal("电脑", line["goodname"]);
+			Assert.Equal(3m, line["qty"]);
+			Assert.Contains(Convert.ToInt64(head["customsid"]), Listed(f));
+			Close(e);
+			f.Close();
+		}
+
+		[Fact]
+		public void WmsModifyAndCopy()
+		{
+			string no = Unique();
+			long id = Seed("FrmWmsList", no, "N");
+			Line(id, "电脑");
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Tool(f, "btn_modify");
+			FrmWms e = Editor<FrmWms>();
+			Assert.Equal("电脑", Find(e, "goodname").Text);
+			Type(e, "remarks", "改" + no);
+			Func<string> seen = Answers();
+			Press(e, "Btn_CopyPd");
+			Press(e, "Btn_InsertPd");
+			Type(e, "goodname", "键盘");
+			Tool(e, "btn_save");
+			seen();
+			Assert.Equal("改" + no, Bill("customsid", id.ToString())["remark"]);
+			Assert.Equal(new[] { "电脑", "电脑", "键盘" }, Lines(id).Rows.Cast<DataRow>().Select(r => r["goodname"].ToString()).ToArray());
+			Close(e);
+			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
+			e = Editor<FrmWms>();
+			Tool(e, "btn_save");
+			Assert.Equal("2", BaseOp.GetValue("select count(*) from customs where numerical_no = @n", "@n", no));
+			Close(e);
+			f.Close();
+		}
+
+		[Fact]
+		public void WmsDeletes()
+		{
+			string no = Unique();
+			long audited = Seed("FrmWmsList", no + "A", "T"), billed = Seed("FrmWmsList", no + "B", "N"), plain = Seed("FrmWmsList", no + "C", "N");
+			Fee(billed, "T", 100);
+			Line(plain, "电脑");
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Pick(f, audited);
+			Func<string> seen = Answers();
+			Tool(f, "btn_del");
+			Assert.Contains("记录已被审核，不允许删除", seen());
+			Pick(f, billed);
+			seen = Answers();
+			Tool(f, "btn_del");
+			Assert.Contains("记录已产生通关信息", seen());
+			Pick(f, plain);
+			seen = Answers();
+			Tool(f, "btn_del");
+			seen();
+			Assert.Equal("2", BaseOp.GetValue("select count(*) from customs where numerical_no like @n", "@n", no + "%"));
+			Assert.Equal(0, Lines(plain).Rows.Count);
+			f.Close();
+		}
+
+		[Fact]
+		public void WmsAuditsTicked()
+		{
+			string no = Unique();
+			long id = Seed("FrmWmsList", no + "A", "N"), undated = Seed("FrmWmsList", no + "B", "N");
+			BaseOp.ExcStr("update customs set declarationdate = null where customsid = @id", "@id", undated);
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'T', '仓储费', 80, 'RMB')", "@c", "C" + no + "A");
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Func<string> seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Contains("请选中审批记录", seen());
+			Tick(f, undated);
+			seen = Answers();
+			Tool(f, "Btn_Approve");
+			Assert.Contains("报关单号不能为空,不允许审核", seen());
+			Assert.Equal("N", Audit(undated));
+			Tick(f, id);
+			seen = Answers();
+			Tool(f, "Btn_Approve");
+			seen();
+			Assert.Equal("T", Audit(id));
+			Assert.Equal("80.00", BaseOp.GetValue("select amount from customsfee where customsid = @id and feetype = 'T'", "@id", id));
+			Tool(f, "Btn_NoApprove");
+			Assert.Equal("N", Audit(id));
+			f.Close();
+		}
+
+		[Fact]
+		public void WmsEditorApprovesAndLocks()
+		{
+			string no = Unique();
+			long id = Seed("FrmWmsList", no + "A", "N"), audited = Seed("FrmWmsList", no + "B", "T");
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Pick(f, id);
+			Tool(f, "btn_modify");
+			FrmWms e = Editor<FrmWms>();
+			Tool(e, "Btn_Approve");
+			Assert.Equal("T", Audit(id));
+			Assert.False(Get<ToolStripButton>(e, "btn_save").Enabled);
+			Assert.True(((TextBox)Find(e, "client_name")).ReadOnly);
+			Close(e);
+			Pick(f, audited);
+			Tool(f, "btn_modify");
+			e = Editor<FrmWms>();
+			Assert.True(((TextBox)Find(e, "client_name")).ReadOnly);
+			Func<string> seen = Ui.Ok();
+			Tool(e, "Btn_Approve");
+			Assert.Contains("已经完成申报不能重复", seen());
+			Close(e);
+			f.Close();
+		}
+
+		[Fact]
+		public void WmsFeesAndFiles()
+		{
+			string no = Unique();
+			long id = Seed("FrmWmsList", no, "N");
+			Fee(id, "T", 120);
+			Fee(id, "O", 45);
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Pick(f, id);
+			Assert.Equal(75m, Convert.ToDecimal(Row(f, id)["lr"]));
+			Tool(f, "btn_infee");
+			Assert.Equal(120m, Convert.ToDecimal(FeeRows(Editor<customs.feemanage.FrmTabManage>()).Single()["amount"]));
+			Editor<customs.feemanage.FrmTabManage>().Close();
+			Tool(f, "btn_outfee");
+			Assert.Equal(45m, Convert.ToDecimal(FeeRows(Editor<customs.feemanage.FrmTabManage>()).Single()["amount"]));
+			Editor<customs.feemanage.FrmTabManage>().Close();
+			Tool(f, "btn_daiFu");
+			Editor<customs.feemanage.FrmInputFee>().Close();
+			Tool(f, "Btn_Files");
+			Assert.DoesNotContain(Application.OpenForms.OfType<FrmAccessory>(), a => a.Text.EndsWith(no));
+			BaseOp.ExcStr("update customs set waybillno = @n where customsid = @id", "@n", no, "@id", id);
+			Search(f, no);
+			Tool(f, "Btn_Files");
+			FrmAccessory files = Application.OpenForms.OfType<FrmAccessory>().Last();
+			Assert.EndsWith(no, files.Text);
+			files.Close();
+			f.Close();
+		}
+
+		[Fact]
+		public void WmsPrints()
+		{
+			string no = Unique();
+			long id = Seed("FrmWmsList", no, "N");
+			Report("reporttypeid, reportname, reportname2, issigned, ishps, isexp, ishps3, orderid", "'FrmWmsList', 'Wms" + no + "', '入库单" + no + "', 'wms.frx', 1, 'WmsData', 0, 1");
+			Report("billid, sortcol, reporttitle, reportID, pagesize, pagenumber, printcount", "'TransferManage', 1, '出库单" + no + "', 7, 1, 'A4', 1");
+			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Pick(f, id);
+			ToolStripItem item = Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "入库单" + no);
+			item.PerformClick();
+			WaitPrint(f);
+			FrmRptPrint print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			Assert.Equal("wms", print.Text);
+			print.Close();
+			Tool(f, "btn_modify");
+			FrmWms e = Editor<FrmWms>();
+			Get<ToolStripDropDownButton>(e, "Btn_Print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "出库单" + no).PerformClick();
+			print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			Assert.Equal("7", print.Text);
+			print.Close();
+			Close(e);
+			f.Close();
+		}
+		#endregion
+
+		#region FrmSeaExitList 海运出口, FrmAirExitList 空运出口
+		[Fact]
+		public void SeaExitListQueries()
+		{
+			string no = Unique();
+			long first = Seed("FrmSeaExitList", no + "A", "R"), second = Seed("FrmSeaExitList", no + "B", "R");
+			BaseOp.ExcStr("update customs set declarationdate = '2023-06-01' where customsid = @id", "@id", first);
+			BaseOp.ExcStr("update customs set consigno = @no where customsid in (@a, @b)", "@no", no, "@a", first, "@b", second);
+			Form f = OpenList("FrmSeaExitList");
+			Assert.Contains(first, Listed(f));
+			Search(f, no);
+			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
+			Func<string> seen = Ui.Answer(q => { Find(q, "declarationdate_bg").Text = "2024/01/01"; Find(q, "consigno").Text = no; Press(q, "mybutton1"); });
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { second }, Listed(f));
+			f.Close();
+		}
+
+		[Fact]
+		public void SeaExitDeletesAndAudits()
+		{
+			string no = Unique();
+			long audited = Seed("FrmSeaExitList", no + "A", "Y"), plain = Seed("FrmSeaExitList", no + "B", "R"), other = Seed("FrmSeaExitList", no + "C", "R");
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'I', '订舱费', 60, 'RMB')", "@c", "C" + no + "C");
+			Form f = OpenList("FrmSeaExitList");
+			Search(f, no);
+			Pick(f, audited);
+			Func<string> seen = Answers();
+			Tool(f, "btn_del");
+			Assert.Contains("该报关单已审核,不能删除", seen());
+			Pick(f, plain);
+			seen = Answers();
+			Tool(f, "btn_del");
+			seen();
+			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", plain));
+			seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Contains("请先选择需要审核的数据", seen());
+			Tick(f, other);
+			Tool(f, "Btn_Approve");
+			Assert.Equal("Y", Audit(other));
+			Assert.Equal("60.00", BaseOp.GetValue("select amount from customsfee where customsid = @id and feetype = 'I'", "@id", other));
+			Tool(f, "Btn_NoApprove");
+			Assert.Equal("R", Audit(other));
+			f.Close();
+		}
+
+		[Fact]
+		public void SeaExitFeesFilesAndPrints()
+		{
+			string no = Unique();
+			long id = Seed("FrmSeaExitList", no, "R");
+			Fee(id, "I", 30);
+			Report("RPT_TYPE, RPT_INDEX, RPT_MARK1, RPT_NAME, RPT_FRXPATH, RPT_PRINT_TYPE, RPT_MARK4", "'InputReport', 1, 'SeaData', '订舱单" + no + "', 'sea.frx', 1, 0");
+			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
+			Form f = OpenList("FrmSeaExitList");
+			Search(f, no);
+			Pick(f, id);
+			Tool(f, "btn_infee");
+			Assert.Equal(30m, Convert.ToDecimal(FeeRows(Editor<customs.feemanage.FrmTabManage>()).Single()["amount"]));
+			Editor<customs.feemanage.FrmTabManage>().Close();
+			Tool(f, "Btn_Files");
+			FrmAccessory files = Application.OpenForms.OfType<FrmAccessory>().Last();
+			Assert.EndsWith(no, files.Text);
+			files.Close();
+			Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "订舱单" + no).PerformClick();
+			WaitPrint(f);
+			FrmRptPrint print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			Assert.Equal("sea", print.Text);
+			print.Close();
+			Tool(f, "shippingInstructionsToolStripMenuItem");
+			print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			Assert.Equal("打单", print.Text);
+			print.Close();
+			Tool(f, "Btn_PayWill");
+			print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			Assert.Equal("付款通知书", print.Text);
+			print.Close();
+			f.Close();
+		}
+
+		[Fact]
+		public void AirExitListWorks()
+		{
+			string no = Unique();
+			long audited = Seed("FrmAirExitList", no + "A", "1"), plain = Seed("FrmAirExitList", no + "B", "0"), other = Seed("FrmAirExitList", no + "C", "1");
+			Form f = OpenList("FrmAirExitList");
+			Assert.Contains(plain, Listed(f));
+			Func<string> seen = Ui.Answer(q => { Find(q, "numerical_no").Text = no + "C"; Press(q, "mybutton1"); });
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { other }, Listed(f));
+			Search(f, "isCheck");
+			Assert.Contains(plain, Listed(f));
+			Pick(f, audited);
+			seen = Answers();
+			Tool(f, "btn_del");
+			Assert.Contains("已经审核的不能删除", seen());
+			Pick(f, plain);
+			seen = Answers();
+			Tool(f, "btn_del");
+			seen();
+			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", plain));
+			Pick(f, other);
+			Tool(f, "Btn_Files");
+			FrmAccessory files = Application.OpenForms.OfType<FrmAccessory>().Last();
+			Assert.EndsWith(no + "C", files.Text);
+			files.Close();
+			f.Close();
+		}
+		#endregion
+
+		#region helpers
+		private static string Unique()
+		{
+			return "H9" + Guid.NewGuid().ToString("N").Substring(0, 10);
+		}
+
+		/// <summary>A bill of a list (customstypeid: the list's code), its number, consignment and declaration number no.</summary>
+		private static long Seed(string list, string no, string audit)
+		{
+			long id = BaseOp.GetTableId("customs");
+			BaseOp.ExcStr("insert into customs (customsid, numerical_no, consigno, customsno, client_name, client_code, client_no, customstypeid, isAuditing, deleted, exportdate, declarationdate)"
+				+ " values (@id, @no, @no, @no, @cn, @c, @c, @l, @a, 'N', '2024-03-01', '2024-03-02')",
+				"@id", id, "@no", no, "@cn", "客户" + no, "@c", "C" + no, "@l", list, "@a", audit);
+			return id;
+		}
+
+		private static void Line(long id, string name)
+		{
+			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodno, goodsno, goods_num, goodname, goodsname, goods_name, qty) values (@no, @id, 1, 'G1', 'G1', 'G1', @n, @n, @n, 1)",
+				"@no", BaseOp.GetTableId("customs_detail"), "@id", id, "@n", name);
+		}
+
+		private static void Fee(long id, string type, decimal amount)
+		{
+			BaseOp.ExcStr("insert into customsfee (feeid, customsid, feetype, feename, amount, currency) values (@f, @id, @t, '费用', @a, 'RMB')",
+				"@f", BaseOp.GetTableId("customsfee"), "@id", id, "@t", type, "@a", amount);
+		}
+
+		private static void Report(string columns, string values)
+		{
+			BaseOp.ExcStr("insert into billreport (" + columns + ") values (" + values + ")");
+		}
+
+		private static DataRow Bill(string column, string value)
+		{
+			return BaseOp.GetDt("select * from customs where " + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
+		}
+
+		private static DataTable Lines(object id)
+		{
+			return BaseOp.GetDt("select * from customs_detail where declare_id = @id order by sortno", "@id", id);
+		}
+
+		private static string Audit(long id)
+		{
+			return BaseOp.GetValue("select isAuditing from customs where customsid = @id", "@id", id);
+		}
+
+		private static DataRow[] FeeRows(Form fees)
+		{
+			Application.DoEvents();
+			return ((DataTable)Get<DataGridView>(fees, "GridList").DataSource).Rows.Cast<DataRow>().ToArray();
+		}
+
+		/// <summary>Opens a list as the program does (FrmMain's table, else made with its code as Tag) and waits for its rows.</summary>
+		private static Form OpenList(string code)
+		{
+			Form f = FrmMain.Screens.ContainsKey(code) ? FrmMain.Open(code) : null;
+			if (f == null)
+			{
+				f = (Form)Activator.CreateInstance(typeof(FrmWmsList).Assembly.GetType("customs.customsmanage." + code));
+				f.Tag = code;
+				f.Show();
+			}
+			Wait(f);
+			return f;
+		}
+
+		/// <summary>The quick search box of a list: the text and Enter.</summary>
+		private static void Search(Form f, string text)
+		{
+			MyControls.WatermarkSearchBox box = Get<MyControls.WatermarkSearchBox>(f, "TxtSearch");
+			box.Text = text;
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+			Wait(f);
+		}
+
+		private static void Wait(Form f)
+		{
+			WaitFor(Get<BackgroundWorker>(f, "backgroundWorker1"));
+		}
+
+		private static void WaitPrint(Form f)
+		{
+			WaitFor(Get<BackgroundWorker>(f, "BackWorkPrint"));
+		}
+
+		private static void WaitFor(BackgroundWorker worker)
+		{
+			DateTime end = DateTime.Now.AddSeconds(20);
+			do
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			while ((worker.IsBusy || Application.OpenForms.OfType<FrmMessage>().Any()) && DateTime.Now < end);
+			Application.DoEvents();
+		}
+
+		private static MyControls.MyDataGridView Grid(Form f)
+		{
+			return Get<MyControls.MyDataGridView>(f, "dgvlist");
+		}
+
+		private static long[] Listed(Form f)
+		{
+			return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
+		}
+
+		private static DataRow Row(Form f, long id)
+		{
+			return ((DataTable)Grid(f).DataSource).Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted && Convert.ToInt64(r["customsid"]) == id);
+		}
+
+		/// <summary>Makes the bill's row the list's current one.</summary>
+		private static void Pick(Form f, long id)
+		{
+			MyControls.MyDataGridView grid = Grid(f);
+			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString());
+			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+			f.BindingContext[grid.DataSource].Position = row.Index;
+		}
+
+		/// <summary>Ticks the bill's row in the list's tick column (its cell, as a click does).</summary>
+		private static void Tick(Form f, long id)
+		{
+			Pick(f, id);
+			Grid(f).CurrentRow.Cells["selec"].Value = 1;
+			Row(f, id)["selec"] = 1;
+		}
+
+		/// <summary>The form of this type opened last.</summary>
+		private static T Editor<T>() where T : Form
+		{
+			Application.DoEvents();
+			return Application.OpenForms.OfType<T>().Last();
+		}
+
+		/// <summary>Closes an editor, answering No where it asks whether to save (and OK to any message on the way).</summary>
+		private static void Close(Form e)
+		{
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+				if (m == null)
+					return;
+				Button no = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text.Contains("否") || b.Text == "No");
+				m.DialogResult = no != null ? DialogResult.No : DialogResult.OK;
+			};
+			timer.Start();
+			e.Close();
+			Application.DoEvents();
+			timer.Stop();
+		}
+
+		/// <summary>Answers every dialog and message that opens (its first button: OK / Yes) until read; returns their texts.</summary>
+		private static Func<string> Answers()
+		{
+			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+			Form last = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+				if (m == null || m == last)
+					return;
+				last = m;
+				FieldInfo text = m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+				seen.Add(m.Text + ":" + (text == null ? "" : (string)text.GetValue(m)) + string.Join(",", Ui.Controls(m).Select(c => c.Text)));
+				Button b = Ui.Controls(m).OfType<Button>().FirstOrDefault();
+				if (b != null)
+					b.PerformClick();
+				else
+					m.Close();
+			};
+			timer.Start();
+			return () => { timer.Stop(); return string.Join("|", seen); };
+		}
+
+		/// <summary>Types into a field and leaves it: the text goes into the row it is bound to.</summary>
+		private static void Type(Form f, string name, string text)
+		{
+			Control box = Find(f, name);
+			box.Text = text;
+			foreach (Binding b in box.DataBindings)
+				b.WriteValue();
+		}
+
+		private static void Press(Form f, string name)
+		{
+			((Button)Find(f, name)).PerformClick();
+			Application.DoEvents();
+		}
+
+		private static void Tool(Form f, string name)
+		{
+			Get<ToolStripItem>(f, name).PerformClick();
+			Application.DoEvents();
+		}
+
+		private static Control Find(Form f, string name)
+		{
+			return f.Controls.Find(name, true).First();
+		}
+
+		private static T Get<T>(Form f, string name)
+		{
+			for (Type t = f.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (field != null)
+					return (T)field.GetValue(f);
+			}
+			throw new ArgumentException(name);
+		}
+		#endregion
+	}
+}
