@@ -124,6 +124,10 @@ namespace customs
 		/// </summary>
 		public static int SaveRow(DataTable dt, string table, string where)
 		{
+			// a row still in edit (Mono's grid begins an edit of its current row) is saved with its edit, as AcceptChanges below keeps it
+			foreach (DataRow row in dt.Rows)
+				if (row.HasVersion(DataRowVersion.Proposed))
+					row.EndEdit();
 			try
 			{
 				using (DbConnection connection = Connect())

@@ -13,6 +13,9 @@ namespace customs
 		public static readonly Dictionary<string, KeyValuePair<string, Func<Form>>> Screens = new Dictionary<string, KeyValuePair<string, Func<Form>>>
 		{
 			{ "FrmCustomsList", Screen("报关单作业列表", () => new customsmanage.FrmCustomsList()) },
+			{ "FrmCheckApprove", Screen("FrmCheckApprove", () => new customsmanage.FrmCheckApprove(false)) },
+			{ "FrmHzCustoms", Screen("报关合同", () => new customsmanage.FrmHzCustoms()) },
+			{ "FrmAppChangeBillList", Screen("补充通关单", () => new customsmanage.FrmAppChangeBillList()) },
 			{ "FrmAccreditationList", Screen("委托报关列表", () => new customsmanage.FrmAccreditationList()) },
 			{ "FrmAgentList", Screen("代理报关单", () => new customsmanage.FrmAgentList()) },
 			{ "FrmCarryList", Screen("报关列表", () => new customsmanage.FrmCarryList()) },

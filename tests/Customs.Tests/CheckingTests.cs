@@ -1,0 +1,635 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using customs;
+using customs.customsmanage;
+using Xunit;
+
+namespace Customs.Tests
+{
+	/// <summary>
+	/// Checking: FrmCheckApprove (核放单审批), FrmHzCustoms 报关合同 and FrmAppChangeBillList 补充通关单 (FrmAppChangeBill,
+	/// FrmCustomQry, FrmCustomNew as they open it), on the test database.
+	/// </summary>
+	public class CheckingTests
+	{
+		#region FrmCheckApprove
+		[Fact]
+		public void CheckApproveListsSearchesExports()
+		{
+			string no = Unique();
+			long a = Seed("FrmCustomsList", no + "A", "isAuditing", "40"), b = Seed("FrmCustomsList", no + "B", "isAuditing", "48"), n = Seed("FrmCustomsList", no + "N", "isAuditing", "N");
+			Form f = OpenList("FrmCheckApprove");
+			Assert.Contains(a, Listed(f));
+			Assert.Contains(b, Listed(f));
+			Assert.DoesNotContain(n, Listed(f));
+			Search(f, no + "B");
+			Assert.Equal(new[] { b }, Listed(f));
+			long c = Seed("FrmCustomsList", no + "C", "isAuditing", "40");
+			Tool(f, "Btn_refesh");
+			Wait(f);
+			Assert.Contains(c, Listed(f));
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			Func<string> saved = SaveFile(file, null);
+			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
+			Assert.Contains("导出成功", saved());
+			Assert.True(new System.IO.FileInfo(file).Length > 0);
+			f.Close();
+		}
+
+		[Fact]
+		public void CheckApproveApproves()
+		{
+			string no = Unique();
+			long a = Seed("FrmCustomsList", no + "A", "isAuditing", "40", "client_no", "C" + no);
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, '应收费', '报关费', 100, 'CNY')", "@c", "C" + no);
+			BaseOp.ExcStr("delete from t_ceb_auditconfig where billtype = '2'");
+			Form f = OpenList("FrmCheckApprove");
+			Search(f, no);
+			Tick(f, a, "selec");
+			Func<string> seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Contains("没有设置核放单审批内容", seen());
+			Chain();
+			Search(f, no);
+			seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Contains("请选择审核数据", seen());
+			Tick(f, a, "selec");
+			Tool(f, "Btn_Approve");
+			DataRow bill = Bill(a);
+			Assert.Equal("48", bill["isAuditing"]);
+			Assert.Equal("49", bill["isdeclare"]);
+			Assert.Equal("100.00", BaseOp.GetValue("select amount from customsfee where customsid = @id", "@id", a));
+			Assert.Equal("1", BaseOp.GetValue("select count(*) from Customs_CusMsgData where customsid = @id", "@id", a));
+			f.Close();
+		}
+
+		[Fact]
+		public void CheckApproveSendsBack()
+		{
+			string no = Unique();
+			long declared = Seed("FrmCustomsList", no + "D", "isAuditing", "90"), waiting = Seed("FrmCustomsList", no + "W", "isAuditing", "40");
+			Chain();
+			Form f = OpenList("FrmCheckApprove");
+			Search(f, no);
+			Pick(f, declared);
+			Func<string> seen = Ui.Ok();
+			Tool(f, "Btn_NoApprove");
+			Assert.Contains("不能回退", seen());
+			Assert.Equal("90", Bill(declared)["isAuditing"]);
+			Pick(f, waiting);
+			Tool(f, "Btn_NoApprove");
+			Assert.Equal("48", Bill(waiting)["isAuditing"]);
+			Assert.Equal("退回", BaseOp.GetValue("select opinion from t_audit where id = @id", "@id", waiting));
+			f.Close();
+		}
+
+		[Fact]
+		public void CheckApproveRedoesXml()
+		{
+			string no = Unique();
+			long undeclared = Seed("FrmCustomsList", no + "U", "isAuditing", "40"), declared = Seed("FrmCustomsList", no + "D", "isAuditing", "40", "isdeclare", "49", "isRead", "0");
+			Form f = OpenList("FrmCheckApprove");
+			Search(f, no);
+			Tick(f, undeclared, "selec");
+			Tick(f, declared, "selec");
+			Func<string> seen = Answers();
+			Tool(f, "Btn_Xml");
+			Assert.Contains("未申报,不能重作", seen());
+			Assert.Equal("1", Bill(declared)["isRead"]);
+			Assert.Equal("", Bill(undeclared)["isRead"].ToString());
+			f.Close();
+		}
+
+		[Fact]
+		public void CheckApprovePrintsAndExportsBill()
+		{
+			string no = Unique();
+			long a = Seed("FrmCustomsList", no, "isAuditing", "40");
+			BaseOp.ExcStr("insert into billreport (Deptcode, PrintID, Text, file_name, fixedpage, caption, signet) values (-1, 1, @t, 'Check.frx', 1, '核放单', 0)", "@t", "R" + no);
+			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
+			Template("Templates", "1excel\\DataToExcel.rpt");
+			Form f = OpenList("FrmCheckApprove");
+			Search(f, no);
+			Printed(f, Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "R" + no));
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			Func<string> saved = SaveFile(file, no);
+			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["1"].PerformClick();
+			Assert.Contains("是否打开文件", saved());
+			Assert.Contains(no, Cells(file));
+			f.Close();
+		}
+		#endregion
+
+		#region FrmHzCustoms 报关合同
+		[Fact]
+		public void HzCustomsListsAndQueries()
+		{
+			string no = Unique();
+			long unread = Seed("FrmHzCustoms", no + "A", "isRead", "0", "billdate", "2024-03-01"), answered = Seed("FrmHzCustoms", no + "B", "isRead", "4");
+			More(unread, "declarationno", "D" + no);
+			Form f = OpenList("FrmHzCustoms");
+			Assert.Contains(unread, Listed(f));
+			Assert.DoesNotContain(answered, Listed(f));
+			Get<ToolStripSplitButton>(f, "Btn_refesh").PerformButtonClick();
+			Wait(f);
+			Assert.Contains(answered, Listed(f));
+			Assert.DoesNotContain(unread, Listed(f));
+			Search(f, "D" + no);
+			Assert.Equal(new[] { unread }, Listed(f));
+			Func<string> seen = Ui.Answer(q => { ((CheckBox)Find(q, "chk_date")).Checked = false; Find(q, "numerical_no").Text = no + "B"; ((Button)Find(q, "Btn_Ok")).PerformClick(); });
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Wait(f);
+			Assert.StartsWith("查询", seen());
+			Assert.Equal(new[] { answered }, Listed(f));
+			seen = Ui.Answer(q => Filter(q, "numerical_no", no + "A"));
+			Get<ToolStripMenuItem>(f, "Btn_OneDay").PerformClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { unread }, Listed(f));
+			f.Close();
+		}
+
+		[Fact]
+		public void HzCustomsApprovesAndSendsBack()
+		{
+			string no = Unique();
+			long id = Seed("FrmHzCustoms", no, "isRead", "0", "isAuditing", "0", "client_no", "C" + no);
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, '应收费', '合同费', 50, 'CNY')", "@c", "C" + no);
+			Form f = OpenList("FrmHzCustoms");
+			Search(f, no);
+			Pick(f, id);
+			Tool(f, "Btn_Approve");
+			Assert.Equal("1", Bill(id)["isAuditing"]);
+			Assert.Equal("50.00", BaseOp.GetValue("select amount from customsfee where customsid = @id", "@id", id));
+			Func<string> seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Contains("已经审核过", seen());
+			Tool(f, "Btn_NoApprove");
+			Assert.Equal("0", Bill(id)["isAuditing"]);
+			seen = Ui.Ok();
+			Tool(f, "Btn_NoApprove");
+			Assert.Contains("还没有审核过", seen());
+			f.Close();
+		}
+
+		[Fact]
+		public void HzCustomsMakesDeclarationData()
+		{
+			string no = Unique();
+			long audited = Seed("FrmHzCustoms", no + "A", "isRead", "0", "isAuditing", "0", "isdeclare", "yes"), ready = Seed("FrmHzCustoms", no + "R", "isRead", "0", "isAuditing", "N", "isdeclare", "yes");
+			Form f = OpenList("FrmHzCustoms");
+			Search(f, no);
+			Tick(f, audited, "selec");
+			Tick(f, ready, "selec");
+			Func<string> seen = Answers();
+			Tool(f, "Btn_Xml");
+			Assert.Contains("已经审核过，不能生成", seen());
+			Assert.Equal("1", Bill(ready)["isRead"]);
+			Assert.Equal("0", Bill(audited)["isRead"]);
+			f.Close();
+		}
+
+		[Fact]
+		public void HzCustomsDeletes()
+		{
+			string no = Unique();
+			long audited = Seed("FrmHzCustoms", no + "A", "isRead", "0", "isAuditing", "1"), plain = Seed("FrmHzCustoms", no + "B", "isRead", "0", "isAuditing", "0");
+			Form f = OpenList("FrmHzCustoms");
+			Search(f, no);
+			Pick(f, audited);
+			Func<string> seen = Answers();
+			Tool(f, "btn_del");
+			Assert.Contains("已经审核过，不能删除", seen());
+			Assert.NotNull(Bill(audited));
+			Pick(f, plain);
+			seen = Answers();
+			Tool(f, "btn_del");
+			seen();
+			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", plain));
+			Assert.DoesNotContain(plain, Listed(f));
+			f.Close();
+		}
+
+		[Fact]
+		public void HzCustomsOpensEditorAndDialogs()
+		{
+			string no = Unique();
+			long id = Seed("FrmHzCustoms", no, "isRead", "0");
+			Form f = OpenList("FrmHzCustoms");
+			Func<string> seen = Ui.Ok();
+			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
+			Assert.Contains("请先选择客户类型", seen());
+			Search(f, no);
+			Pick(f, id);
+			Tool(f, "btn_modify");
+			Assert.Single(Application.OpenForms.OfType<FrmCustomNew>());
+			Close(Editor<FrmCustomNew>());
+			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
+			Assert.Single(Application.OpenForms.OfType<FrmCustomNew>());
+			Close(Editor<FrmCustomNew>());
+			TreeView tree = Get<TreeView>(f, "TVwList");
+			tree.SelectedNode = tree.Nodes[0].Nodes[0];
+			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
+			Assert.Single(Application.OpenForms.OfType<FrmCustomNew>());
+			Close(Editor<FrmCustomNew>());
+			Tool(f, "Btn_ImportQp");
+			Editor<FrmAccessory>().Close();
+			Get<ToolStripMenuItem>(f, "Btn_SendProce").PerformClick();
+			Editor<FrmCusStatus>().Close();
+			Get<ToolStripMenuItem>(f, "Btn_SendFail").PerformClick();
+			Editor<FrmErrorXml>().Close();
+			f.Close();
+		}
+
+		[Fact]
+		public void HzCustomsPrintsAndExports()
+		{
+			string no = Unique();
+			long id = Seed("FrmHzCustoms", no, "isRead", "0");
+			BaseOp.ExcStr("insert into billreport (role, ordery, reportname, reportFile, orientation, billtitle, signname) values ('Customs', 1, @t, 'Hz.frx', 1, '合同', 0)", "@t", "R" + no);
+			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
+			Template("Templates", "2.xls");
+			Form f = OpenList("FrmHzCustoms");
+			Search(f, no);
+			Printed(f, Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "R" + no));
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			Func<string> saved = SaveFile(file, no);
+			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["2"].PerformClick();
+			Assert.Contains("是否打开文件", saved());
+			Assert.Contains(no, Cells(file));
+			file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			saved = SaveFile(file, null);
+			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
+			Assert.Contains("导出成功", saved());
+			Assert.Contains(no, Cells(file));
+			f.Close();
+		}
+		#endregion
+
+		#region FrmAppChangeBillList 补充通关单
+		[Fact]
+		public void ChangeBillListsTodayAndSearches()
+		{
+			string no = Unique();
+			long today = Seed("FrmCustomsList", no + "T", "subscribedate", DateTime.Today.ToString("yyyy-MM-dd"), "licenseno", "L" + no), old = Seed("FrmCustomsList", no + "O", "subscribedate", "2024-03-01", "licenseno", "L" + no);
+			More(today, "datasource", "CAS");
+			More(old, "datasource", "CAS");
+			Form f = OpenList("FrmAppChangeBillList");
+			Assert.Contains(today, Listed(f));
+			Assert.DoesNotContain(old, Listed(f));
+			Search(f, "L" + no);
+			Assert.Equal(new[] { today, old }.OrderBy(i => i), Listed(f).OrderBy(i => i));
+			Func<string> seen = Ui.Answer(q => { ((CheckBox)Find(q, "chk_date")).Checked = false; Find(q, "numerical_no").Text = no + "O"; ((Button)Find(q, "Btn_Ok")).PerformClick(); });
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { old }, Listed(f));
+			seen = Ui.Answer(q => Filter(q, "numerical_no", no + "T"));
+			Get<ToolStripMenuItem>(f, "Btn_OneDay").PerformClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { today }, Listed(f));
+			f.Close();
+		}
+
+		[Fact]
+		public void ChangeBillSaves()
+		{
+			string no = Unique();
+			long id = Seed("FrmCustomsList", no, "subscribedate", DateTime.Today.ToString("yyyy-MM-dd"));
+			More(id, "datasource", "CAS");
+			Form f = OpenList("FrmAppChangeBillList");
+			Pick(f, id);
+			Tool(f, "Btn_ChangeBill");
+			FrmAppChangeBill e = Editor<FrmAppChangeBill>();
+			Func<string> seen = Ui.Ok();
+			Press(e, "btn_save");
+			Assert.Contains("发货人为必填字段", seen());
+			Type(e, "shipcol", "发货" + no);
+			Type(e, "Mt", "01");
+			Type(e, "Mqtyday", "5");
+			Press(e, "btn_save");
+			DataRow bill = BaseOp.GetDt("select * from YSB where SN = @id", "@id", id).Rows[0];
+			Assert.Equal("发货" + no, bill["shipcol"]);
+			Assert.Equal("01", bill["Mt"]);
+			Assert.Equal("5", bill["Mqtyday"]);
+			DataRow listed = ((DataRowView)Grid(f).Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString()).DataBoundItem).Row;
+			Assert.Equal("发货" + no, listed["shipcol"]);
+			Close(e);
+			f.Close();
+		}
+
+		[Fact]
+		public void ChangeBillListExports()
+		{
+			string no = Unique();
+			long id = Seed("FrmCustomsList", no, "subscribedate", DateTime.Today.ToString("yyyy-MM-dd"));
+			More(id, "datasource", "CAS");
+			Template("UpLoad", "ChangeBill.zip");
+			Form f = OpenList("FrmAppChangeBillList");
+			Pick(f, id);
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			Func<string> saved = SaveFile(file, no);
+			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["ChangeBill"].PerformClick();
+			Assert.Contains("导出成功", saved());
+			Assert.Contains(no, Cells(file));
+			file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			saved = SaveFile(file, null);
+			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
+			Assert.Contains("导出成功", saved());
+			Assert.Contains(no, Cells(file));
+			f.Close();
+		}
+		#endregion
+
+		#region helpers
+		private static string Unique()
+		{
+			return "H6" + Guid.NewGuid().ToString("N").Substring(0, 10);
+		}
+
+		/// <summary>A bill (customs) of a kind (customstypeid), its number and consigner no, and further columns (name, value ...).</summary>
+		private static long Seed(string kind, string no, params string[] columns)
+		{
+			long id = BaseOp.GetTableId("customs");
+			BaseOp.ExcStr("insert into customs (customsid, numerical_no, consigner, client_name, customstypeid, deleted, declarationdate) values (@id, @no, @no, @cn, @k, 'N', @d)",
+				"@id", id, "@no", no, "@cn", "客户" + no, "@k", kind, "@d", DateTime.Today.ToString("yyyy-MM-dd"));
+			for (int i = 0; i < columns.Length; i += 2)
+				BaseOp.ExcStr("update customs set " + columns[i] + " = @v where customsid = @id", "@v", columns[i + 1], "@id", id);
+			return id;
+		}
+
+		private static void More(long id, string column, string value)
+		{
+			BaseOp.ExcStr("insert ignore into customs_more (more_id) values (@id)", "@id", id);
+			BaseOp.ExcStr("update customs_more set " + column + " = @v where more_id = @id", "@v", value, "@id", id);
+		}
+
+		/// <summary>The audit chain of the check bills (bill type 2): the user alone.</summary>
+		private static void Chain()
+		{
+			BaseOp.ExcStr("delete from t_ceb_auditconfig where billtype = '2'");
+			BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID, NextAuditId, AgentID, ordercode) values (@id, '2', @o, @u, null, null, '1')",
+				"@id", BaseOp.GetTableId("t_ceb_auditconfig"), "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
+		}
+
+		private static DataRow Bill(long id)
+		{
+			return BaseOp.GetDt("select * from customs where customsid = @id", "@id", id).Rows.Cast<DataRow>().FirstOrDefault();
+		}
+
+		private static Form OpenList(string code)
+		{
+			Form f = FrmMain.Screens.ContainsKey(code) ? FrmMain.Open(code) : null;
+			if (f == null)
+			{
+				f = code == "FrmCheckApprove" ? new FrmCheckApprove(false) : (Form)Activator.CreateInstance(typeof(FrmHzCustoms).Assembly.GetType("customs.customsmanage." + code));
+				f.Tag = code;
+				f.Show();
+			}
+			Wait(f);
+			return f;
+		}
+
+		/// <summary>The quick search box of a list: the text and Enter.</summary>
+		private static void Search(Form f, string text)
+		{
+			MyControls.WatermarkSearchBox box = Get<MyControls.WatermarkSearchBox>(f, "TxtSearch");
+			box.Text = text;
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+			Wait(f);
+		}
+
+		private static void Wait(Form f)
+		{
+			BackgroundWorker worker = Get<BackgroundWorker>(f, "backgroundWorker1");
+			DateTime end = DateTime.Now.AddSeconds(20);
+			do
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			while ((worker.IsBusy || Application.OpenForms.OfType<FrmMessage>().Any()) && DateTime.Now < end);
+			Application.DoEvents();
+		}
+
+		private static MyControls.MyDataGridView Grid(Form f)
+		{
+			return Get<MyControls.MyDataGridView>(f, "dgvlist");
+		}
+
+		private static long[] Listed(Form f)
+		{
+			return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
+		}
+
+		/// <summary>Makes the bill's row the list's current one.</summary>
+		private static void Pick(Form f, long id)
+		{
+			MyControls.MyDataGridView grid = Grid(f);
+			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString());
+			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+		}
+
+		/// <summary>Ticks the bill's row in the list's tick column (written and committed).</summary>
+		private static void Tick(Form f, long id, string column)
+		{
+			Pick(f, id);
+			DataRow row = ((DataRowView)Grid(f).CurrentRow.DataBoundItem).Row;
+			foreach (DataGridView grid in Ui.Controls(f).OfType<DataGridView>())
+			{
+				if (grid.IsCurrentCellInEditMode)
+					grid.CancelEdit();
+				grid.EndEdit();
+			}
+			f.BindingContext[row.Table].EndCurrentEdit();
+			row[column] = 1;
+			row.EndEdit();
+		}
+
+		/// <summary>The form of this type opened last.</summary>
+		private static T Editor<T>() where T : Form
+		{
+			Application.DoEvents();
+			return Application.OpenForms.OfType<T>().Last();
+		}
+
+		/// <summary>Closes an editor, answering No where it asks whether to save.</summary>
+		private static void Close(Form e)
+		{
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+				if (m == null)
+					return;
+				Button no = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "否");
+				if (no != null)
+					no.PerformClick();
+				else
+					m.Close();
+			};
+			timer.Start();
+			e.Close();
+			Application.DoEvents();
+			timer.Stop();
+		}
+
+		/// <summary>An empty Excel workbook as a server file (the export templates; xlsx: a bill's head has more columns than xls holds).</summary>
+		private static void Template(string folder, string name)
+		{
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			NPOI.XSSF.UserModel.XSSFWorkbook book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+			book.CreateSheet("Sheet1");
+			book.Write(stream);
+			BaseOp.ExcStr("delete from serverfile where folder = @f and filename = @n", "@f", folder, "@n", name);
+			BaseOp.ExcStr("insert into serverfile (folder, filename, content) values (@f, @n, @c)", "@f", folder, "@n", name, "@c", stream.ToArray());
+		}
+
+		/// <summary>The texts of every cell of an Excel file.</summary>
+		private static string Cells(string file)
+		{
+			using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
+			{
+				NPOI.SS.UserModel.IWorkbook book = NPOI.SS.UserModel.WorkbookFactory.Create(stream);
+				System.Text.StringBuilder text = new System.Text.StringBuilder();
+				for (int i = 0; i < book.NumberOfSheets; i++)
+					foreach (NPOI.SS.UserModel.IRow row in book.GetSheetAt(i))
+						foreach (NPOI.SS.UserModel.ICell cell in row)
+							text.Append(cell.ToString()).Append('|');
+				return text.ToString();
+			}
+		}
+
+		/// <summary>Clicks a print menu item of a list and waits for the print preview; closes it.</summary>
+		private static void Printed(Form f, ToolStripItem item)
+		{
+			item.PerformClick();
+			BackgroundWorker print = Get<BackgroundWorker>(f, "BackWorkPrint");
+			for (DateTime end = DateTime.Now.AddSeconds(20); (print.IsBusy || !Application.OpenForms.OfType<FrmRptPrint>().Any()) && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+				Application.DoEvents();
+			Editor<FrmRptPrint>().Close();
+		}
+
+		/// <summary>Answers a save dialog (its name box showing name, or an .xls name) with the file, and the message boxes after it with No (else their first button).</summary>
+		private static Func<string> SaveFile(string file, string name)
+		{
+			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+			Form last = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+				if (m == null || m == last)
+					return;
+				last = m;
+				FieldInfo text = m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+				seen.Add(text == null ? m.Text : (string)text.GetValue(m));
+				ComboBox box = Ui.Controls(m).OfType<ComboBox>().FirstOrDefault(c => c.Text.EndsWith(".xls") || (name != null && c.Text == name));
+				Button save = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "保存");
+				Button no = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "否");
+				if (box != null && save != null)
+				{
+					box.Text = file;
+					// the dialog asks whether to create the file (CreatePrompt) from inside this tick: another timer answers Yes
+					Form dialog = m;
+					Timer create = new Timer { Interval = 50 };
+					create.Tick += delegate
+					{
+						Form p = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x != dialog);
+						if (p == null)
+							return;
+						create.Stop();
+						Ui.Controls(p).OfType<Button>().First().PerformClick();
+					};
+					create.Start();
+					save.PerformClick();
+					create.Stop();
+				}
+				else
+					(no ?? Ui.Controls(m).OfType<Button>().First()).PerformClick();
+			};
+			timer.Start();
+			return () => { timer.Stop(); return string.Join("|", seen); };
+		}
+
+		/// <summary>Answers every message box with its first button (OK / Yes); returns their texts.</summary>
+		private static Func<string> Answers()
+		{
+			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+			Form last = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+				if (m == null || m == last)
+					return;
+				last = m;
+				FieldInfo text = m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+				seen.Add(m.Text + ":" + (text == null ? "" : (string)text.GetValue(m)) + string.Join(",", Ui.Controls(m).Select(c => c.Text)));
+				Button b = Ui.Controls(m).OfType<Button>().FirstOrDefault();
+				if (b != null)
+					b.PerformClick();
+				else
+					m.Close();
+			};
+			timer.Start();
+			return () => { timer.Stop(); return string.Join("|", seen); };
+		}
+
+		/// <summary>Answers the grid's filter dialog (快速查询) with one condition: the column contains the value.</summary>
+		private static void Filter(Form q, string field, string value)
+		{
+			DataTable conditions = Get<DataTable>(q, "Mytable");
+			DataRow row = conditions.NewRow();
+			row["field"] = field;
+			row["op"] = "包含";
+			row["value"] = value;
+			conditions.Rows.Add(row);
+			Press(q, "Btn_Ok");
+		}
+
+		/// <summary>Types into a field and leaves it: the text goes into the row it is bound to.</summary>
+		private static void Type(Form f, string name, string text)
+		{
+			Control box = Find(f, name);
+			box.Text = text;
+			foreach (Binding b in box.DataBindings)
+				b.WriteValue();
+		}
+
+		private static void Press(Form f, string name)
+		{
+			((Button)Find(f, name)).PerformClick();
+			Application.DoEvents();
+		}
+
+		private static void Tool(Form f, string name)
+		{
+			Get<ToolStripItem>(f, name).PerformClick();
+			Application.DoEvents();
+		}
+
+		private static Control Find(Form f, string name)
+		{
+			return f.Controls.Find(name, true).First();
+		}
+
+		private static T Get<T>(Form f, string name)
+		{
+			for (Type t = f.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (field != null)
+					return (T)field.GetValue(f);
+			}
+			throw new ArgumentException(name);
+		}
+		#endregion
+	}
+}
