@@ -549,6 +549,7 @@ namespace customs.customsmanage
         {
             if (dgvlist.Rows.Count == 0) { return; }
             TxtSearch.Focus();
+            dgvlist.EndEdit();    // Mono's grid keeps a clicked tick pending when the focus moves
             this.BindingContext[Mytable].EndCurrentEdit();
             DataRow[] myrow = Mytable.Select("selec=1");
             if (myrow.Length > 0)
@@ -582,6 +583,7 @@ namespace customs.customsmanage
         {
             if (dgvlist.Rows.Count == 0) { return; }
             TxtSearch.Focus();
+            dgvlist.EndEdit();    // Mono's grid keeps a clicked tick pending when the focus moves
             this.BindingContext[Mytable].EndCurrentEdit();
             DataRow[] myrow = Mytable.Select("selec=1");
             if (myrow.Length > 0)
@@ -613,6 +615,7 @@ namespace customs.customsmanage
             if (!Approval.isSetApp("ZengSh"))
             { BaseOp.Msg("你未设置审批通过时，订单的操作民族！请先设置再操作"); return; }
             TxtSearch.Focus();
+            dgvlist.EndEdit();    // Mono's grid keeps a clicked tick pending when the focus moves
             this.BindingContext[Mytable].EndCurrentEdit();
 
             DataRow[] myrow = Mytable.Select("selec=1");

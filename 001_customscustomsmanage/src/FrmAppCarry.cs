@@ -316,6 +316,7 @@ namespace customs.customsmanage
             // edit can raise ColumnChanged again and the handler would otherwise re-enter itself.
             Mytable.ColumnChanged -= new DataColumnChangeEventHandler(FrmAppCarry_ColumnChanged);
             this.CustomsBind.EndCurrentEdit();
+            BaseOp.ShowChangedValue(this.CustomsBind, e);
             Mytable.ColumnChanged += new DataColumnChangeEventHandler(FrmAppCarry_ColumnChanged);
         }
 

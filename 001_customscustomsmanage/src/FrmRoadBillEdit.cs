@@ -418,6 +418,7 @@ namespace customs.customsmanage
 
             //保存数据
             this.RoadBillBinding.EndCurrentEdit();
+            BaseOp.ShowChangedValue(this.RoadBillBinding, e);
 
             // Re-subscribe only after the edit is committed, so later user edits are still
             // tracked. If EndCurrentEdit throws, this line is skipped and header changes stop
@@ -439,6 +440,7 @@ namespace customs.customsmanage
 
             //保存数据
             this.RoadCusBinding.EndCurrentEdit();
+            BaseOp.ShowChangedValue(this.RoadCusBinding, e);
 
             this.MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(RoadCusTableColumnChanged);
         }
@@ -456,6 +458,7 @@ namespace customs.customsmanage
 
             //保存数据
             this.RoadTruckBinding.EndCurrentEdit();
+            BaseOp.ShowChangedValue(this.RoadTruckBinding, e);
 
             this.MySet.Tables[2].ColumnChanged += new DataColumnChangeEventHandler(RoadTruckTableColumnChanged);
         }
@@ -472,6 +475,7 @@ namespace customs.customsmanage
 
             //保存数据
             this.RoadPdBinding.EndCurrentEdit();
+            BaseOp.ShowChangedValue(this.RoadPdBinding, e);
 
             this.MySet.Tables[3].ColumnChanged += new DataColumnChangeEventHandler(RoadPdTableColumnChanged);
         }

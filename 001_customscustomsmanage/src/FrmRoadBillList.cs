@@ -423,14 +423,11 @@ namespace customs.customsmanage
             }
         }
 
-        /// <summary>
-        /// Both bounds use the same date string.
-        /// </summary>
         private void Btn_NowDate_Click(object sender, EventArgs e)
         {
             DateTime time = BaseOp.GetServerDateTime();
             string q = " where a.createDate>= '" + time.ToString("yyyy-MM-dd") + "'";
-            q = q + " and a.createDate<'" + time.ToString("yyyy-MM-dd") + "' order by a.createDate ";
+            q = q + " and a.createDate<'" + time.AddDays(1).ToString("yyyy-MM-dd") + "' order by a.createDate ";
             BeginWork(q);
         }
 
@@ -438,7 +435,7 @@ namespace customs.customsmanage
         {
             DateTime time = BaseOp.GetServerDateTime().AddDays(-1);
             string q = " where a.createDate>= '" + time.ToString("yyyy-MM-dd") + "'";
-            q = q + " and a.createDate<'" + time.ToString("yyyy-MM-dd") + "' order by a.createDate ";
+            q = q + " and a.createDate<'" + time.AddDays(1).ToString("yyyy-MM-dd") + "' order by a.createDate ";
             BeginWork(q);
         }
 

@@ -427,6 +427,7 @@ namespace customs.customsmanage
             // later changes are still caught.
             Mytable.ColumnChanged -= FrmTruckEdit_ColumnChanged;
             CustomsBind.EndCurrentEdit();
+            BaseOp.ShowChangedValue(CustomsBind, e);
             Mytable.ColumnChanged += FrmTruckEdit_ColumnChanged;
         }
 

@@ -88,7 +88,7 @@ namespace customs.customsmanage
                 if (Logic.SaveTruckData(Mytable) > 0)
                 {
                     ComputeCustomsFee customsfee = new ComputeCustomsFee();
-                    string[] tempaa = aa.Split(new char[] { ',' });
+                    string[] tempaa = aa.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach(string temp in tempaa){
                         //计算出口车辆通知的报关费用
                         customsfee.ComputeCarryFee( long.Parse(temp), strCsid, "1");

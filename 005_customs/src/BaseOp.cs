@@ -181,6 +181,19 @@ namespace customs
 		/// <summary>The lists' kinds of loading (FrmTruckList's RunMul): today, three days, a month, all, the query's conditions.</summary>
 		public const string is_OneDay = "oneday", is_ThreeDay = "threeday", is_OneMonth = "onemonth", is_AllData = "alldata", is_Qry = "qry";
 
+		/// <summary>
+		/// Shows in its fields a value that the code wrote into the manager's current row (an editor's ColumnChanged): Mono's
+		/// bindings, once a field has written its value, no longer follow the row by themselves.
+		/// </summary>
+		public static void ShowChangedValue(BindingManagerBase manager, DataColumnChangeEventArgs e)
+		{
+			if (manager.Position < 0 || manager.Position >= manager.Count || !(manager.Current is DataRowView) || ((DataRowView)manager.Current).Row != e.Row)
+				return;
+			foreach (Binding b in manager.Bindings)
+				if (string.Equals(b.BindingMemberInfo.BindingField, e.Column.ColumnName, StringComparison.OrdinalIgnoreCase) && !b.Control.Focused)
+					b.ReadValue();
+		}
+
 		/// <summary>Keeps a list's total label under a column of its grid (as the grid scrolls and its columns change).</summary>
 		public static void SetControlLocation(DataGridView grid, DataGridViewColumn column, Control label)
 		{
@@ -313,11 +326,13 @@ namespace customs
 			popup.Controls.Add(calendar);
 			System.Drawing.Point at = box.Parent.PointToScreen(box.Location);
 			popup.Location = new System.Drawing.Point(at.X, at.Y + box.Height);
-			calendar.DateSelected += delegate { box.Text = calendar.SelectionStart.ToString("yyyy-MM-dd"); popup.Close(); };
+			// the day goes into the bound field too: Mono's bindings write only a field that was typed in
+			Action pick = delegate { box.Text = calendar.SelectionStart.ToString("yyyy-MM-dd"); foreach (Binding b in box.DataBindings) b.WriteValue(); };
+			calendar.DateSelected += delegate { pick(); popup.Close(); };
 			calendar.KeyDown += (s, e) =>
 			{
 				if (e.KeyCode == Keys.Enter)
-					box.Text = calendar.SelectionStart.ToString("yyyy-MM-dd");
+					pick();
 				if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
 					popup.Close();
 			};

@@ -56,6 +56,7 @@ namespace customs_bll
 			row["id"] = id;
 			row["declare_id"] = id;
 			row["basesid"] = id;
+			row["declno"] = id;
 			row["customstypeid"] = arg_type;
 			row["isAuditing"] = "N";
 			if (arg_type == AirCheckKind)
@@ -76,6 +77,13 @@ namespace customs_bll
 				dt.DataSet.Tables.Remove(dt);
 				if (i == 0)
 					LoadMore(dt);
+				if (i == 0)
+					foreach (DataRow row in dt.Rows)    // the editor hands the head's DeclNo to FrmGoodsLicence as the declaration's customsid
+					{
+						if (Convert.ToString(row["declno"]) == "")
+							row["declno"] = row["customsid"];
+						row.AcceptChanges();
+					}
 				dt.TableName = DeclareTables[i, 0];
 				set.Tables.Add(dt);
 				if (i == 1)
@@ -151,8 +159,8 @@ namespace customs_bll
 							continue;
 						if (customsid != null && Convert.ToString(row["declare_id"]) != Convert.ToString(customsid))
 							row["declare_id"] = customsid;
-						if (row["no"] == DBNull.Value)
-							row["no"] = BaseOp.GetTableId(table);
+						if (row["no"] == DBNull.Value)    // the counters FrmCustomNew numbers its lines from
+							row["no"] = BaseOp.GetTableId(table == "customs_detail" ? "emsno" : "declare_id");
 					}
 				}
 				if (table == "customs")

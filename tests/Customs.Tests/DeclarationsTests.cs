@@ -63,7 +63,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			long id = Seed(no);
-			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodsno, goodsname) values (@no, @id, 1, '8471300000', '电脑')", "@no", BaseOp.GetTableId("customs_detail"), "@id", id);
+			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodsno, goodsname) values (@no, @id, 1, '8471300000', '电脑')", "@no", BaseOp.GetTableId("emsno"), "@id", id);
 			FrmCustomNew f = Show(new FrmCustomNew(id, (DataTable)null, false));
 			Assert.Equal(no, Find(f, "customsno").Text);
 			Assert.Equal("电脑", Find(f, "goodname").Text);
@@ -95,7 +95,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			long id = Seed(no);
-			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodsno) values (@no, @id, 1, '8471300000')", "@no", BaseOp.GetTableId("customs_detail"), "@id", id);
+			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodsno) values (@no, @id, 1, '8471300000')", "@no", BaseOp.GetTableId("emsno"), "@id", id);
 			Form f = OpenList();
 			MyControls.MyDataGridView grid = Get<MyControls.MyDataGridView>(f, "dgvlist");
 			grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString()).Cells["customsno"];

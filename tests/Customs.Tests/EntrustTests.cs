@@ -676,7 +676,7 @@ namespace Customs.Tests
 		private static void Line(long id, string name)
 		{
 			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodno, goodname, goodsname, qty) values (@no, @id, 1, 'G1', @n, @n, 1)",
-				"@no", BaseOp.GetTableId("customs_detail"), "@id", id, "@n", name);
+				"@no", BaseOp.GetTableId("emsno"), "@id", id, "@n", name);
 		}
 
 		private static DataRow Bill(string column, string value)

@@ -223,7 +223,8 @@ namespace Customs.Tests
 		{
 			long approved = Seed("已处理", "待海关接收"), listed = Seed("已处理", "待海关接收");
 			string approvedNo = Order(approved), listedNo = Order(listed), road = "R" + listedNo;
-			BaseOp.ExcStr("insert into roadbill (RoadBillID, ApplyNo) values (@id, @no), (@id2, @no2)", "@id", approved, "@no", road, "@id2", listed, "@no2", road + "B");
+			long roadApproved = BaseOp.GetTableId("roadbill"), roadListed = BaseOp.GetTableId("roadbill");
+			BaseOp.ExcStr("insert into roadbill (RoadBillID, ApplyNo) values (@id, @no), (@id2, @no2)", "@id", roadApproved, "@no", road, "@id2", roadListed, "@no2", road + "B");
 			string checklists = Folder("核注"), roads = Folder("路单"), copies = Folder("清单"), done = Folder("已处理");
 			BaseOp.ExcStr("insert into customoutputpathset (companycode, name, filename) values ('00000', '示例公司', @f)", "@f", copies);
 			Ini("ZGZHPathSet", "RCustomPath", Folder("回执"));
@@ -247,8 +248,8 @@ namespace Customs.Tests
 			DataTable bill = BaseOp.GetDt("select bondinvtno, bondinvtdate, status from customs where customsid = @id", "@id", listed);
 			Assert.Equal(new object[] { "QD" + listed, "2024-03-05", "审核通过" }, bill.Rows[0].ItemArray);
 			Assert.True(File.Exists(Path.Combine(copies, "MAWB_" + listedNo + ".xml")));
-			Assert.Equal("已接收", BaseOp.GetValue("select READSTATE from roadbill where RoadBillID = @id", "@id", approved));
-			Assert.Equal("海关放行", BaseOp.GetValue("select READSTATE from roadbill where RoadBillID = @id", "@id", listed));
+			Assert.Equal("已接收", BaseOp.GetValue("select READSTATE from roadbill where RoadBillID = @id", "@id", roadApproved));
+			Assert.Equal("海关放行", BaseOp.GetValue("select READSTATE from roadbill where RoadBillID = @id", "@id", roadListed));
 			Assert.Equal(4, Directory.GetFiles(Path.Combine(done, DateTime.Now.ToString("yyyyMMdd"))).Length);
 		}
 

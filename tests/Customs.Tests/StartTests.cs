@@ -9,7 +9,7 @@ namespace Customs.Tests
 	public class StartTests
 	{
 		/// <summary>Screens whose opening reads a hidden string (README): they say so instead.</summary>
-		private static readonly string[] Hidden = { "FrmChartShow" };
+		private static readonly string[] Hidden = { "FrmChartShow", "FrmRoadDefault" };
 
 		[Fact]
 		public void EveryMenuItemOpensItsScreen()
@@ -19,6 +19,8 @@ namespace Customs.Tests
 				{
 					Func<string> seen = Ui.Ok(true);
 					item.PerformClick();
+					for (DateTime end = DateTime.Now.AddSeconds(10); Application.OpenForms.OfType<FrmMessage>().Any() && DateTime.Now < end; )
+						Application.DoEvents();    // the screen's first loading ends before it closes
 					Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => item.Name.Equals(f.Tag));
 					if (form != null)
 						form.Close();

@@ -190,6 +190,87 @@ namespace Customs.Tests
 		}
 
 		[Fact]
+		public void WmsEditorLinesMovePickAndDelete()
+		{
+			string no = Unique();
+			long id = Seed("FrmWmsList", no, "N");
+			Line(id, "电脑", 1);
+			Line(id, "键盘", 2);
+			Line(id, "鼠标", 3);
+			BaseOp.ExcStr("insert into customs_l_itemproduct (subtype, filingno, goodscode, gname, model, unit, price) values ('', '', @g, '显示器', '27寸', '台', 900)", "@g", no);
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Pick(f, id);
+			typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid(f), new object[] { EventArgs.Empty });
+			FrmWms e = Editor<FrmWms>();
+			Press(e, "Btn_DownRow");
+			Assert.Equal("键盘", Find(e, "goodname").Text);
+			Press(e, "Btn_UpRow");
+			Assert.Equal("电脑", Find(e, "goodname").Text);
+			Func<string> seen = Ui.Answer(d =>
+			{
+				Find(d, "Txt_goods").Text = no;
+				Press(d, "Btn_Qry");
+				DataGridView goods = (DataGridView)Find(d, "GridList");
+				goods.CurrentCell = goods["selec", 0];
+				((IDataGridViewEditingCell)goods.CurrentCell).EditingCellFormattedValue = true;
+				goods.NotifyCurrentCellDirty(true);
+				Press(d, "Btn_Ok");
+			});
+			Press(e, "Btn_SelectPd");             // 电脑 becomes 显示器
+			Assert.NotNull(seen());
+			Press(e, "Btn_MoveDown");             // 显示器 below 键盘
+			Press(e, "Btn_DownRow");              // to 鼠标
+			Press(e, "Btn_MoveUp");               // 鼠标 above 显示器
+			seen = Answers();
+			Press(e, "Btn_DelPd");                // 鼠标
+			Assert.Contains("是否删除该条物料信息", seen());
+			Tool(e, "btn_save");
+			DataRow[] lines = Lines(id).Rows.Cast<DataRow>().ToArray();
+			Assert.Equal(new[] { "键盘", "显示器" }, lines.Select(r => r["goodname"].ToString()).ToArray());
+			Assert.Equal(new[] { no, "27寸" }, new[] { lines[1]["goodno"].ToString(), lines[1]["spec"].ToString() });
+			Close(e);
+			Tool(f, "btn_close");
+			Assert.True(f.IsDisposed);
+		}
+
+		[Fact]
+		public void WmsEditorSavesAsNewAndCloses()
+		{
+			string no = Unique();
+			long id = Seed("FrmWmsList", no, "N");
+			Form f = OpenList("FrmWmsList");
+			Search(f, no);
+			Pick(f, id);
+			Tool(f, "btn_modify");
+			FrmWms e = Editor<FrmWms>();
+			Tool(e, "btn_saveas");
+			Tool(e, "btn_save");
+			Assert.Equal("2", BaseOp.GetValue("select count(*) from customs where numerical_no = @n", "@n", no));
+			Tool(e, "btn_newgon");
+			Type(e, "client_name", "新" + no);
+			Func<string> seen = Ui.Ok();
+			Tool(e, "btn_save");
+			Assert.Contains("请填写出口日期", seen());
+			Press(e, "Btn_exportdate");
+			PickDate(new DateTime(2024, 6, 1));
+			Press(e, "Btn_declarationdate");
+			PickDate(new DateTime(2024, 6, 3));
+			Type(e, "exportdate", Find(e, "exportdate").Text);
+			Type(e, "declarationdate", Find(e, "declarationdate").Text);
+			Tool(e, "btn_save");
+			DataRow head = Bill("client_name", "新" + no);
+			Assert.Equal("FrmWmsList", head["customstypeid"]);
+			Assert.Equal(new DateTime(2024, 6, 1), Convert.ToDateTime(head["exportdate"]));
+			Assert.Equal("3", head["fee_coin"].ToString());
+			seen = Answers();
+			Tool(e, "btn_close");
+			seen();
+			Assert.True(e.IsDisposed);
+			f.Close();
+		}
+
+		[Fact]
 		public void WmsFeesAndFiles()
 		{
 			string no = Unique();
@@ -378,10 +459,20 @@ namespace Customs.Tests
 			return id;
 		}
 
-		private static void Line(long id, string name)
+		private static void Line(long id, string name, int sortno = 1)
 		{
-			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodno, goodsno, goods_num, goodname, goodsname, goods_name, qty) values (@no, @id, 1, 'G1', 'G1', 'G1', @n, @n, @n, 1)",
-				"@no", BaseOp.GetTableId("customs_detail"), "@id", id, "@n", name);
+			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodno, goodsno, goods_num, goodname, goodsname, goods_name, qty) values (@no, @id, @s, 'G1', 'G1', 'G1', @n, @n, @n, 1)",
+				"@no", BaseOp.GetTableId("emsno"), "@id", id, "@s", sortno, "@n", name);
+		}
+
+		/// <summary>Picks a day in the calendar that a date button dropped.</summary>
+		private static void PickDate(DateTime day)
+		{
+			Application.DoEvents();
+			MonthCalendar calendar = Application.OpenForms.Cast<Form>().Select(p => Ui.Controls(p).OfType<MonthCalendar>().FirstOrDefault()).Last(c => c != null);
+			calendar.SetDate(day);
+			typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { new DateRangeEventArgs(day, day) });
+			Application.DoEvents();
 		}
 
 		private static void Fee(long id, string type, decimal amount)

@@ -1,0 +1,269 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using customs;
+using customs.customsmanage;
+using Xunit;
+
+namespace Customs.Tests
+{
+	/// <summary>
+	/// The jobs of FrmAirExitList 空运出口, FrmSeaExitList 海运出口 and FrmWmsList 仓储管理 that WarehouseTests leaves:
+	/// 空运出口's audit / un-audit of the ticked rows and print menu, the lists' Excel export, the grid query (Btn_OneDay) and fee buttons.
+	/// </summary>
+	public class ExportListTests
+	{
+		[Fact]
+		public void AirExitAuditsClickedTicks()
+		{
+			string no = Unique();
+			long id = Seed("FrmAirExitList", no + "A", "1"), other = Seed("FrmAirExitList", no + "B", "1");
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'I', '空运费', 70, 'RMB')", "@c", "C" + no + "A");
+			Form f = OpenList("FrmAirExitList");
+			Func<string> seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Contains("请选择需要审核订单", seen());
+			Click(f, id);
+			seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Null(seen());
+			Assert.Equal("0", Audit(id));
+			Assert.Equal("1", Audit(other));
+			Assert.Equal("70.00", BaseOp.GetValue("select amount from customsfee where customsid = @id and feetype = 'I'", "@id", id));
+			Tool(f, "Btn_NoApprove");
+			Assert.Equal("1", Audit(id));
+			Tool(f, "btn_close");
+			Assert.True(f.IsDisposed);
+		}
+
+		[Fact]
+		public void ListsExportToExcel()
+		{
+			foreach (string list in new[] { "FrmAirExitList", "FrmSeaExitList", "FrmWmsList" })
+			{
+				string no = Unique();
+				Seed(list, no, "N");
+				Form f = OpenList(list);
+				string file = Path.Combine(Path.GetTempPath(), list + no + ".xls");
+				Func<string> done = null;
+				Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
+				Tool(f, "Btn_OutList");
+				Pump(() => done != null && done() != null, 5000);
+				Assert.Contains("导出成功", done());
+				using (FileStream stream = File.OpenRead(file))
+				{
+					NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+					Assert.Equal(f.Text, sheet.SheetName);
+					Assert.Contains(Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue)), r => r.Contains(no));
+				}
+				File.Delete(file);
+				f.Close();
+			}
+		}
+
+		[Fact]
+		public void ExitListsQueryByGrid()
+		{
+			foreach (string list in new[] { "FrmAirExitList", "FrmSeaExitList" })
+			{
+				string no = Unique();
+				long first = Seed(list, no + "A", "N");
+				Seed(list, no + "B", "N");
+				Form f = OpenList(list);
+				Func<string> seen = Ui.Answer(d =>
+				{
+					((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "numerical_no", "等于", no + "A");
+					Press(d, "Btn_Ok");
+				});
+				Tool(f, "Btn_OneDay");
+				Wait(f);
+				Assert.NotNull(seen());
+				Assert.Equal(new[] { first }, Listed(f));
+				f.Close();
+			}
+		}
+
+		[Fact]
+		public void SeaExitOpensOutAndAdvanceFees()
+		{
+			string no = Unique();
+			long id = Seed("FrmSeaExitList", no, "R");
+			BaseOp.ExcStr("insert into customsfee (feeid, customsid, feetype, feename, amount, currency) values (@f, @id, 'O', '费用', 25, 'RMB')", "@f", BaseOp.GetTableId("customsfee"), "@id", id);
+			Form f = OpenList("FrmSeaExitList");
+			Search(f, no);
+			Pick(f, id);
+			Tool(f, "btn_outfee");
+			customs.feemanage.FrmTabManage fees = Editor<customs.feemanage.FrmTabManage>();
+			Application.DoEvents();
+			Assert.Equal(25m, Convert.ToDecimal(((DataTable)Get<DataGridView>(fees, "GridList").DataSource).Rows.Cast<DataRow>().Single()["amount"]));
+			fees.Close();
+			Tool(f, "btn_daiFu");
+			customs.feemanage.FrmInputFee input = Editor<customs.feemanage.FrmInputFee>();
+			Assert.Equal(id, Get<long>(input, "Customsid"));
+			input.Close();
+			Tool(f, "btn_close");
+			Assert.True(f.IsDisposed);
+		}
+
+		[Fact]
+		public void AirExitPrintsAndCancelsQuery()
+		{
+			string no = Unique();
+			long id = Seed("FrmAirExitList", no, "1");
+			BaseOp.ExcStr("insert into billreport (type, cak_index, cak_name, cak_reportfile, cak_signet, cak_no, reporttype) values ('SeaForeign', @i, @n, 'air.frx', 0, 'AirData', '1')",
+				"@i", new Random().Next(100000, 999999), "@n", "空运单" + no);
+			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
+			Form f = OpenList("FrmAirExitList");
+			long[] listed = Listed(f);
+			Func<string> seen = Ui.Answer(q => Press(q, "mybutton2"));
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Assert.NotNull(seen());
+			Assert.Equal(listed, Listed(f));
+			Pick(f, id);
+			Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "空运单" + no).PerformClick();
+			BackgroundWorker worker = Get<BackgroundWorker>(f, "BackWorkPrint");
+			Pump(() => !worker.IsBusy && Application.OpenForms.OfType<FrmRptPrint>().Any());
+			FrmRptPrint print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			Assert.Equal("air", print.Text);
+			Assert.Equal(id, Convert.ToInt64(Get<DataSet>(print, "ReportData").Tables["报关"].Rows[0]["customsid"]));
+			print.Close();
+			f.Close();
+		}
+
+		#region helpers
+		private static string Unique()
+		{
+			return "E9" + Guid.NewGuid().ToString("N").Substring(0, 10);
+		}
+
+		private static long Seed(string list, string no, string audit)
+		{
+			long id = BaseOp.GetTableId("customs");
+			BaseOp.ExcStr("insert into customs (customsid, numerical_no, consigno, customsno, client_name, client_code, client_no, customstypeid, isAuditing, deleted, exportdate, declarationdate)"
+				+ " values (@id, @no, @no, @no, @cn, @c, @c, @l, @a, 'N', '2024-03-01', '2024-03-02')",
+				"@id", id, "@no", no, "@cn", "客户" + no, "@c", "C" + no, "@l", list, "@a", audit);
+			return id;
+		}
+
+		private static string Audit(long id)
+		{
+			return BaseOp.GetValue("select isAuditing from customs where customsid = @id", "@id", id);
+		}
+
+		private static Form OpenList(string code)
+		{
+			Form f = FrmMain.Open(code);
+			Wait(f);
+			return f;
+		}
+
+		/// <summary>The quick search box of a list: the text and Enter.</summary>
+		private static void Search(Form f, string text)
+		{
+			MyControls.WatermarkSearchBox box = Get<MyControls.WatermarkSearchBox>(f, "TxtSearch");
+			box.Text = text;
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+			Wait(f);
+		}
+
+		private static void Wait(Form f)
+		{
+			BackgroundWorker worker = Get<BackgroundWorker>(f, "backgroundWorker1");
+			Pump(() => !worker.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
+			Application.DoEvents();
+		}
+
+		private static void Pump(Func<bool> until, int ms = 20000)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(ms);
+			while (!until() && DateTime.Now < end)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+
+		private static MyControls.MyDataGridView Grid(Form f)
+		{
+			return Get<MyControls.MyDataGridView>(f, "dgvlist");
+		}
+
+		private static long[] Listed(Form f)
+		{
+			return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
+		}
+
+		private static DataGridViewRow RowOf(Form f, long id)
+		{
+			return Grid(f).Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString());
+		}
+
+		private static void Pick(Form f, long id)
+		{
+			Grid(f).CurrentCell = RowOf(f, id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+		}
+
+		/// <summary>Ticks the bill's row as the mouse does: a click on its tick cell.</summary>
+		private static void Click(Form f, long id)
+		{
+			MyControls.MyDataGridView grid = Grid(f);
+			DataGridViewCell cell = RowOf(f, id).Cells["selec"];
+			grid.FirstDisplayedScrollingRowIndex = cell.RowIndex;
+			Application.DoEvents();
+			Rectangle r = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+			MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+			foreach (string on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+				typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(grid, new object[] { m });
+			Application.DoEvents();
+		}
+
+		private static T Editor<T>() where T : Form
+		{
+			Application.DoEvents();
+			return Application.OpenForms.OfType<T>().Last();
+		}
+
+		private static void SaveAs(Form dialog, string path)
+		{
+			Ui.Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+			Ui.Controls(dialog).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+		}
+
+		private static void Press(Form f, string name)
+		{
+			((Button)Find(f, name)).PerformClick();
+			Application.DoEvents();
+		}
+
+		private static void Tool(Form f, string name)
+		{
+			Get<ToolStripItem>(f, name).PerformClick();
+			Application.DoEvents();
+		}
+
+		private static Control Find(Form f, string name)
+		{
+			return f.Controls.Find(name, true).First();
+		}
+
+		private static T Get<T>(object o, string name)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (field != null)
+					return (T)field.GetValue(o);
+				PropertyInfo property = t.GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+				if (property != null)
+					return (T)property.GetValue(o);
+			}
+			throw new ArgumentException(name);
+		}
+		#endregion
+	}
+}
