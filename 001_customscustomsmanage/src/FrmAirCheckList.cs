@@ -997,11 +997,11 @@ namespace customs.customsmanage
                     {
                         string newStatus = "3";
                         string result = Approval.AuditBill("MainForm", ss, "3");
-                        if (result == "false")
+                        if (result == "-1")
                         {
                             continue;
                         }
-                        else if (result == "true")
+                        else if (result == "3")
                         {
                             newStatus = "1";
                         }
@@ -1054,12 +1054,12 @@ namespace customs.customsmanage
                             return;
                         }
                         string ls_result = Approval.BackBill("MainForm", ls_keyid);
-                        if (ls_result == "false")
+                        if (ls_result == "-1")
                         {
                             return;
                         }
                         string newstatus = "2";
-                        if (ls_result == "true")
+                        if (ls_result == "3")
                         {
                             newstatus = "2";
                         }

@@ -298,7 +298,7 @@ namespace Customs.Tests
 				BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID, ordercode) values (@i, 'MainForm', @o, @u, '1')", "@i", chain, "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
 				Tick(list, id);
 				Click(list, "Btn_Approve");
-				Assert.Equal("3", Air(id)["isAuditing"]);
+				Assert.Equal("1", Air(id)["isAuditing"]);    // the chain's one step: through
 				SelectAir(list, id);
 				Click(list, "Btn_NoApprove");
 				Assert.Equal("2", Air(id)["isAuditing"]);

@@ -532,8 +532,7 @@ namespace Customs.Tests
 		{
 			long unread = SeedBill(0), failed = SeedBill(0, "isRead", "发送失败"), audited = SeedBill(0, "isAuditing", "已审核");
 			FrmRoadBillList list = RoadList();
-			foreach (DataRow r in BillRows(list))
-				r["selec"] = true;
+			Get<CheckBox>(list, "Btn_Select").Checked = true;    // 全选
 			Func<string[]> seen = AnswerEach(t => t.Contains("是否") ? "Yes" : "OK");
 			Click(list, "Btn_Report");
 			Assert.Contains(seen(), t => t.Contains("已审核回执的路单不能重复发送"));
