@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -396,38 +397,6 @@ namespace Customs.Tests
 			return f;
 		}
 
-		/// <summary>The quick search box of a list: the text and Enter.</summary>
-		private static void Search(Form f, string text)
-		{
-			MyControls.WatermarkSearchBox box = Get<MyControls.WatermarkSearchBox>(f, "TxtSearch");
-			box.Text = text;
-			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-			Wait(f);
-		}
-
-		private static void Wait(Form f)
-		{
-			BackgroundWorker worker = Get<BackgroundWorker>(f, "backgroundWorker1");
-			DateTime end = DateTime.Now.AddSeconds(20);
-			do
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
-			while ((worker.IsBusy || Application.OpenForms.OfType<FrmMessage>().Any()) && DateTime.Now < end);
-			Application.DoEvents();
-		}
-
-		private static MyControls.MyDataGridView Grid(Form f)
-		{
-			return Get<MyControls.MyDataGridView>(f, "dgvlist");
-		}
-
-		private static long[] Listed(Form f)
-		{
-			return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
-		}
-
 		/// <summary>Makes the bill's row the list's current one.</summary>
 		private static void Pick(Form f, long id)
 		{
@@ -450,34 +419,6 @@ namespace Customs.Tests
 			f.BindingContext[row.Table].EndCurrentEdit();
 			row[column] = 1;
 			row.EndEdit();
-		}
-
-		/// <summary>The form of this type opened last.</summary>
-		private static T Editor<T>() where T : Form
-		{
-			Application.DoEvents();
-			return Application.OpenForms.OfType<T>().Last();
-		}
-
-		/// <summary>Closes an editor, answering No where it asks whether to save.</summary>
-		private static void Close(Form e)
-		{
-			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += delegate
-			{
-				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-				if (m == null)
-					return;
-				Button no = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "否");
-				if (no != null)
-					no.PerformClick();
-				else
-					m.Close();
-			};
-			timer.Start();
-			e.Close();
-			Application.DoEvents();
-			timer.Stop();
 		}
 
 		/// <summary>An empty Excel workbook as a server file (the export templates; xlsx: a bill's head has more columns than xls holds).</summary>
@@ -504,16 +445,6 @@ namespace Customs.Tests
 							text.Append(cell.ToString()).Append('|');
 				return text.ToString();
 			}
-		}
-
-		/// <summary>Clicks a print menu item of a list and waits for the print preview; closes it.</summary>
-		private static void Printed(Form f, ToolStripItem item)
-		{
-			item.PerformClick();
-			BackgroundWorker print = Get<BackgroundWorker>(f, "BackWorkPrint");
-			for (DateTime end = DateTime.Now.AddSeconds(20); (print.IsBusy || !Application.OpenForms.OfType<FrmRptPrint>().Any()) && DateTime.Now < end; System.Threading.Thread.Sleep(20))
-				Application.DoEvents();
-			Editor<FrmRptPrint>().Close();
 		}
 
 		/// <summary>Answers a save dialog (its name box showing name, or an .xls name) with the file, and the message boxes after it with No (else their first button).</summary>
@@ -558,30 +489,6 @@ namespace Customs.Tests
 			return () => { timer.Stop(); return string.Join("|", seen); };
 		}
 
-		/// <summary>Answers every message box with its first button (OK / Yes); returns their texts.</summary>
-		private static Func<string> Answers()
-		{
-			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
-			Form last = null;
-			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += delegate
-			{
-				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-				if (m == null || m == last)
-					return;
-				last = m;
-				FieldInfo text = m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-				seen.Add(m.Text + ":" + (text == null ? "" : (string)text.GetValue(m)) + string.Join(",", Ui.Controls(m).Select(c => c.Text)));
-				Button b = Ui.Controls(m).OfType<Button>().FirstOrDefault();
-				if (b != null)
-					b.PerformClick();
-				else
-					m.Close();
-			};
-			timer.Start();
-			return () => { timer.Stop(); return string.Join("|", seen); };
-		}
-
 		/// <summary>Answers the grid's filter dialog (快速查询) with one condition: the column contains the value.</summary>
 		private static void Filter(Form q, string field, string value)
 		{
@@ -592,43 +499,6 @@ namespace Customs.Tests
 			row["value"] = value;
 			conditions.Rows.Add(row);
 			Press(q, "Btn_Ok");
-		}
-
-		/// <summary>Types into a field and leaves it: the text goes into the row it is bound to.</summary>
-		private static void Type(Form f, string name, string text)
-		{
-			Control box = Find(f, name);
-			box.Text = text;
-			foreach (Binding b in box.DataBindings)
-				b.WriteValue();
-		}
-
-		private static void Press(Form f, string name)
-		{
-			((Button)Find(f, name)).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static void Tool(Form f, string name)
-		{
-			Get<ToolStripItem>(f, name).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static Control Find(Form f, string name)
-		{
-			return f.Controls.Find(name, true).First();
-		}
-
-		private static T Get<T>(Form f, string name)
-		{
-			for (Type t = f.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-				if (field != null)
-					return (T)field.GetValue(f);
-			}
-			throw new ArgumentException(name);
 		}
 		#endregion
 	}

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -137,24 +138,6 @@ namespace Customs.Tests
 			return f;
 		}
 
-		private static void Wait(Form f)
-		{
-			BackgroundWorker worker = Get<BackgroundWorker>(f, "backgroundWorker1");
-			DateTime end = DateTime.Now.AddSeconds(20);
-			do
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
-			while ((worker.IsBusy || Application.OpenForms.OfType<FrmMessage>().Any()) && DateTime.Now < end);
-			Application.DoEvents();
-		}
-
-		private static long[] Listed(Form f)
-		{
-			return Get<MyControls.MyDataGridView>(f, "dgvlist").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
-		}
-
 		private static T Show<T>(T form) where T : Form
 		{
 			form.Show();
@@ -170,22 +153,6 @@ namespace Customs.Tests
 			box.Text = text;
 			foreach (Binding b in box.DataBindings)
 				b.WriteValue();
-		}
-
-		private static void Press(Form f, string name)
-		{
-			((Button)Find(f, name)).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static Control Find(Form f, string name)
-		{
-			return f.Controls.Find(name, true).First();
-		}
-
-		private static T Get<T>(Form f, string name)
-		{
-			return (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
 		}
 	}
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -179,26 +180,6 @@ namespace Customs.Tests
 			f.Controls.AddRange(controls);
 			f.Show();
 			return f;
-		}
-
-		private static Control Find(Control parent, string name)
-		{
-			return Ui.Controls(parent).First(c => c.Name == name);
-		}
-
-		private static void Press(Control parent, string name)
-		{
-			((Button)Find(parent, name)).PerformClick();
-		}
-
-		private static void Call(object o, string method, params object[] args)
-		{
-			o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
-		}
-
-		private static string Unique()
-		{
-			return Guid.NewGuid().ToString("N").Substring(0, 12);
 		}
 	}
 }

@@ -9,6 +9,7 @@ using customs.customsmanage;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -187,27 +188,6 @@ namespace Customs.Tests
 			Assert.Equal(3, files.Rows.Count);
 			foreach (DataRow file in files.Rows)
 				Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString((byte[])file[0], 0, 4));
-		}
-
-		/// <summary>Answers the open-file dialog (Mono's) with a file.</summary>
-		private static Func<string> PickFile(string file)
-		{
-			return Ui.Answer(f =>
-			{
-				// let the dialog finish reading its folder (its reader thread fails on a closed dialog)
-				for (int i = 0; i < 20; i++)
-				{
-					Application.DoEvents();
-					System.Threading.Thread.Sleep(50);
-				}
-				Ui.Controls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-				Ui.Controls(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
-			});
-		}
-
-		private static void Press(Control c, Keys key)
-		{
-			c.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(KeyEventArgs) }, null).Invoke(c, new object[] { new KeyEventArgs(key) });
 		}
 
 		private static void Click(Form form, string name)

@@ -6,6 +6,7 @@ using customs;
 using customs.customsmanage;
 using customs.feemanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -282,24 +283,9 @@ namespace Customs.Tests
 			return f;
 		}
 
-		private static Control Find(Control parent, string name)
-		{
-			return Ui.Controls(parent).First(c => c.Name == name);
-		}
-
-		private static void Press(Control parent, string name)
-		{
-			((Button)Find(parent, name)).PerformClick();
-		}
-
 		private static long Id()
 		{
 			return BaseOp.GetTableId("h4c_test") + 880000000L + DateTime.Now.Ticks % 10000000 * 10;
-		}
-
-		private static string Unique()
-		{
-			return Guid.NewGuid().ToString("N").Substring(0, 12);
 		}
 	}
 }

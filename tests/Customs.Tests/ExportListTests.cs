@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -150,52 +151,11 @@ namespace Customs.Tests
 			return id;
 		}
 
-		private static string Audit(long id)
-		{
-			return BaseOp.GetValue("select isAuditing from customs where customsid = @id", "@id", id);
-		}
-
 		private static Form OpenList(string code)
 		{
 			Form f = FrmMain.Open(code);
 			Wait(f);
 			return f;
-		}
-
-		/// <summary>The quick search box of a list: the text and Enter.</summary>
-		private static void Search(Form f, string text)
-		{
-			MyControls.WatermarkSearchBox box = Get<MyControls.WatermarkSearchBox>(f, "TxtSearch");
-			box.Text = text;
-			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-			Wait(f);
-		}
-
-		private static void Wait(Form f)
-		{
-			BackgroundWorker worker = Get<BackgroundWorker>(f, "backgroundWorker1");
-			Pump(() => !worker.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
-			Application.DoEvents();
-		}
-
-		private static void Pump(Func<bool> until, int ms = 20000)
-		{
-			DateTime end = DateTime.Now.AddMilliseconds(ms);
-			while (!until() && DateTime.Now < end)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(10);
-			}
-		}
-
-		private static MyControls.MyDataGridView Grid(Form f)
-		{
-			return Get<MyControls.MyDataGridView>(f, "dgvlist");
-		}
-
-		private static long[] Listed(Form f)
-		{
-			return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
 		}
 
 		private static DataGridViewRow RowOf(Form f, long id)
@@ -220,35 +180,6 @@ namespace Customs.Tests
 			foreach (string on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
 				typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(grid, new object[] { m });
 			Application.DoEvents();
-		}
-
-		private static T Editor<T>() where T : Form
-		{
-			Application.DoEvents();
-			return Application.OpenForms.OfType<T>().Last();
-		}
-
-		private static void SaveAs(Form dialog, string path)
-		{
-			Ui.Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
-			Ui.Controls(dialog).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-		}
-
-		private static void Press(Form f, string name)
-		{
-			((Button)Find(f, name)).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static void Tool(Form f, string name)
-		{
-			Get<ToolStripItem>(f, name).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static Control Find(Form f, string name)
-		{
-			return f.Controls.Find(name, true).First();
 		}
 
 		private static T Get<T>(object o, string name)

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using customs;
 using customs.feemanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -148,16 +149,6 @@ namespace Customs.Tests
 			return form;
 		}
 
-		private static Control Find(Form f, string name)
-		{
-			return Ui.Controls(f).First(c => c.Name == name);
-		}
-
-		private static void Press(Form f, string name)
-		{
-			((Button)Find(f, name)).PerformClick();
-		}
-
 		/// <summary>Type 减免, fee 报关费, the 监管点 picked from its list, amounts 100 and newamt, end date typed.</summary>
 		private static void FillAamT(Form f, string point, string newamt)
 		{
@@ -200,11 +191,6 @@ namespace Customs.Tests
 		private static DataRow Bank(string accountno)
 		{
 			return BaseOp.GetDt("select * from acctbank where Accountno = @a", "@a", accountno).Rows.Cast<DataRow>().Single();
-		}
-
-		private static void Call(object o, string method, params object[] args)
-		{
-			o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
 		}
 	}
 }

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -667,20 +668,6 @@ namespace Customs.Tests
 			return (ToolStripSplitButton)Item(f, name);
 		}
 
-		private static Control Find(Control parent, string name)
-		{
-			return Ui.Controls(parent).First(c => c.Name == name);
-		}
-
-		/// <summary>Types into a bound field and leaves it: the text goes into the row it is bound to.</summary>
-		private static void Type(Control parent, string name, string text)
-		{
-			Control box = Find(parent, name);
-			box.Text = text;
-			foreach (Binding b in box.DataBindings)
-				b.WriteValue();
-		}
-
 		private static void Key(Control c, Keys key)
 		{
 			c.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(KeyEventArgs) }, null).Invoke(c, new object[] { new KeyEventArgs(key) });
@@ -699,27 +686,6 @@ namespace Customs.Tests
 			});
 			((Button)Find(parent, button)).PerformClick();
 			Assert.NotNull(seen());
-		}
-
-		/// <summary>Picks a file in the open-file dialog that opens next.</summary>
-		private static Func<string> PickFile(string file)
-		{
-			return Ui.Answer(f =>
-			{
-				// let the dialog finish reading its folder (its reader thread fails on a closed dialog)
-				for (int i = 0; i < 20; i++)
-				{
-					Application.DoEvents();
-					System.Threading.Thread.Sleep(50);
-				}
-				Ui.Controls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-				Ui.Controls(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
-			});
-		}
-
-		private static T Get<T>(Form f, string name)
-		{
-			return (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
 		}
 	}
 }

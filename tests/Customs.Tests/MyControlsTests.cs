@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using MyControls;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -289,16 +290,6 @@ namespace Customs.Tests
 			return message == null ? null : message();
 		}
 
-		private static Control Find(Control parent, string name)
-		{
-			return Ui.Controls(parent).First(c => c.Name == name);
-		}
-
-		private static void Press(Control parent, string name)
-		{
-			((Button)Find(parent, name)).PerformClick();
-		}
-
 		private static void Item(DataGridView grid, string name)
 		{
 			grid.ContextMenuStrip.Items[name].PerformClick();
@@ -313,11 +304,6 @@ namespace Customs.Tests
 		private static void Key(Control c, Keys key)
 		{
 			Call(c, "OnKeyDown", new KeyEventArgs(key));
-		}
-
-		private static void Call(object o, string method, params object[] args)
-		{
-			o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
 		}
 	}
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -241,16 +242,6 @@ namespace Customs.Tests
 			DataGridView grid = (DataGridView)Find(f, "MainList");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(((DataRowView)r.DataBoundItem)["ID"]) == id);
 			grid.CurrentCell = row.Cells[0];
-		}
-
-		private static Control Find(Form f, string name)
-		{
-			return Ui.Controls(f).First(c => c.Name == name);
-		}
-
-		private static void Press(Form f, string name)
-		{
-			((Button)Find(f, name)).PerformClick();
 		}
 
 		private static void Call(object target, string method, EventArgs e)

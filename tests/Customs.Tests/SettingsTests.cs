@@ -8,6 +8,7 @@ using customs;
 using customs.setsystem;
 using MyControls;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -549,17 +550,6 @@ namespace Customs.Tests
 			return edit;
 		}
 
-		private static T Get<T>(object o, string field)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-				if (f != null)
-					return (T)f.GetValue(o);
-			}
-			throw new ArgumentException(field);
-		}
-
 		/// <summary>Makes the grid row whose key column holds id the current one.</summary>
 		private static void Select(DataGridView grid, string key, long id)
 		{
@@ -601,51 +591,6 @@ namespace Customs.Tests
 		private static void First(Form box)
 		{
 			Ui.Controls(box).OfType<Button>().First().PerformClick();
-		}
-
-		/// <summary>Answers a file dialog (Mono's) with this path.</summary>
-		private static void SaveAs(Form dialog, string path)
-		{
-			Ui.Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
-			Ui.Controls(dialog).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-		}
-
-		/// <summary>Types into a box of the form and leaves it (its binding takes the text).</summary>
-		private static void Fill(Form form, string name, string text)
-		{
-			Get<Control>(form, name).Text = text;
-			form.ValidateChildren();
-		}
-
-		/// <summary>Clicks a toolbar button or a button of the form, by its field name.</summary>
-		private static void Click(Form form, string name)
-		{
-			object b = Get<object>(form, name);
-			if (b is ToolStripItem)
-				((ToolStripItem)b).PerformClick();
-			else
-				((Button)b).PerformClick();
-			Pump(() => false, 50);
-		}
-
-		private static void Press(Control c, Keys key)
-		{
-			c.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(key) });
-		}
-
-		private static Button Button(Form f, string text)
-		{
-			return Ui.Controls(f).OfType<Button>().First(b => b.Text.Replace("&", "").StartsWith(text));
-		}
-
-		private static void Pump(Func<bool> until, int ms = 20000)
-		{
-			DateTime end = DateTime.Now.AddMilliseconds(ms);
-			while (!until() && DateTime.Now < end)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(10);
-			}
 		}
 	}
 }

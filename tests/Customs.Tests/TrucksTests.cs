@@ -9,6 +9,7 @@ using customs;
 using customs.customsmanage;
 using MyControls;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -639,11 +640,6 @@ namespace Customs.Tests
 			return id;
 		}
 
-		private static DataRow Truck(long id)
-		{
-			return BaseOp.GetDt("select * from customstruck where CustomstruckID = @id", "@id", id).Rows[0];
-		}
-
 		private static DataRow Bill(long id)
 		{
 			return BaseOp.GetDt("select * from roadbill where RoadBillID = @id", "@id", id).Rows[0];
@@ -769,51 +765,6 @@ namespace Customs.Tests
 			return edit;
 		}
 
-		private static T Get<T>(object o, string field)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-				if (f != null)
-					return (T)f.GetValue(o);
-			}
-			Control c = ((Control)o).Controls.Find(field, true).FirstOrDefault();
-			if (c != null)
-				return (T)(object)c;
-			throw new ArgumentException(field);
-		}
-
-		/// <summary>Types into a box of the form and leaves it (its binding takes the text).</summary>
-		private static void Fill(Form form, string name, string text)
-		{
-			Get<Control>(form, name).Text = text;
-			form.ValidateChildren();
-		}
-
-		/// <summary>Clicks a toolbar item or a button of the form, by its field name.</summary>
-		private static void Click(Form form, string name)
-		{
-			object b = Get<object>(form, name);
-			if (b is ToolStripSplitButton)
-				((ToolStripSplitButton)b).PerformButtonClick();
-			else if (b is ToolStripItem)
-				((ToolStripItem)b).PerformClick();
-			else
-				((Button)b).PerformClick();
-			Pump(() => false, 50);
-		}
-
-		private static void Press(Control c, Keys key)
-		{
-			c.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(key) });
-		}
-
-		private static void SaveAs(Form dialog, string path)
-		{
-			Ui.Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
-			Ui.Controls(dialog).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-		}
-
 		/// <summary>The rows of an Excel file's first sheet, as text.</summary>
 		private static string[][] Cells(string file)
 		{
@@ -842,21 +793,6 @@ namespace Customs.Tests
 			};
 			arm();
 			return () => { current(); return seen.ToArray(); };
-		}
-
-		private static Button Button(Form f, string text)
-		{
-			return Ui.Controls(f).OfType<Button>().First(b => b.Text.Replace("&", "").StartsWith(text));
-		}
-
-		private static void Pump(Func<bool> until, int ms = 20000)
-		{
-			DateTime end = DateTime.Now.AddMilliseconds(ms);
-			while (!until() && DateTime.Now < end)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(10);
-			}
 		}
 
 		#endregion

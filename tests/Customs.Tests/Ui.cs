@@ -1,6 +1,11 @@
 using System;
+using System.ComponentModel;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using customs;
+using customs.customsmanage;
 
 namespace Customs.Tests
 {
@@ -47,6 +52,243 @@ namespace Customs.Tests
 			// Mono's message box draws its text instead of showing it in a control.
 			System.Reflection.FieldInfo message = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 			return Controls(f).Select(c => c.Text).Concat(new[] { message == null ? null : (string)message.GetValue(f) }).Where(t => !string.IsNullOrEmpty(t));
+		}
+
+		/// <summary>A unique key for a test's own rows.</summary>
+		public static string Unique()
+		{
+			return Guid.NewGuid().ToString("N").Substring(0, 12);
+		}
+
+		/// <summary>The control of this name anywhere on parent.</summary>
+		public static Control Find(Control parent, string name)
+		{
+			return Ui.Controls(parent).First(c => c.Name == name);
+		}
+
+		/// <summary>Clicks the button of this name, and lets the form work.</summary>
+		public static void Press(Control parent, string name)
+		{
+			((Button)Find(parent, name)).PerformClick();
+			Application.DoEvents();
+		}
+
+		/// <summary>A key pressed on a control (its OnKeyDown).</summary>
+		public static void Press(Control c, Keys key)
+		{
+			c.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(KeyEventArgs) }, null).Invoke(c, new object[] { new KeyEventArgs(key) });
+		}
+
+		/// <summary>Clicks a toolbar item of the form, by its field name, and lets the form work.</summary>
+		public static void Tool(Form f, string name)
+		{
+			Get<ToolStripItem>(f, name).PerformClick();
+			Application.DoEvents();
+		}
+
+		/// <summary>Clicks a toolbar item or a button of the form, by its field name.</summary>
+		public static void Click(Form form, string name)
+		{
+			object b = Get<object>(form, name);
+			if (b is ToolStripSplitButton)
+				((ToolStripSplitButton)b).PerformButtonClick();
+			else if (b is ToolStripItem)
+				((ToolStripItem)b).PerformClick();
+			else
+				((Button)b).PerformClick();
+			Pump(() => false, 50);
+		}
+
+		/// <summary>The button whose text starts with text.</summary>
+		public static Button Button(Form f, string text)
+		{
+			return Ui.Controls(f).OfType<Button>().First(b => b.Text.Replace("&", "").StartsWith(text));
+		}
+
+		/// <summary>A field of the object (or of its base types), else the control of that name on it.</summary>
+		public static T Get<T>(object o, string field)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (f != null)
+					return (T)f.GetValue(o);
+			}
+			Control c = ((Control)o).Controls.Find(field, true).FirstOrDefault();
+			if (c != null)
+				return (T)(object)c;
+			throw new ArgumentException(field);
+		}
+
+		/// <summary>Calls a non-public method of the object with these arguments.</summary>
+		public static void Call(object o, string method, params object[] args)
+		{
+			o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+		}
+
+		/// <summary>Types into a bound field and leaves it: the text goes into the row it is bound to.</summary>
+		public static void Type(Control parent, string name, string text)
+		{
+			Control box = Find(parent, name);
+			box.Text = text;
+			foreach (Binding b in box.DataBindings)
+				b.WriteValue();
+		}
+
+		/// <summary>Types into a box of the form and leaves it (its binding takes the text).</summary>
+		public static void Fill(Form form, string name, string text)
+		{
+			Get<Control>(form, name).Text = text;
+			form.ValidateChildren();
+		}
+
+		/// <summary>Lets the forms work until the condition holds (ms at most).</summary>
+		public static void Pump(Func<bool> until, int ms = 20000)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(ms);
+			while (!until() && DateTime.Now < end)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+
+		/// <summary>Waits for a list's background loading (backgroundWorker1) and its wait message; 20 seconds at most.</summary>
+		public static void Wait(Form f)
+		{
+			BackgroundWorker worker = Get<BackgroundWorker>(f, "backgroundWorker1");
+			DateTime end = DateTime.Now.AddSeconds(20);
+			do
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			while ((worker.IsBusy || Application.OpenForms.OfType<FrmMessage>().Any()) && DateTime.Now < end);
+			Application.DoEvents();
+		}
+
+		/// <summary>The quick search box of a list: the text and Enter.</summary>
+		public static void Search(Form f, string text)
+		{
+			MyControls.WatermarkSearchBox box = Get<MyControls.WatermarkSearchBox>(f, "TxtSearch");
+			box.Text = text;
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+			Wait(f);
+		}
+
+		/// <summary>A list's grid (dgvlist).</summary>
+		public static MyControls.MyDataGridView Grid(Form f)
+		{
+			return Get<MyControls.MyDataGridView>(f, "dgvlist");
+		}
+
+		/// <summary>The bill IDs (customsid) of a list's rows, in order.</summary>
+		public static long[] Listed(Form f)
+		{
+			return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
+		}
+
+		/// <summary>The form of this type opened last.</summary>
+		public static T Editor<T>() where T : Form
+		{
+			Application.DoEvents();
+			return Application.OpenForms.OfType<T>().Last();
+		}
+
+		/// <summary>Closes an editor, answering No where it asks whether to save.</summary>
+		public static void Close(Form e)
+		{
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+				if (m == null)
+					return;
+				Button no = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "否");
+				if (no != null)
+					no.PerformClick();
+				else
+					m.Close();
+			};
+			timer.Start();
+			e.Close();
+			Application.DoEvents();
+			timer.Stop();
+		}
+
+		/// <summary>Clicks a print menu item of a list and waits for the print preview; closes it.</summary>
+		public static void Printed(Form f, ToolStripItem item)
+		{
+			item.PerformClick();
+			BackgroundWorker print = Get<BackgroundWorker>(f, "BackWorkPrint");
+			for (DateTime end = DateTime.Now.AddSeconds(20); (print.IsBusy || !Application.OpenForms.OfType<FrmRptPrint>().Any()) && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+				Application.DoEvents();
+			Editor<FrmRptPrint>().Close();
+		}
+
+		/// <summary>Answers every dialog and message that opens (its first button: OK / Yes) until read; returns their texts.</summary>
+		public static Func<string> Answers()
+		{
+			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+			Form last = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+				if (m == null || m == last)
+					return;
+				last = m;
+				FieldInfo text = m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+				seen.Add(m.Text + ":" + (text == null ? "" : (string)text.GetValue(m)) + string.Join(",", Ui.Controls(m).Select(c => c.Text)));
+				Button b = Ui.Controls(m).OfType<Button>().FirstOrDefault();
+				if (b != null)
+					b.PerformClick();
+				else
+					m.Close();
+			};
+			timer.Start();
+			return () => { timer.Stop(); return string.Join("|", seen); };
+		}
+
+		/// <summary>Picks a file in the open-file dialog (Mono's) that opens next.</summary>
+		public static Func<string> PickFile(string file)
+		{
+			return Ui.Answer(f =>
+			{
+				// let the dialog finish reading its folder (its reader thread fails on a closed dialog)
+				for (int i = 0; i < 20; i++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(50);
+				}
+				Ui.Controls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+				Ui.Controls(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+			});
+		}
+
+		/// <summary>Answers a file dialog (Mono's) with this path.</summary>
+		public static void SaveAs(Form dialog, string path)
+		{
+			Ui.Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+			Ui.Controls(dialog).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+		}
+
+		/// <summary>A bill's audit mark (customs.isAuditing).</summary>
+		public static string Audit(long id)
+		{
+			return BaseOp.GetValue("select isAuditing from customs where customsid = @id", "@id", id);
+		}
+
+		/// <summary>A declaration's goods lines (customs_detail), in order.</summary>
+		public static DataTable Lines(object id)
+		{
+			return BaseOp.GetDt("select * from customs_detail where declare_id = @id order by sortno", "@id", id);
+		}
+
+		/// <summary>A truck's row (customstruck).</summary>
+		public static DataRow Truck(long id)
+		{
+			return BaseOp.GetDt("select * from customstruck where CustomstruckID = @id", "@id", id).Rows[0];
 		}
 	}
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.Ui;
 
 namespace Customs.Tests
 {
@@ -491,16 +492,6 @@ namespace Customs.Tests
 			return BaseOp.GetDt("select * from customs where " + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
 		}
 
-		private static DataTable Lines(object id)
-		{
-			return BaseOp.GetDt("select * from customs_detail where declare_id = @id order by sortno", "@id", id);
-		}
-
-		private static string Audit(long id)
-		{
-			return BaseOp.GetValue("select isAuditing from customs where customsid = @id", "@id", id);
-		}
-
 		private static DataRow[] FeeRows(Form fees)
 		{
 			Application.DoEvents();
@@ -521,20 +512,6 @@ namespace Customs.Tests
 			return f;
 		}
 
-		/// <summary>The quick search box of a list: the text and Enter.</summary>
-		private static void Search(Form f, string text)
-		{
-			MyControls.WatermarkSearchBox box = Get<MyControls.WatermarkSearchBox>(f, "TxtSearch");
-			box.Text = text;
-			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-			Wait(f);
-		}
-
-		private static void Wait(Form f)
-		{
-			WaitFor(Get<BackgroundWorker>(f, "backgroundWorker1"));
-		}
-
 		private static void WaitPrint(Form f)
 		{
 			WaitFor(Get<BackgroundWorker>(f, "BackWorkPrint"));
@@ -550,16 +527,6 @@ namespace Customs.Tests
 			}
 			while ((worker.IsBusy || Application.OpenForms.OfType<FrmMessage>().Any()) && DateTime.Now < end);
 			Application.DoEvents();
-		}
-
-		private static MyControls.MyDataGridView Grid(Form f)
-		{
-			return Get<MyControls.MyDataGridView>(f, "dgvlist");
-		}
-
-		private static long[] Listed(Form f)
-		{
-			return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["customsid"].Value)).ToArray();
 		}
 
 		private static DataRow Row(Form f, long id)
@@ -584,13 +551,6 @@ namespace Customs.Tests
 			Row(f, id)["selec"] = 1;
 		}
 
-		/// <summary>The form of this type opened last.</summary>
-		private static T Editor<T>() where T : Form
-		{
-			Application.DoEvents();
-			return Application.OpenForms.OfType<T>().Last();
-		}
-
 		/// <summary>Closes an editor, answering No where it asks whether to save (and OK to any message on the way).</summary>
 		private static void Close(Form e)
 		{
@@ -607,67 +567,6 @@ namespace Customs.Tests
 			e.Close();
 			Application.DoEvents();
 			timer.Stop();
-		}
-
-		/// <summary>Answers every dialog and message that opens (its first button: OK / Yes) until read; returns their texts.</summary>
-		private static Func<string> Answers()
-		{
-			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
-			Form last = null;
-			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += delegate
-			{
-				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-				if (m == null || m == last)
-					return;
-				last = m;
-				FieldInfo text = m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-				seen.Add(m.Text + ":" + (text == null ? "" : (string)text.GetValue(m)) + string.Join(",", Ui.Controls(m).Select(c => c.Text)));
-				Button b = Ui.Controls(m).OfType<Button>().FirstOrDefault();
-				if (b != null)
-					b.PerformClick();
-				else
-					m.Close();
-			};
-			timer.Start();
-			return () => { timer.Stop(); return string.Join("|", seen); };
-		}
-
-		/// <summary>Types into a field and leaves it: the text goes into the row it is bound to.</summary>
-		private static void Type(Form f, string name, string text)
-		{
-			Control box = Find(f, name);
-			box.Text = text;
-			foreach (Binding b in box.DataBindings)
-				b.WriteValue();
-		}
-
-		private static void Press(Form f, string name)
-		{
-			((Button)Find(f, name)).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static void Tool(Form f, string name)
-		{
-			Get<ToolStripItem>(f, name).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static Control Find(Form f, string name)
-		{
-			return f.Controls.Find(name, true).First();
-		}
-
-		private static T Get<T>(Form f, string name)
-		{
-			for (Type t = f.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-				if (field != null)
-					return (T)field.GetValue(f);
-			}
-			throw new ArgumentException(name);
 		}
 		#endregion
 	}
