@@ -235,7 +235,7 @@ namespace customs.customsmanage
                 if (row.RowState != DataRowState.Deleted)
                 {
                     string cname = row["gname"].ToString();
-                    string cename2 = row["ename"].ToString();
+                    string cename2 = row["goodname_en"].ToString();  // the English-name dialog writes goodname_en
                     if (cename2 != "")
                     {
                         if (cename == "")

@@ -674,6 +674,7 @@ namespace customs.customsmanage
             dataGridViewCellStyle5.SelectionForeColor = Color.Black;
             this.MainList.RowsDefaultCellStyle = dataGridViewCellStyle5;
             this.MainList.RowTemplate.Height = 23;
+            this.MainList.RowTemplate.DefaultCellStyle.Font = new Font("宋体", 9F); // Mono leaves the row style font empty for RowPostPaint
             this.MainList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.MainList.Size = new Size(746, 344);
             this.MainList.TabIndex = 116;

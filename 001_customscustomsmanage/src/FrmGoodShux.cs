@@ -157,7 +157,7 @@ namespace customs.customsmanage
         {
             string empty2 = string.Empty;
             // Commits the pending checkbox edit into Mytable first, otherwise the box just clicked
-            // is missed by Select("selec=1").
+            // is missed by Select below.
             this.dgvlist.EndEdit();
             ((Control)this).BindingContext[this.Mytable].EndCurrentEdit();
 
@@ -165,7 +165,7 @@ namespace customs.customsmanage
             string txt = "";
             // Codes follow Mytable row order, not click order. Ticked A/X and B/Y give GoodsAttr
             // "A,B" and GoodsAttrShow "X,Y". With none ticked, both become empty.
-            DataRow[] rows = Mytable.Select("selec=1");
+            DataRow[] rows = Mytable.Select("selec='1'");  // selec is text here
             if (rows.Length > 0)
             {
                 foreach (DataRow row in rows)

@@ -494,6 +494,142 @@ namespace Customs.Tests
 			f.Close();
 		}
 
+		[Fact]
+		public void InspectionPanelAndEnglishNamesFillTheHead()
+		{
+			long id = Seed(Unique());
+			Line(id, 1, "8471300000", "电脑");
+			string code = "H5" + id;
+			BaseOp.ExcStr("insert into customs_l_itemproduct (subtype, goodscode, gname, unit) values ('', @c, '显示器', '台')", "@c", code);
+			BaseOp.ExcStr("update customs_detail set gname = goodsname where declare_id = @id", "@id", id);
+			FrmCustomNew f = Open(id);
+			Press(f, "Btn_JyDetail");
+			Assert.True(Find(f, "Panel_JyDetail").Visible);
+			Press(f, "Btn_docReq");
+			Form spec = Application.OpenForms.OfType<FrmCheckSpec>().Single();
+			DataGridView grid = Get<DataGridView>(spec, "dgvlist");
+			grid.EndEdit();
+			grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["syscodeno"].ToString() == code).Cells["selec"].Value = 1;
+			Func<string> seen = Ui.Answer(d =>
+			{
+				DataGridView names = Get<DataGridView>(d, "CheckList");
+				names.EndEdit();
+				names.Rows[0].Cells["Dgvgoodname_en"].Value = "COMPUTER";
+				Press(d, "Btn_Ok");
+			});
+			Press(spec, "Btn_goodsTarget");
+			seen();
+			Press(spec, "Btn_Ok");
+			Save(f);
+			Assert.Equal(code + "|显示器|电脑:COMPUTER", BaseOp.GetValue("select concat(goodscode, '|', gname, '|', pdename) from customs where customsid = @id", "@id", id));
+			f.Close();
+		}
+
+		[Fact]
+		public void OtherPackWritesTheTickedTypes()
+		{
+			long id = Seed(Unique());
+			string code = "H5" + (id % 100000000);
+			BaseOp.ExcStr("insert into cus_systemtype (id, codename, syscodeno, syscodename, ischeck, isdisable) values (@id, 'otherdocpacktype', @c, '木箱', 0, 0)", "@id", id, "@c", code);
+			FrmCustomNew f = Open(id);
+			Func<string> seen = Ui.Answer(d =>
+			{
+				DataGridView grid = Get<DataGridView>(d, "dgvlist");
+				grid.EndEdit();
+				grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["syscodeno"].ToString() == code).Cells["selec"].Value = 1;
+				Press(d, "Btn_Ok");
+			});
+			Press(f, "Btn_packageInfo");
+			seen();
+			Save(f);
+			Assert.Equal(code + "|木箱", BaseOp.GetValue("select concat(otherpactype, '|', otherpacname) from customs where customsid = @id", "@id", id));
+			f.Close();
+		}
+
+		[Fact]
+		public void GoodsAttributeTickWritesTheLine()
+		{
+			long id = Seed(Unique());
+			Line(id, 1, "8471300000", "电脑");
+			string code = "H5" + (id % 100000000);
+			BaseOp.ExcStr("insert into syscode (syscodeno, syscodename, flagno) values (@c, '保质期', 'hs_quality_seal_feature')", "@c", code);
+			FrmCustomNew f = Open(id);
+			Press(f, "Btn_showBussinessPosDiv");
+			Form d = Application.OpenForms.OfType<FrmGoodShux>().Single();
+			DataGridView grid = Get<DataGridView>(d, "dgvlist");
+			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["syscodeno"].ToString() == code);
+			grid.EndEdit();
+			row.Cells["selec"].Value = 1;           // the user's click on the tick box
+			typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(row.Cells["selec"].ColumnIndex, row.Index) });
+			Press(d, "Btn_Ok");
+			Save(f);
+			Assert.Equal(code + "|保质期", BaseOp.GetValue("select concat(goodsattr, '|', goodsattrshow) from customs_detail where declare_id = @id", "@id", id));
+			f.Close();
+		}
+
+		[Fact]
+		public void GoodsSpecFieldsBuildTheSpecList()
+		{
+			long id = Seed(Unique());
+			Line(id, 1, "8471300000", "电脑");
+			FrmCustomNew f = Open(id);
+			Press(f, "Btn_goodsTarget");
+			Form d = Application.OpenForms.OfType<FrmGoodSpecList>().Single();
+			Type(d, "stuff", "铝合金");
+			Type(d, "goodsbrand", "ACME");
+			Press(d, "Btn_Ok");
+			Save(f);
+			Assert.Equal("铝合金\r\nACME", BaseOp.GetValue("select goodsspeclist from customs_detail where declare_id = @id", "@id", id));
+			f.Close();
+		}
+
+		[Fact]
+		public void SelectAllTicksEveryContainer()
+		{
+			long id = Seed(Unique());
+			BaseOp.ExcStr("insert into customs_truck (no, declare_id, truckno) values (@no, @id, 'CSQU3054383')", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
+			BaseOp.ExcStr("insert into customs_truck (no, declare_id, truckno) values (@no, @id, 'TGHU1234567')", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
+			FrmCustomNew f = Open(id);
+			Get<CheckBox>(f, "Btn_Select").Checked = true;
+			Assert.Equal("1|1", string.Join("|", Get<DataSet>(f, "MySet").Tables[2].Rows.Cast<DataRow>().Select(r => r["SelectCol"])));
+			Get<CheckBox>(f, "Btn_Select").Checked = false;
+			Assert.Equal("0|0", string.Join("|", Get<DataSet>(f, "MySet").Tables[2].Rows.Cast<DataRow>().Select(r => r["SelectCol"])));
+			f.Close();
+		}
+
+		[Fact]
+		public void HistoryChoiceIsKeptInTheIni()
+		{
+			string before = BaseOp.ReadIniData("Customs", "ShowHistoryList", "0");
+			FrmCustomNew f = Open(Seed(Unique()));
+			CheckBox history = Get<CheckBox>(f, "Cks_History");
+			history.Checked = !history.Checked;
+			Assert.Equal(history.Checked ? "1" : "0", BaseOp.ReadIniData("Customs", "ShowHistoryList", "0"));
+			history.Checked = before == "1";
+			Assert.Equal(before, BaseOp.ReadIniData("Customs", "ShowHistoryList", "0"));
+			f.Close();
+		}
+
+		[Fact]
+		public void EdocListDeletesAndSaves()
+		{
+			long id = Seed(Unique());
+			string edoc = "H5" + id;
+			BaseOp.ExcStr("insert into EdocRelationDetail (EdocID, Customsid, EdocCode, EdocCodeName, EdocCopId) values (@e, @id, '000', '发票', 'inv.pdf')", "@e", edoc, "@id", id);
+			FrmCustomNew f = Open(id);
+			Get<ToolStripButton>(f, "Btn_Topdf").PerformClick();
+			Application.DoEvents();
+			Form d = Application.OpenForms.OfType<FrmEdocRealation>().Single();
+			Assert.Equal("发票", Get<DataGridView>(d, "MainList").Rows[0].Cells["DgvEdocCodeName"].Value);
+			Func<string> seen = Ui.Ok(true);
+			Press(d, "Btn_TruckDel");
+			Press(d, "Btn_Save");
+			seen();
+			Assert.Equal("0", BaseOp.GetValue("select count(*) from EdocRelationDetail where Customsid = @id", "@id", id));
+			d.Close();
+			f.Close();
+		}
+
 		private static string Unique()
 		{
 			return "H5" + Guid.NewGuid().ToString("N").Substring(0, 10);
