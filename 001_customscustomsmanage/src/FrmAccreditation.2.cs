@@ -595,7 +595,7 @@ namespace customs.customsmanage
         {
             for (int i = 0; i < MainList.RowCount; i++)
             {
-                MainList["contractno", i].Value = i + 1;
+                MainList["sortno", i].Value = i + 1;
             }
         }
 

@@ -203,6 +203,9 @@ namespace customs_bll
 						row["isconfirm"] = DBNull.Value;
 						row["customsno"] = "";
 						row["ctnno"] = "";
+						row["pdid"] = row["customno"] = row["code"] = "";    // the numbers the editors give (KF, GX-CS, EXD)
+						if (Convert.ToString(row["customstypeid"]) == AirCheckKind)
+							row["billNo"] = "";    // FrmAirCheck's airCheck number; other bills keep their 提运单号
 					}
 					else if (dt.Columns.Contains("no"))
 						row["no"] = DBNull.Value;

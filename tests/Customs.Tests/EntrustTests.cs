@@ -83,12 +83,12 @@ namespace Customs.Tests
 			Press(e, "Btn_CopyPd");
 			Tool(e, "btn_save");
 			Assert.Equal("改" + no, Bill("customsid", id.ToString())["remarks"]);
-			Assert.Equal(2, Lines(id).Rows.Count);
+			Assert.Equal("1,2", BaseOp.GetValue("select group_concat(sortno order by no) from customs_detail where declare_id = @id", "@id", id));
 			Close(e);
 			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
 			e = Editor<FrmAccreditation>();
 			Tool(e, "btn_save");
-			Assert.Equal("2", BaseOp.GetValue("select count(*) from customs where contractno = @n", "@n", no));
+			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.pdid) from customs c join customs_more m on m.more_id = c.customsid where c.contractno = @n", "@n", no));
 			Close(e);
 			f.Close();
 		}
@@ -344,7 +344,7 @@ namespace Customs.Tests
 			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
 			e = Editor<FrmAgent>();
 			Tool(e, "btn_save");
-			Assert.Equal("1", BaseOp.GetValue("select count(*) from customs where remarks = @r and customsid <> @id", "@r", "改" + no, "@id", id));
+			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.customno) from customs c join customs_more m on m.more_id = c.customsid where c.remarks = @r", "@r", "改" + no));
 			Close(e);
 			Pick(f, audited);
 			Func<string> seen = Answers();
@@ -571,7 +571,7 @@ namespace Customs.Tests
 			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
 			e = Editor<FrmCarry>();
 			Tool(e, "btn_save");
-			Assert.Equal("2", BaseOp.GetValue("select count(*) from customs where consigno = @n", "@n", no));
+			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.code) from customs c join customs_more m on m.more_id = c.customsid where c.consigno = @n", "@n", no));
 			Close(e);
 			Pick(f, audited);
 			Func<string> seen = Answers();

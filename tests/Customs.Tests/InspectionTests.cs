@@ -181,7 +181,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AirCheckCopySavesANewCheck()
 		{
-			long id = SeedAir("0", "Hgjl", "查验正常", "notice", "原" + Key);
+			long id = SeedAir("0", "Hgjl", "查验正常", "notice", "原" + Key, "billNo", "airCheckX");
 			FrmAirCheckList list = AirList();
 			SelectAir(list, id);
 			Click(list, "Btn_CopyData");
@@ -191,6 +191,7 @@ namespace Customs.Tests
 			Assert.Equal(2, rows.Rows.Count);
 			Assert.Equal("0", rows.Rows[1]["isAuditing"]);
 			Assert.Equal("FrmAirCheckList", rows.Rows[1]["customstypeid"]);
+			Assert.StartsWith("airCheck2", rows.Rows[1]["billNo"].ToString());
 		}
 
 		[Fact]
