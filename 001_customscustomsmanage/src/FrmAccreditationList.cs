@@ -488,7 +488,7 @@ namespace customs.customsmanage
                             if (Logic.SetAuditing(LiD, "Y") > 0)
                             {
                                 ComputeCustomsFee compute = new ComputeCustomsFee();
-                                compute.ComputeFee(long.Parse(LiD), client_no);
+                                compute.ComputeFee(long.Parse(LiD), client_no, "IN", "OUT");
                                 d["isAuditing"] = "Y";
                             }
                         }
@@ -591,7 +591,7 @@ namespace customs.customsmanage
                             {
                                 ComputeCustomsFee aa = new ComputeCustomsFee();
                                 string client_no = d["client_no"].ToString();
-                                aa.ComputeFee(long.Parse(LiD), client_no);
+                                aa.ComputeFee(long.Parse(LiD), client_no, "IN", "OUT");
                             }
                             BaseOp.Status(LiD, sql_set, false);
                         }

@@ -1349,7 +1349,7 @@ namespace customs.customsmanage
 							{  
 
                                 ComputeCustomsFee cpf=new ComputeCustomsFee();
-                                cpf.ComputeFee(Int64.Parse(customsid),customsno);
+                                cpf.ComputeFee(Int64.Parse(customsid),customsno, "1", "3");
 								drv["isAuditing"]="2";
 							}
 						}
@@ -1465,7 +1465,7 @@ namespace customs.customsmanage
                                 // Fees are computed only when AuditBill reports the final step
                                 // ("3", status "2"); an intermediate step leaves fees untouched.
                                 string customsno = drv["customsno"].ToString();
-                                cpf.ComputeFee(Int64.Parse(customsid), customsno);
+                                cpf.ComputeFee(Int64.Parse(customsid), customsno, "1", "3");
                             }
 							BaseOp.Status(customsid,ls_status,false);
 						}

@@ -635,7 +635,7 @@ namespace customs.customsmanage
                             if (Logic.SetAuditing(CustomsId, "Y") > 0)
                             {
                                 ComputeCustomsFee computerFee = new ComputeCustomsFee();
-                                computerFee.ComputeFee(long.Parse(CustomsId), client_no);
+                                computerFee.ComputeFee(long.Parse(CustomsId), client_no, "DD", "SD");
                                 row["isAuditing"] = "Y";
                             }
                         }
@@ -743,7 +743,7 @@ namespace customs.customsmanage
                             {
                                 ComputeCustomsFee computerFee = new ComputeCustomsFee();
                                 string client_no = row["client_no"].ToString();
-                                computerFee.ComputeFee(long.Parse(CustomsId), client_no);
+                                computerFee.ComputeFee(long.Parse(CustomsId), client_no, "DD", "SD");
                             }
                             BaseOp.Status(CustomsId, statustr, false);
                         }

@@ -37,9 +37,7 @@ namespace customs.feemanage
                 this.ActiveControl = amount;
                 return;
             }
-            BaseOp.ExcStr("insert into customsfee (feeid, customsid, feetype, feename, amount, currency, client_no, isdf, remarks, createuser, createdate) values (@feeid, @customsid, @feetype, @feename, @amount, @currency, @client_no, 'Y', @remarks, @createuser, @createdate)",
-                "@feeid", BaseOp.GetTableId("customsfee"), "@customsid", Customsid, "@feetype", Feetype, "@feename", feename.Text.Trim(), "@amount", ldec_amount,
-                "@currency", currency.Text.Trim(), "@client_no", client_no.Text.Trim(), "@remarks", remarks.Text, "@createuser", GlobaVariable.Var.Username, "@createdate", DateTime.Now);
+            ComputeCustomsFee.Book(Customsid, Feetype, feename.Text.Trim(), ldec_amount, currency.Text.Trim(), client_no.Text.Trim(), "Y", remarks.Text);
             BaseOp.OpenSaved();
             this.Close();
         }

@@ -21,10 +21,7 @@ namespace customs_bll
 			decimal fee;
 			if (arg_row["customsid"] == DBNull.Value || !decimal.TryParse(Convert.ToString(arg_row["Carry_Fee"]), out fee))
 				return;
-			BaseOp.ExcStr("insert into customsfee (feeid, customsid, feetype, feename, amount, currency, client_no, isdf, remarks, createuser, createdate)"
-				+ " values (@feeid, @id, @type, '运费', @amount, 'RMB', @client, 'N', @r, @user, @date)",
-				"@feeid", BaseOp.GetTableId("customsfee"), "@id", arg_row["customsid"], "@type", arg_type, "@amount", fee, "@client", arg_row["TruckCol"],
-				"@r", remarks, "@user", GlobaVariable.Var.Username, "@date", DateTime.Now);
+			ComputeCustomsFee.Book(arg_row["customsid"], arg_type, "运费", fee, "RMB", arg_row["TruckCol"], "N", remarks);
 		}
 	}
 }

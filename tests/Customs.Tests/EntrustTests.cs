@@ -122,7 +122,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			long id = Seed("FrmAccreditationList", no, "N");
-			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'IN', '报关费', 150, 'RMB')", "@c", "C" + no);
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'IN', '报关费', 150, 'RMB'), (@c, '1', '代理费', 60, 'RMB')", "@c", "C" + no);
 			Form f = OpenList("FrmAccreditationList");
 			Search(f, no);
 			Func<string> seen = Ui.Ok();
@@ -131,7 +131,7 @@ namespace Customs.Tests
 			Tick(f, id, "selec");
 			Tool(f, "Btn_Approve");
 			Assert.Equal("Y", Audit(id));
-			Assert.Equal("150.00", BaseOp.GetValue("select amount from customsfee where customsid = @id and feetype = 'IN'", "@id", id));
+			Assert.Equal("150.00", BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
 			Tick(f, id, "selec");
 			Tool(f, "Btn_NoApprove");
 			Assert.Equal("N", Audit(id));
@@ -364,7 +364,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			long id = Seed("FrmAgentList", no, "N");
-			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, '1', '代理费', 60, 'RMB')", "@c", no);
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, '1', '代理费', 60, 'RMB'), (@c, 'IN', '报关费', 150, 'RMB')", "@c", "C" + no);
 			Form f = OpenList("FrmAgentList");
 			Search(f, no);
 			Func<string> seen = Ui.Ok();
@@ -373,7 +373,7 @@ namespace Customs.Tests
 			Tick(f, id, "selec");
 			Tool(f, "Btn_Approve");
 			Assert.Equal("2", Audit(id));
-			Assert.Equal("60.00", BaseOp.GetValue("select amount from customsfee where customsid = @id and feetype = '1'", "@id", id));
+			Assert.Equal("60.00", BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
 			Tick(f, id, "selec");
 			Tool(f, "Btn_NoApprove");
 			Assert.Equal("N", Audit(id));
@@ -590,7 +590,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			long id = Seed("FrmCarryList", no, "N"), other = Seed("FrmCarryList", no + "S", "N");
-			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'DD', '运费', 20, 'RMB')", "@c", "C" + no);
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'DD', '运费', 20, 'RMB'), (@c, 'IN', '报关费', 150, 'RMB')", "@c", "C" + no);
 			Form f = OpenList("FrmCarryList");
 			Search(f, "客户" + no);
 			Func<string> seen = Ui.Ok();
@@ -599,7 +599,7 @@ namespace Customs.Tests
 			Tick(f, id, "selected");
 			Tool(f, "Btn_Approve");
 			Assert.Equal("Y", Audit(id));
-			Assert.Equal("20.00", BaseOp.GetValue("select amount from customsfee where customsid = @id and feetype = 'DD'", "@id", id));
+			Assert.Equal("20.00", BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
 			Tick(f, id, "selected");
 			Tool(f, "Btn_NoApprove");
 			Assert.Equal("N", Audit(id));
