@@ -125,7 +125,7 @@ namespace customs.customsmanage
 
         private void isAuditing()
         {
-            // Assumes table 0 always has a row; "2" marks an approved record, which locks every
+            // Assumes table 0 always has a row; "Y" marks an approved record, which locks every
             // text box and editing button while still allowing a new record and printing.
             string isauditing = MySet.Tables[0].Rows[0]["isauditing"].ToString();
             if (isauditing == "Y")

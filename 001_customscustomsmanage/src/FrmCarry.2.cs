@@ -543,7 +543,7 @@ namespace customs.customsmanage {
             if (count >= 0) {
                 BaseOp.OpenSaved();
                 BtnEnbled(true);
-                // The list that opened this form gets the saved header row, matched by ID.
+                // The list that opened this form gets the saved header row, matched by customsid.
                 if (TableList != null) {
                     BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid");
                 }
