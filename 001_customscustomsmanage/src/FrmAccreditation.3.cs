@@ -428,7 +428,7 @@ namespace customs.customsmanage
 			string text2 = dataRow["client_code"].ToString();
 			checked
 			{
-				// A header without a customs_id has not been saved yet, so it cannot be approved
+				// A header without a customsid has not been saved yet, so it cannot be approved
 				// and the button does nothing.
 				if (text != "")
 				{

@@ -307,7 +307,7 @@ namespace customs.customsmanage
                 BtnEnbled(true);
                 if (TableList != null)
                 {
-                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid"); //与加工单备案相同字段
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid"); //按customsid找列表中的同一行
                 }
                 DataChanged = false;
             }

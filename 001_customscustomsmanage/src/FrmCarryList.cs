@@ -781,7 +781,7 @@ namespace customs.customsmanage
                         string statustr = "S";
                         if (ret == "N")
                         {
-                            statustr = "S";//Def_18为N状态是审批完成，S是提交
+                            statustr = "S";//N状态是未审核，S是提交（BackBill只返回-1或3）
                         }
                         if (Logic.SetAuditing(CustomsId, statustr) > 0)
                         {

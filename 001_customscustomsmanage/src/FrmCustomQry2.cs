@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -12,104 +11,29 @@ namespace customs.customsmanage
     {
         /// <summary>The conditions chosen, joined by and; empty where none is.</summary>
         public string ls_where = "";
-        /// <summary>The code of the list that opened the dialog.</summary>
-        private string Stype;
 
-        private CheckBox chk_date;
-        private DateTimePicker DateBegin;
-        private DateTimePicker DateEnd;
-        private TextBox numerical_no;
-        private TextBox customsno;
-        private TextBox client_name;
-        private TextBox customstype;
-        private TextBox consigno;
-        private TextBox tradeunit;
         private ComboBox isAuditing;
-        private Button Btn_Ok;
-        private Button Btn_Cancel;
 
         public FrmCustomQry2(string arg_stype)
         {
-            Stype = arg_stype;
-            InitializeComponent();
-            DateEnd.Value = DateTime.Today;
-            DateBegin.Value = DateTime.Today.AddDays(-GlobaVariable.Var.defaltDays);
-            isAuditing.SelectedIndex = 0;
-        }
-
-        private void Btn_Ok_Click(object sender, EventArgs e)
-        {
-            List<string> where = new List<string>();
-            if (chk_date.Checked)
-            {
-                where.Add("a.declarationdate >= '" + DateBegin.Value.ToString("yyyy-MM-dd") + "' and a.declarationdate <= '" + DateEnd.Value.ToString("yyyy-MM-dd") + "'");
-            }
-            foreach (TextBox box in new TextBox[] { numerical_no, customsno, client_name, customstype, consigno, tradeunit })
-            {
-                if (box.Text.Trim() != "")
+            QueryDialogs.Column(this, "报关单查询", true, new string[] { "numerical_no", "内部编号", "customsno", "报关单号", "client_name", "客户名称", "customstype", "报关类型", "consigno", "托运单号", "tradeunit", "经营单位" },
+                270, "a.declarationdate >= '{0}' and a.declarationdate <= '{1}'", "a.", delegate (List<string> where)
                 {
-                    where.Add("a." + box.Name + " like '%" + box.Text.Trim().Replace("'", "''") + "%'");
-                }
-            }
-            if (isAuditing.SelectedIndex == 1)
-            {
-                where.Add("a.isAuditing = 'Y'");
-            }
-            if (isAuditing.SelectedIndex == 2)
-            {
-                where.Add("isnull(a.isAuditing,'N') <> 'Y'");
-            }
-            ls_where = string.Join(" and ", where);
-            DialogResult = DialogResult.OK;
-        }
-
-        private void Btn_Cancel_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-        }
-
-        private void InitializeComponent()
-        {
-            chk_date = new CheckBox() { Name = "chk_date", Text = "申报日期", Checked = true, Location = new System.Drawing.Point(20, 20), Size = new System.Drawing.Size(90, 21) };
-            DateBegin = new DateTimePicker() { Name = "DateBegin", Format = DateTimePickerFormat.Short, Location = new System.Drawing.Point(115, 20), Size = new System.Drawing.Size(120, 21) };
-            DateEnd = new DateTimePicker() { Name = "DateEnd", Format = DateTimePickerFormat.Short, Location = new System.Drawing.Point(265, 20), Size = new System.Drawing.Size(120, 21) };
-            Controls.Add(chk_date);
-            Controls.Add(DateBegin);
-            Controls.Add(new Label() { Text = "至", Location = new System.Drawing.Point(240, 24), Size = new System.Drawing.Size(20, 15) });
-            Controls.Add(DateEnd);
-            numerical_no = Field("numerical_no", "内部编号", 50);
-            customsno = Field("customsno", "报关单号", 80);
-            client_name = Field("client_name", "客户名称", 110);
-            customstype = Field("customstype", "报关类型", 140);
-            consigno = Field("consigno", "托运单号", 170);
-            tradeunit = Field("tradeunit", "经营单位", 200);
+                    if (isAuditing.SelectedIndex == 1)
+                    {
+                        where.Add("a.isAuditing = 'Y'");
+                    }
+                    if (isAuditing.SelectedIndex == 2)
+                    {
+                        where.Add("isnull(a.isAuditing,'N') <> 'Y'");
+                    }
+                    ls_where = string.Join(" and ", where);
+                });
             Controls.Add(new Label() { Text = "复核", Location = new System.Drawing.Point(20, 233), Size = new System.Drawing.Size(90, 15), TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             isAuditing = new ComboBox() { Name = "isAuditing", DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(115, 230), Size = new System.Drawing.Size(120, 21) };
             isAuditing.Items.AddRange(new object[] { "全部", "已复核", "未复核" });
             Controls.Add(isAuditing);
-            Btn_Ok = new Button() { Name = "Btn_Ok", Text = "确定", Location = new System.Drawing.Point(115, 270), Size = new System.Drawing.Size(75, 25) };
-            Btn_Ok.Click += new EventHandler(Btn_Ok_Click);
-            Btn_Cancel = new Button() { Name = "Btn_Cancel", Text = "取消", Location = new System.Drawing.Point(210, 270), Size = new System.Drawing.Size(75, 25) };
-            Btn_Cancel.Click += new EventHandler(Btn_Cancel_Click);
-            Controls.Add(Btn_Ok);
-            Controls.Add(Btn_Cancel);
-            AcceptButton = Btn_Ok;
-            CancelButton = Btn_Cancel;
-            ClientSize = new System.Drawing.Size(410, 315);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            Name = "FrmCustomQry2";
-            StartPosition = FormStartPosition.CenterParent;
-            Text = "报关单查询";
-        }
-
-        private TextBox Field(string name, string caption, int y)
-        {
-            Controls.Add(new Label() { Text = caption, Location = new System.Drawing.Point(20, y + 3), Size = new System.Drawing.Size(90, 15), TextAlign = System.Drawing.ContentAlignment.MiddleRight });
-            TextBox box = new TextBox() { Name = name, Location = new System.Drawing.Point(115, y), Size = new System.Drawing.Size(270, 21) };
-            Controls.Add(box);
-            return box;
+            isAuditing.SelectedIndex = 0;
         }
     }
 }

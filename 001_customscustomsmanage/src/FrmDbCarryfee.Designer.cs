@@ -97,7 +97,7 @@ namespace customs.customsmanage
             this.GridList.Name = "GridList";
             this.GridList.Size = new System.Drawing.Size(760, 400);
             this.GridList.TabIndex = 4;
-            this.GridList.DoubleClick += new System.EventHandler(this.GridList_DoubleClick);
+            this.GridList.DoubleClick += new System.EventHandler(this.Btn_Ok_Click);
             // 
             // area
             // 

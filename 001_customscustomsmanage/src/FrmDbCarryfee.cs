@@ -40,24 +40,12 @@ namespace customs.customsmanage
 
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
-            if (GridList.CurrentRow == null)
-            {
-                BaseOp.Msg("请选择标准运费！");
-                return;
-            }
-            MyRow = ((DataRowView)GridList.CurrentRow.DataBoundItem).Row;
-            this.DialogResult = DialogResult.OK;
-            this.Close();
+            MyRow = FrmSelectGoodOne.PickRow(this, GridList, "请选择标准运费！");
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void GridList_DoubleClick(object sender, EventArgs e)
-        {
-            Btn_Ok_Click(null, null);
         }
 
         private void Txt_area_KeyDown(object sender, KeyEventArgs e)

@@ -71,7 +71,7 @@ namespace customs.customsmanage
             this.GridList.RowHeadersWidth = 40;
             this.GridList.Size = new System.Drawing.Size(860, 460);
             this.GridList.TabIndex = 4;
-            this.GridList.DoubleClick += new System.EventHandler(this.GridList_DoubleClick);
+            this.GridList.DoubleClick += new System.EventHandler(this.Btn_Ok_Click);
             // 
             // goodscode
             // 

@@ -46,24 +46,26 @@ namespace customs.customsmanage
 
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
-            if (GridList.CurrentRow == null)
+            SelectRow = PickRow(this, GridList, "请选择商品！");
+        }
+
+        /// <summary>OK of a pick dialog (this one, FrmDbCarryfee): closes it with the grid's current row, or asks for one (null).</summary>
+        internal static DataRow PickRow(Form form, DataGridView grid, string ask)
+        {
+            if (grid.CurrentRow == null)
             {
-                BaseOp.Msg("请选择商品！");
-                return;
+                BaseOp.Msg(ask);
+                return null;
             }
-            SelectRow = ((DataRowView)GridList.CurrentRow.DataBoundItem).Row;
-            this.DialogResult = DialogResult.OK;
-            this.Close();
+            DataRow row = ((DataRowView)grid.CurrentRow.DataBoundItem).Row;
+            form.DialogResult = DialogResult.OK;
+            form.Close();
+            return row;
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void GridList_DoubleClick(object sender, EventArgs e)
-        {
-            Btn_Ok_Click(null, null);
         }
     }
 }

@@ -527,7 +527,7 @@ namespace customs.customsmanage
                  for (int i = 0; i < MainList.Rows.Count; i++)
                  {
                      double mainNum;
-                     // Header totals are the sums of insured_amount and net_weight over all grid
+                     // Header totals are the sums of amt and qty (Dgvamt, Dgvqty) over all grid
                      // rows, with a null cell counted as 0.
                      mainNum = MainList["Dgvamt", i].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList["Dgvamt", i].Value);
                      insured_amount = insured_amount + mainNum;
