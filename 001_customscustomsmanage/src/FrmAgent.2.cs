@@ -580,7 +580,7 @@ namespace customs.customsmanage
                 {
                     col = column;
                     // Every column is copied, including the key and rowno columns. This is why
-                    // sortno and rowno are set again afterwards.
+                    // declare_id and rowno are set again afterwards.
                     row[col.ColumnName] = row_old[col.ColumnName];
                 }
                 row["declare_id"] = goodnum;
