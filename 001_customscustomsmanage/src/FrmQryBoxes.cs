@@ -13,7 +13,8 @@ namespace customs.customsmanage
 
         /// <summary>
         /// One box a field, given as caption (up to its "：") and condition ({0}: the text entered, its quotes doubled). The
-        /// box is named after the condition's column; a date box (>=, <=) gets _bg or _ed and drops the calendar on a double-click.
+        /// box is named after the condition's column; a date bound (>= from, &lt;= to) adds _bg or _ed, and its box drops the
+        /// calendar on a double-click.
         /// </summary>
         protected FrmQryBoxes(string text, params string[] fields)
         {

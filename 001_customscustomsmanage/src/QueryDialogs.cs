@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace customs.customsmanage
 {
     /// <summary>
-    /// Lays out the query dialogs of the declaration lists and gathers the conditions entered, values written as quoted text.
+    /// Lays out the query dialogs of the lists (Column: those of the declaration lists; Finish: their buttons and frame, FrmQryBoxes's too).
     /// </summary>
     public static class QueryDialogs
     {
