@@ -307,7 +307,7 @@ namespace customs.customsmanage
                 BtnEnbled(true);
                 if (TableList != null)
                 {
-                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid"); //与加工单备案相同字段
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "customsid"); //按customsid找列表中的同一行
                 }
                 DataChanged = false;
             }
@@ -580,7 +580,7 @@ namespace customs.customsmanage
                 {
                     col = column;
                     // Every column is copied, including the key and rowno columns. This is why
-                    // sortno and rowno are set again afterwards.
+                    // declare_id and rowno are set again afterwards.
                     row[col.ColumnName] = row_old[col.ColumnName];
                 }
                 row["declare_id"] = goodnum;
