@@ -199,7 +199,7 @@ namespace customs.customsmanage
                         customid = long.Parse(dgvlist.Rows[index].Cells["customsid"].Value.ToString());
                         string ISok = Logic.isAuditing(customid.ToString());
 
-                        if (ISok == "1")
+                        if (ISok == "0")
                         { BaseOp.Msg("已经审核的不能删除。"); return; }
                         else if (Logic.isTab(customid.ToString()) > 0)
                         { BaseOp.Msg("此数据已经关联订仓单，请确认。"); return; }
@@ -352,10 +352,11 @@ namespace customs.customsmanage
         {
             if ((e.KeyCode == Keys.Enter) && (TxtSearch.Text.Trim().ToString() != ""))
             {
-                StringBuilder Filter = new StringBuilder("(");
-                Filter.Append(TxtSearch.Text); Filter.Append("  is null or ");
-                Filter.Append(TxtSearch.Text); Filter.Append("='' or ");
-                Filter.Append(TxtSearch.Text); Filter.Append(" like '%+query+%')");
+                string ls_text = TxtSearch.Text.Replace("'", "''");
+                StringBuilder Filter = new StringBuilder("Customsno like '%");
+                Filter.Append(ls_text); Filter.Append("%' or ShipName like '%");
+                Filter.Append(ls_text); Filter.Append("%' or clientname like '%");
+                Filter.Append(ls_text); Filter.Append("%'");
                 BeginWork(Filter.ToString());
                 TxtSearch.SelectAll();
             }

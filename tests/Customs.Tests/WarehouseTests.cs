@@ -416,7 +416,7 @@ namespace Customs.Tests
 		public void AirExitListWorks()
 		{
 			string no = Unique();
-			long audited = Seed("FrmAirExitList", no + "A", "1"), plain = Seed("FrmAirExitList", no + "B", "0"), other = Seed("FrmAirExitList", no + "C", "1");
+			long audited = Seed("FrmAirExitList", no + "A", "0"), plain = Seed("FrmAirExitList", no + "B", "1"), other = Seed("FrmAirExitList", no + "C", "1");
 			Form f = OpenList("FrmAirExitList");
 			Assert.Contains(plain, Listed(f));
 			Func<string> seen = Ui.Answer(q => { Find(q, "numerical_no").Text = no + "C"; Press(q, "mybutton1"); });
@@ -424,8 +424,8 @@ namespace Customs.Tests
 			Wait(f);
 			Assert.NotNull(seen());
 			Assert.Equal(new[] { other }, Listed(f));
-			Search(f, "isCheck");
-			Assert.Contains(plain, Listed(f));
+			Search(f, no);
+			Assert.Equal(new[] { audited, plain, other }, Listed(f).OrderBy(i => i));
 			Pick(f, audited);
 			seen = Answers();
 			Tool(f, "btn_del");
