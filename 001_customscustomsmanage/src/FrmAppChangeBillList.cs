@@ -123,7 +123,7 @@ namespace customs.customsmanage
             {
                 if (fc.ShowDialog() == DialogResult.OK)
                 {
-                    ls_where = fc.ls_where;
+                    ls_where = "datasource='CAS'" + (fc.ls_where == "" ? "" : " and " + fc.ls_where);
                     BeginWork(ls_where);
                 }
             }

@@ -558,10 +558,7 @@ namespace customs.customsmanage
                             long customid = long.Parse(row["customsid"].ToString());
                             //检查是否已审核转个别报关
                             string Auditing = Logic.isAuditing(customid.ToString());
-                            // This loop skips rows where isAuditing returns "0", while delete
-                            // refuses on "1"; both read the same flag, so check which value means
-                            // approved before changing either test.
-                            if (Auditing == "0")
+                            if (Auditing == "1")
                             {
                                 BaseOp.Msg("选择的合同已经审核过，不能生成！");
                                 continue;

@@ -40,10 +40,19 @@ namespace customs_bll
 				+ where + " order by a.customsid desc");
 		}
 
-		/// <summary>A declaration with all its lines; the tables in DeclareTables' order, each line also showing its declare_id as id.</summary>
+		/// <summary>
+		/// A declaration with all its lines; the tables in DeclareTables' order, each line also showing its declare_id as id; and its
+		/// change bill (YSB, its SN following declare_id, so that a copy gets its own).
+		/// </summary>
 		public DataSet RetrieveRow(long arg_customsid)
 		{
-			return DeclareSet("where customsid = @id", "where declare_id = @id", arg_customsid);
+			DataSet set = DeclareSet("where customsid = @id", "where declare_id = @id", arg_customsid);
+			DataTable ysb = BaseOp.GetDt("select SN as declare_id, shipcol, Mt, Mqtyday, Hddate, AppPlan from YSB where SN = @id", "@id", arg_customsid);
+			ysb.DataSet.Tables.Remove(ysb);
+			ysb.TableName = "YSB";
+			ysb.Columns.Add("SN", typeof(long), "declare_id");
+			set.Tables.Add(ysb);
+			return set;
 		}
 
 		/// <summary>A new declaration of a kind (customstypeid): its head row with a new id, its line tables empty.</summary>

@@ -182,7 +182,7 @@ namespace Customs.Tests
 		public void HzCustomsMakesDeclarationData()
 		{
 			string no = Unique();
-			long audited = Seed("FrmHzCustoms", no + "A", "isRead", "0", "isAuditing", "0", "isdeclare", "yes"), ready = Seed("FrmHzCustoms", no + "R", "isRead", "0", "isAuditing", "N", "isdeclare", "yes");
+			long audited = Seed("FrmHzCustoms", no + "A", "isRead", "0", "isAuditing", "1", "isdeclare", "yes"), ready = Seed("FrmHzCustoms", no + "R", "isRead", "0", "isAuditing", "0", "isdeclare", "yes");
 			Form f = OpenList("FrmHzCustoms");
 			Search(f, no);
 			Tick(f, audited, "selec");
@@ -280,6 +280,7 @@ namespace Customs.Tests
 			long today = Seed("FrmCustomsList", no + "T", "subscribedate", DateTime.Today.ToString("yyyy-MM-dd"), "licenseno", "L" + no), old = Seed("FrmCustomsList", no + "O", "subscribedate", "2024-03-01", "licenseno", "L" + no);
 			More(today, "datasource", "CAS");
 			More(old, "datasource", "CAS");
+			Seed("FrmCustomsList", no + "OX", "subscribedate", "2024-03-01");
 			Form f = OpenList("FrmAppChangeBillList");
 			Assert.Contains(today, Listed(f));
 			Assert.DoesNotContain(old, Listed(f));
@@ -331,6 +332,7 @@ namespace Customs.Tests
 			string no = Unique();
 			long id = Seed("FrmCustomsList", no, "subscribedate", DateTime.Today.ToString("yyyy-MM-dd"));
 			More(id, "datasource", "CAS");
+			BaseOp.ExcStr("insert into YSB (SN, shipcol) values (@id, @s)", "@id", id, "@s", "发货" + no);
 			Template("UpLoad", "ChangeBill.zip");
 			Form f = OpenList("FrmAppChangeBillList");
 			Pick(f, id);
@@ -338,7 +340,7 @@ namespace Customs.Tests
 			Func<string> saved = SaveFile(file, no);
 			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["ChangeBill"].PerformClick();
 			Assert.Contains("导出成功", saved());
-			Assert.Contains(no, Cells(file));
+			Assert.Contains("发货" + no, Cells(file));
 			file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
 			saved = SaveFile(file, null);
 			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
