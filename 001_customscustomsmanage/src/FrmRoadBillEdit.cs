@@ -228,10 +228,9 @@ namespace customs.customsmanage
             this.PdList.DataSource = this.MySet.Tables[3];
             this.MainList.DataSource = this.MySet.Tables[1];
             this.Btn_New.Enabled = true;
-            // The title in Load depends on MessageType, which is taken from the stored record's
-            // actiontag rather than passed in by the caller. Only the exact value "add" gives the
-            // new-record title. This line also assumes Tables[0] has a row.
-            MessageType = this.MySet.Tables[0].Rows[0]["actiontag"].ToString();
+            // MessageType is the stored record's BillType, the type that 新增 gives a new bill.
+            // This line also assumes Tables[0] has a row.
+            MessageType = this.MySet.Tables[0].Rows[0]["BillType"].ToString();
         }
 
         /// <summary>

@@ -299,7 +299,7 @@ namespace customs.customsmanage
         {
             DataTable dt = null;
 
-            dt = BaseOp.CodeView("select * from codecollect where codetype='运输方式'").ToTable();
+            dt = BaseOp.CodeView("select * from codecollect where codetype='0007'").ToTable();
             SendType.Dt = dt;
 
             dt = BaseOp.CodeView("select * from codecollect where codetype='车辆组成'").ToTable();

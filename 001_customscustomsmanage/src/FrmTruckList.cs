@@ -300,7 +300,7 @@ namespace customs.customsmanage
         /// <summary>今天</summary>
         private void ToDay()
         {
-            string ls_where = "";
+            string ls_where = "where convert(datetime,convert(varchar(10),turndate,120)) = '" + op.GetServerDate().ToString("yyyy-MM-dd") + "'";
             Mytable = Logic.TruckList(this.Tag.ToString(), ls_where);
             is_where = ls_where;
         }

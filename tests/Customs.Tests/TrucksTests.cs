@@ -39,6 +39,7 @@ namespace Customs.Tests
 		public void TruckListShowsTheTrucks()
 		{
 			long id = SeedTruck(0);
+			SeedTruck(-1);
 			FrmTruckList list = TruckList();
 			Assert.Equal(new[] { id }, TruckRows(list).Select(r => Convert.ToInt64(r["CustomstruckID"])));
 			Assert.Equal("客户" + Key, TruckRows(list)[0]["turntype"]);
@@ -223,7 +224,7 @@ namespace Customs.Tests
 		{
 			long id = SeedTruck(0);
 			BaseOp.ExcStr("insert into customscarry (csno, csname) values (@k, @n)", "@k", Key, "@n", "承" + Key);
-			BaseOp.ExcStr("insert into dbcarryfee (area, TruckCol, TruckLinker, TruckTel, SendType, Carry_Fee, Chetype, Shtype) values (@a, @t, '赵六', '139', '4', 500, '1', '1')", "@a", "福田" + Key, "@t", "承" + Key);
+			BaseOp.ExcStr("insert into dbcarryfee (area, TruckCol, TruckLinker, TruckTel, SendType, Carry_Fee, Chetype, Shtype) values (@a, @t, '赵六', '139', '1', 500, '1', '1')", "@a", "福田" + Key, "@t", "承" + Key);
 			FrmTruckList list = TruckList();
 			SelectTruck(list, id);
 			Click(list, "Btn_Xiug");
@@ -236,8 +237,10 @@ namespace Customs.Tests
 			Fill(edit, "Sdate", "2026-02-03");
 			Fill(edit, "PdWeight", "KG");
 			Fill(edit, "CarryFee_Bj", "520");
+			Func<string> seen = Ui.Ok();
 			Get<Button>(edit, "btn_save").PerformClick();
-			Assert.Equal(new object[] { "工厂" + Key, "福田" + Key, "承" + Key, "赵六", "4", "500.00", "520" }, Cols(Truck(id), "Saddress", "area", "TruckCol", "TruckLinker", "SendType", "Carry_Fee", "CarryFee_Bj"));
+			Assert.Null(seen());
+			Assert.Equal(new object[] { "工厂" + Key, "福田" + Key, "承" + Key, "赵六", "1", "500.00", "520" }, Cols(Truck(id), "Saddress", "area", "TruckCol", "TruckLinker", "SendType", "Carry_Fee", "CarryFee_Bj"));
 			Assert.Equal("500.00", BaseOp.GetValue("select amount from customsfee where feetype = '2' and remarks = @r", "@r", "运费" + id));
 			Assert.Equal("工厂" + Key, TruckRows(list)[0]["Saddress"]);
 		}
@@ -494,7 +497,7 @@ namespace Customs.Tests
 			Assert.NotEqual(id, other);
 			FillHead(edit);
 			Get<Button>(edit, "Btn_Save").PerformClick();
-			Assert.Equal(Key, Bill(other)["ApplyNo"]);
+			Assert.Equal(new object[] { Key, "RoadIn" }, Cols(Bill(other), "ApplyNo", "BillType"));
 		}
 
 		[Fact]
