@@ -21,17 +21,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AccreditationListQueries()
 		{
-			string no = Unique();
-			long first = Seed("FrmAccreditationList", no + "A", "N"), second = Seed("FrmAccreditationList", no + "B", "N");
-			Form f = OpenList("FrmAccreditationList");
-			Func<string> seen = Ui.Answer(q => { Find(q, "contractno").Text = no + "B"; Press(q, "mybutton1"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.NotNull(seen());
-			Assert.Equal(new[] { second }, Listed(f));
-			Search(f, no);
-			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
-			f.Close();
+			ListQueries("FrmAccreditationList", "contractno", "", "", false);
 		}
 
 		[Fact]
@@ -60,12 +50,7 @@ namespace Customs.Tests
 			Assert.Equal("FrmAccreditationList", head["customstypeid"]);
 			Assert.Equal(tree.Nodes[0].Nodes[0].Name, head["customstype"]);
 			Assert.StartsWith("KF", head["pdid"].ToString());
-			DataRow line = Lines(head["customsid"]).Rows.Cast<DataRow>().Single();
-			Assert.Equal("电脑", line["goodname"]);
-			Assert.Equal(3m, line["qty"]);
-			Assert.Contains(Convert.ToInt64(head["customsid"]), Listed(f));
-			Close(e);
-			f.Close();
+			Saved(f, e, head, "电脑", 3m);
 		}
 
 		[Fact]
@@ -74,23 +59,10 @@ namespace Customs.Tests
 			string no = Unique();
 			long id = Seed("FrmAccreditationList", no, "N");
 			Line(id, "电脑");
-			Form f = OpenList("FrmAccreditationList");
-			Search(f, no);
-			Tool(f, "btn_modify");
-			FrmAccreditation e = Editor<FrmAccreditation>();
-			Assert.Equal("电脑", Find(e, "goodname").Text);
-			Type(e, "remarks", "改" + no);
-			Press(e, "Btn_CopyPd");
-			Tool(e, "btn_save");
+			ModifyAndCopy<FrmAccreditation>("FrmAccreditationList", no, id, "remarks", "改" + no).Close();
 			Assert.Equal("改" + no, Bill("customsid", id.ToString())["remarks"]);
 			Assert.Equal("1,2", BaseOp.GetValue("select group_concat(sortno order by no) from customs_detail where declare_id = @id", "@id", id));
-			Close(e);
-			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
-			e = Editor<FrmAccreditation>();
-			Tool(e, "btn_save");
 			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.pdid) from customs c join customs_more m on m.more_id = c.customsid where c.contractno = @n", "@n", no));
-			Close(e);
-			f.Close();
 		}
 
 		[Fact]
@@ -101,16 +73,8 @@ namespace Customs.Tests
 			Line(plain, "电脑");
 			Form f = OpenList("FrmAccreditationList");
 			Search(f, no);
-			Pick(f, audited);
-			Func<string> seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("已审核纪录不能删除", seen());
-			Assert.Equal("1", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", audited));
-			Pick(f, plain);
-			seen = Answers();
-			Tool(f, "btn_del");
-			seen();
-			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", plain));
+			Delete(f, audited, "已审核纪录不能删除");
+			Delete(f, plain);
 			Assert.Equal(0, Lines(plain).Rows.Count);
 			Search(f, no);
 			Assert.Equal(new[] { audited }, Listed(f));
@@ -120,53 +84,14 @@ namespace Customs.Tests
 		[Fact]
 		public void AccreditationAuditsTicked()
 		{
-			string no = Unique();
-			long id = Seed("FrmAccreditationList", no, "N");
-			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'IN', '报关费', 150, 'RMB'), (@c, '1', '代理费', 60, 'RMB')", "@c", "C" + no);
-			Form f = OpenList("FrmAccreditationList");
-			Search(f, no);
-			Func<string> seen = Ui.Ok();
-			Tool(f, "Btn_Approve");
-			Assert.Contains("请先勾选要审核的客户", seen());
-			Tick(f, id, "selec");
-			Tool(f, "Btn_Approve");
-			Assert.Equal("Y", Audit(id));
-			Assert.Equal("150.00", BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
-			Tick(f, id, "selec");
-			Tool(f, "Btn_NoApprove");
-			Assert.Equal("N", Audit(id));
-			f.Close();
+			AuditsTicked("FrmAccreditationList", "", "selec", "请先勾选要审核的客户", "Y", "150.00");
 		}
 
 		[Fact]
 		public void AccreditationApprovalChain()
 		{
-			string no = Unique();
-			long id = Seed("FrmAccreditationList", no, "N");
-			BaseOp.ExcStr("delete from t_ceb_auditconfig where billtype = '297'");
-			GlobaVariable.Var.isSp = "Y";
-			try
-			{
-				Form f = OpenList("FrmAccreditationList");
-				Assert.Equal("审批", Get<ToolStripButton>(f, "Btn_Approve").Text);
-				Search(f, no);
-				Tick(f, id, "selec");
-				Func<string> seen = Ui.Ok();
-				Tool(f, "Btn_Approve");
-				Assert.Contains("未启用此单据自动审核规则", seen());
-				BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID, NextAuditId) values (@id, '297', @o, @u, null)", "@id", BaseOp.GetTableId("t_ceb_auditconfig"), "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
-				Tool(f, "Btn_Approve");
-				Assert.Equal("Y", Audit(id));
-				Assert.Contains("审批状态：Y", BaseOp.GetValue("select group_concat(Operation) from Customs_CusMsgData where customsid = @id", "@id", id));
-				Pick(f, id);
-				Tool(f, "Btn_NoApprove");
-				Assert.Equal("Z", Audit(id));
-				f.Close();
-			}
-			finally
-			{
-				GlobaVariable.Var.isSp = "N";
-			}
+			ApprovalChain("FrmAccreditationList", "", "selec", "Y", "297", "未启用此单据自动审核规则", "(@id, @b, @o, @u, null, null)", "Y", "Z",
+				id => Assert.Contains("审批状态：Y", BaseOp.GetValue("select group_concat(Operation) from Customs_CusMsgData where customsid = @id", "@id", id)));
 		}
 
 		[Fact]
@@ -248,24 +173,13 @@ namespace Customs.Tests
 			Get<MyControls.MyCheckBox>(f, "Btn_Select").Checked = true;
 			f.BindingContext[Get<DataTable>(f, "Mytable")].EndCurrentEdit();
 			Assert.Equal(2, Get<DataTable>(f, "Mytable").Select("selec = 1").Length);
-			Func<string> seen = Ui.Answer(q =>
-			{
-				DataTable conditions = Get<DataTable>(q, "Mytable");
-				DataRow row = conditions.NewRow();
-				row["field"] = "contractno";
-				row["op"] = "包含";
-				row["value"] = no + "A";
-				conditions.Rows.Add(row);
-				Press(q, "Btn_Ok");
-			});
+			Func<string> seen = Ui.Answer(q => Condition(q, "contractno", no + "A"));
 			Get<ToolStripMenuItem>(f, "Btn_OneDay").PerformClick();
 			Wait(f);
 			Assert.Equal("自定义查询", seen().Split('|')[0]);
 			Assert.Equal(new[] { first }, Listed(f));
 			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
-			Func<string> saved = SaveFile(file);
-			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
-			Assert.Contains("导出成功", saved());
+			Assert.Contains("导出成功", Export(() => Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick(), file));
 			Assert.True(new System.IO.FileInfo(file).Length > 0);
 			f.Close();
 		}
@@ -275,19 +189,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AgentListQueries()
 		{
-			string no = Unique();
-			long first = Seed("FrmAgentList", no + "A", "N"), second = Seed("FrmAgentList", no + "B", "N");
-			Form f = OpenList("FrmAgentList");
-			Assert.Contains(first, Listed(f));
-			Assert.Contains(second, Listed(f));
-			Func<string> seen = Ui.Answer(q => { Find(q, "customsno").Text = no + "B"; Press(q, "mybutton1"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.StartsWith("代理报关单查询", seen());
-			Assert.Equal(new[] { second }, Listed(f));
-			Search(f, no);
-			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
-			f.Close();
+			ListQueries("FrmAgentList", "customsno", "代理报关单查询", "");
 		}
 
 		[Fact]
@@ -316,11 +218,7 @@ namespace Customs.Tests
 			Assert.StartsWith("GX-CS", head["customno"].ToString());
 			Assert.Equal("007", head["tra_mode"]);
 			Assert.Equal("4", head["amount"]);
-			DataRow line = Lines(head["customsid"]).Rows.Cast<DataRow>().Single();
-			Assert.Equal("鼠标", line["goodname"]);
-			Assert.Contains(Convert.ToInt64(head["customsid"]), Listed(f));
-			Close(e);
-			f.Close();
+			Saved(f, e, head, "鼠标", 4m);
 		}
 
 		[Fact]
@@ -330,31 +228,12 @@ namespace Customs.Tests
 			long id = Seed("FrmAgentList", no, "N"), audited = Seed("FrmAgentList", no + "Y", "2");
 			Line(id, "鼠标");
 			BaseOp.ExcStr("update customs_detail set unit = '007' where declare_id = @id", "@id", id);
-			Form f = OpenList("FrmAgentList");
-			Search(f, no);
-			Pick(f, id);
-			Tool(f, "btn_modify");
-			FrmAgent e = Editor<FrmAgent>();
-			Type(e, "remarks", "改" + no);
-			Press(e, "Btn_CopyPd");
-			Tool(e, "btn_save");
+			Form f = ModifyAndCopy<FrmAgent>("FrmAgentList", no, id, "remarks", "改" + no);
 			Assert.Equal("改" + no, Bill("customsid", id.ToString())["remarks"]);
 			Assert.Equal(2, Lines(id).Rows.Count);
-			Close(e);
-			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
-			e = Editor<FrmAgent>();
-			Tool(e, "btn_save");
 			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.customno) from customs c join customs_more m on m.more_id = c.customsid where c.remarks = @r", "@r", "改" + no));
-			Close(e);
-			Pick(f, audited);
-			Func<string> seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("不能删除已审核单据", seen());
-			Pick(f, id);
-			seen = Answers();
-			Tool(f, "btn_del");
-			seen();
-			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", id));
+			Delete(f, audited, "不能删除已审核单据");
+			Delete(f, id);
 			Assert.Equal(0, Lines(id).Rows.Count);
 			f.Close();
 		}
@@ -362,55 +241,15 @@ namespace Customs.Tests
 		[Fact]
 		public void AgentAuditsTicked()
 		{
-			string no = Unique();
-			long id = Seed("FrmAgentList", no, "N");
-			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, '1', '代理费', 60, 'RMB'), (@c, 'IN', '报关费', 150, 'RMB')", "@c", "C" + no);
-			Form f = OpenList("FrmAgentList");
-			Search(f, no);
-			Func<string> seen = Ui.Ok();
-			Tool(f, "Btn_Approve");
-			Assert.Contains("请选择要审核的报关单数据", seen());
-			Tick(f, id, "selec");
-			Tool(f, "Btn_Approve");
-			Assert.Equal("2", Audit(id));
-			Assert.Equal("60.00", BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
-			Tick(f, id, "selec");
-			Tool(f, "Btn_NoApprove");
-			Assert.Equal("N", Audit(id));
-			f.Close();
+			AuditsTicked("FrmAgentList", "", "selec", "请选择要审核的报关单数据", "2", "60.00");
 		}
 
 		[Fact]
 		public void AgentApprovalChain()
 		{
-			string no = Unique();
-			long id = Seed("FrmAgentList", no, "N");
-			BaseOp.ExcStr("delete from t_ceb_auditconfig where billtype = '100'");
-			GlobaVariable.Var.isSp = "2";
-			try
-			{
-				Form f = OpenList("FrmAgentList");
-				Search(f, no);
-				Tick(f, id, "selec");
-				Func<string> seen = Ui.Ok();
-				Tool(f, "Btn_Approve");
-				Assert.Contains("没有审批设置", seen());
-				long step = BaseOp.GetTableId("t_ceb_auditconfig");
-				BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID, NextAuditId, ordercode) values (@id, '100', @o, @u, 99, '1'), (@id2, '100', @o, 99, null, '2')",
-					"@id", step, "@id2", BaseOp.GetTableId("t_ceb_auditconfig"), "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
-				Tool(f, "Btn_Approve");
-				Assert.Equal("3", Audit(id));
-				Assert.Equal("99", BaseOp.GetValue("select optr from t_audit where id = @id and to_single = 1", "@id", id));
-				Pick(f, id);
-				Tool(f, "Btn_NoApprove");
-				Assert.Equal("4", Audit(id));
-				Assert.Equal("0", BaseOp.GetValue("select count(*) from t_audit where id = @id and to_single = 1", "@id", id));
-				f.Close();
-			}
-			finally
-			{
-				GlobaVariable.Var.isSp = "N";
-			}
+			ApprovalChain("FrmAgentList", "", "selec", "2", "100", "没有审批设置", "(@id, @b, @o, @u, 99, '1'), (@id2, @b, @o, 99, null, '2')", "3", "4",
+				id => Assert.Equal("99", BaseOp.GetValue("select optr from t_audit where id = @id and to_single = 1", "@id", id)),
+				id => Assert.Equal("0", BaseOp.GetValue("select count(*) from t_audit where id = @id and to_single = 1", "@id", id)));
 		}
 
 		[Fact]
@@ -503,19 +342,7 @@ namespace Customs.Tests
 		[Fact]
 		public void CarryListQueries()
 		{
-			string no = Unique();
-			long first = Seed("FrmCarryList", no + "A", "N"), second = Seed("FrmCarryList", no + "B", "N");
-			Form f = OpenList("FrmCarryList");
-			Assert.Contains(first, Listed(f));
-			Assert.Contains(second, Listed(f));
-			Func<string> seen = Ui.Answer(q => { Find(q, "ConsignNo").Text = no + "B"; Press(q, "mybutton1"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.StartsWith("报关列表查询", seen());
-			Assert.Equal(new[] { second }, Listed(f));
-			Search(f, "客户" + no);
-			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
-			f.Close();
+			ListQueries("FrmCarryList", "ConsignNo", "报关列表查询", "客户");
 		}
 
 		[Fact]
@@ -542,12 +369,7 @@ namespace Customs.Tests
 			Assert.StartsWith("EXD", head["code"].ToString());
 			Assert.Equal("SZ", head["SENDCITY"]);
 			Assert.Equal("1", head["rNo"]);
-			DataRow line = Lines(head["customsid"]).Rows.Cast<DataRow>().Single();
-			Assert.Equal("纸箱", line["goodname"]);
-			Assert.Equal(5m, line["qty"]);
-			Assert.Contains(Convert.ToInt64(head["customsid"]), Listed(f));
-			Close(e);
-			f.Close();
+			Saved(f, e, head, "纸箱", 5m);
 		}
 
 		[Fact]
@@ -557,75 +379,20 @@ namespace Customs.Tests
 			long id = Seed("FrmCarryList", no, "N"), audited = Seed("FrmCarryList", no + "Y", "Y");
 			Line(id, "纸箱");
 			BaseOp.ExcStr("update customs set tradeunit = '转栏单位' where customsid in (@a, @b)", "@a", id, "@b", audited);
-			Form f = OpenList("FrmCarryList");
-			Search(f, "客户" + no);
-			Pick(f, id);
-			Tool(f, "btn_modify");
-			FrmCarry e = Editor<FrmCarry>();
-			Type(e, "whsname", "仓" + no);
-			Press(e, "Btn_CopyPd");
-			Tool(e, "btn_save");
+			Form f = ModifyAndCopy<FrmCarry>("FrmCarryList", "客户" + no, id, "whsname", "仓" + no);
 			Assert.Equal("仓" + no, Bill("customsid", id.ToString())["WHSNAME"]);
 			Assert.Equal(2, Lines(id).Rows.Count);
-			Close(e);
-			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
-			e = Editor<FrmCarry>();
-			Tool(e, "btn_save");
 			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.code) from customs c join customs_more m on m.more_id = c.customsid where c.consigno = @n", "@n", no));
-			Close(e);
-			Pick(f, audited);
-			Func<string> seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("IsAuditing", seen());
-			Pick(f, id);
-			seen = Answers();
-			Tool(f, "btn_del");
-			seen();
-			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", id));
+			Delete(f, audited, "IsAuditing");
+			Delete(f, id);
 			f.Close();
 		}
 
 		[Fact]
 		public void CarryAuditsAndApproves()
 		{
-			string no = Unique();
-			long id = Seed("FrmCarryList", no, "N"), other = Seed("FrmCarryList", no + "S", "N");
-			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'DD', '运费', 20, 'RMB'), (@c, 'IN', '报关费', 150, 'RMB')", "@c", "C" + no);
-			Form f = OpenList("FrmCarryList");
-			Search(f, "客户" + no);
-			Func<string> seen = Ui.Ok();
-			Tool(f, "Btn_Approve");
-			Assert.Contains("MoreRow", seen());
-			Tick(f, id, "selected");
-			Tool(f, "Btn_Approve");
-			Assert.Equal("Y", Audit(id));
-			Assert.Equal("20.00", BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
-			Tick(f, id, "selected");
-			Tool(f, "Btn_NoApprove");
-			Assert.Equal("N", Audit(id));
-			f.Close();
-			BaseOp.ExcStr("delete from t_ceb_auditconfig where billtype = 'BG'");
-			GlobaVariable.Var.isSp = "Y";
-			try
-			{
-				f = OpenList("FrmCarryList");
-				Search(f, "客户" + no);
-				Tick(f, other, "selected");
-				seen = Ui.Ok();
-				Tool(f, "Btn_Approve");
-				Assert.Contains("Appisset", seen());
-				BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID) values (@id, 'BG', @o, @u)", "@id", BaseOp.GetTableId("t_ceb_auditconfig"), "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
-				Tool(f, "Btn_Approve");
-				Assert.Equal("Y", Audit(other));
-				Pick(f, other);
-				Tool(f, "Btn_NoApprove");
-				Assert.Equal("S", Audit(other));
-				f.Close();
-			}
-			finally
-			{
-				GlobaVariable.Var.isSp = "N";
-			}
+			AuditsTicked("FrmCarryList", "客户", "selected", "MoreRow", "Y", "20.00");
+			ApprovalChain("FrmCarryList", "客户", "selected", "Y", "BG", "Appisset", "(@id, @b, @o, @u, null, null)", "Y", "S");
 		}
 
 		[Fact]
@@ -680,31 +447,100 @@ namespace Customs.Tests
 				"@no", BaseOp.GetTableId("emsno"), "@id", id, "@n", name);
 		}
 
-		private static DataRow Bill(string column, string value)
+		/// <summary>The list shows two new bills as it opens (where listed), its query (its title) finds the second by field, its search box (prefix and number) both.</summary>
+		private static void ListQueries(string list, string field, string title, string prefix, bool listed = true)
 		{
-			return BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c." + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
+			string no = Unique();
+			long first = Seed(list, no + "A", "N"), second = Seed(list, no + "B", "N");
+			Form f = OpenList(list);
+			Assert.True(!listed || Listed(f).Contains(first) && Listed(f).Contains(second));
+			Func<string> seen = Ui.Answer(q => { Find(q, field).Text = no + "B"; Press(q, "mybutton1"); });
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Wait(f);
+			Assert.StartsWith(title, seen());
+			Assert.Equal(new[] { second }, Listed(f));
+			Search(f, prefix + no);
+			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
+			f.Close();
 		}
 
-		/// <summary>Opens a list as the program does (FrmMain's table, else made with its code as Tag) and waits for its rows.</summary>
-		private static Form OpenList(string code)
+		/// <summary>The list's audit wants a ticked bill; it audits the ticked one (mark), booking the standard fee of the list's kind, and takes it back.</summary>
+		private static void AuditsTicked(string list, string prefix, string column, string asks, string mark, string fee)
 		{
-			Form f = FrmMain.Screens.ContainsKey(code) ? FrmMain.Open(code) : null;
-			if (f == null)
+			string no = Unique();
+			long id = Seed(list, no, "N");
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'IN', '报关费', 150, 'RMB'), (@c, '1', '代理费', 60, 'RMB'), (@c, 'DD', '运费', 20, 'RMB')", "@c", "C" + no);
+			Form f = OpenList(list);
+			Search(f, prefix + no);
+			Func<string> seen = Ui.Ok();
+			Tool(f, "Btn_Approve");
+			Assert.Contains(asks, seen());
+			Tick(f, id, column);
+			Tool(f, "Btn_Approve");
+			Assert.Equal(mark, Audit(id));
+			Assert.Equal(fee, BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
+			Tick(f, id, column);
+			Tool(f, "Btn_NoApprove");
+			Assert.Equal("N", Audit(id));
+			f.Close();
+		}
+
+		/// <summary>In approval mode the list's approval wants the bill type's chain (asks); with the chain's steps it approves the ticked bill (mark), then sends it back (back).</summary>
+		private static void ApprovalChain(string list, string prefix, string column, string mode, string billtype, string asks, string steps, string mark, string back, Action<long> approved = null, Action<long> sentBack = null)
+		{
+			string no = Unique();
+			long id = Seed(list, no, "N");
+			BaseOp.ExcStr("delete from t_ceb_auditconfig where billtype = @b", "@b", billtype);
+			GlobaVariable.Var.isSp = mode;
+			try
 			{
-				f = (Form)Activator.CreateInstance(typeof(FrmAccreditationList).Assembly.GetType("customs.customsmanage." + code));
-				f.Tag = code;
-				f.Show();
+				Form f = OpenList(list);
+				Assert.Contains("审批", Get<ToolStripButton>(f, "Btn_Approve").Text);
+				Search(f, prefix + no);
+				Tick(f, id, column);
+				Func<string> seen = Ui.Ok();
+				Tool(f, "Btn_Approve");
+				Assert.Contains(asks, seen());
+				BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID, NextAuditId, ordercode) values " + steps, "@id", BaseOp.GetTableId("t_ceb_auditconfig"),
+					"@id2", BaseOp.GetTableId("t_ceb_auditconfig"), "@b", billtype, "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
+				Tool(f, "Btn_Approve");
+				Assert.Equal(mark, Audit(id));
+				approved?.Invoke(id);
+				Pick(f, id);
+				Tool(f, "Btn_NoApprove");
+				Assert.Equal(back, Audit(id));
+				sentBack?.Invoke(id);
+				f.Close();
 			}
-			Wait(f);
+			finally
+			{
+				GlobaVariable.Var.isSp = "N";
+			}
+		}
+
+		/// <summary>The bill (with a goods line) opened by the list's 修改, a field changed and the line copied, saved; then copied by 复制新增 and the copy saved: the list.</summary>
+		private static Form ModifyAndCopy<T>(string list, string search, long id, string field, string value) where T : Form
+		{
+			Form f = OpenList(list);
+			Search(f, search);
+			Pick(f, id);
+			Tool(f, "btn_modify");
+			T e = Editor<T>();
+			Assert.Equal(Lines(id).Rows[0]["goodname"], Find(e, "goodname").Text);
+			Type(e, field, value);
+			Press(e, "Btn_CopyPd");
+			Tool(e, "btn_save");
+			Close(e);
+			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
+			e = Editor<T>();
+			Tool(e, "btn_save");
+			Close(e);
 			return f;
 		}
 
-		/// <summary>Makes the bill's row the list's current one.</summary>
-		private static void Pick(Form f, long id)
+		private static DataRow Bill(string column, string value)
 		{
-			MyControls.MyDataGridView grid = Grid(f);
-			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString());
-			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+			return BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c." + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
 		}
 
 		/// <summary>Ticks the bill's row in the list's tick column.</summary>
@@ -728,33 +564,6 @@ namespace Customs.Tests
 			row.EndEdit();
 		}
 
-		/// <summary>Answers a save-file dialog with the file, then the messages that follow (their first button); returns their texts.</summary>
-		private static Func<string> SaveFile(string file)
-		{
-			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
-			Form last = null;
-			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += delegate
-			{
-				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-				if (m == null || m == last)
-					return;
-				last = m;
-				FieldInfo text = m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-				seen.Add(text == null ? m.Text : (string)text.GetValue(m));
-				ComboBox name = Ui.Controls(m).OfType<ComboBox>().FirstOrDefault(c => c.Text.EndsWith(".xls"));
-				Button save = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "保存");
-				if (name != null && save != null)
-				{
-					name.Text = file;
-					save.PerformClick();
-				}
-				else
-					Ui.Controls(m).OfType<Button>().First().PerformClick();
-			};
-			timer.Start();
-			return () => { timer.Stop(); return string.Join("|", seen); };
-		}
 		#endregion
 	}
 }

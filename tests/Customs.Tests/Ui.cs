@@ -219,11 +219,7 @@ namespace Customs.Tests
 		/// <summary>Clicks a print menu item of a list and waits for the print preview; closes it.</summary>
 		public static void Printed(Form f, ToolStripItem item)
 		{
-			item.PerformClick();
-			BackgroundWorker print = Get<BackgroundWorker>(f, "BackWorkPrint");
-			for (DateTime end = DateTime.Now.AddSeconds(20); (print.IsBusy || !Application.OpenForms.OfType<FrmRptPrint>().Any()) && DateTime.Now < end; System.Threading.Thread.Sleep(20))
-				Application.DoEvents();
-			Editor<FrmRptPrint>().Close();
+			Preview(f, item).Close();
 		}
 
 		/// <summary>Answers every dialog and message that opens (its first button: OK / Yes) until read; returns their texts.</summary>
@@ -289,6 +285,76 @@ namespace Customs.Tests
 		public static DataRow Truck(long id)
 		{
 			return BaseOp.GetDt("select * from customstruck where CustomstruckID = @id", "@id", id).Rows[0];
+		}
+
+		/// <summary>Opens a list from FrmMain's table, as the program does, and waits for its rows.</summary>
+		public static Form OpenList(string code)
+		{
+			Form f = FrmMain.Open(code);
+			Wait(f);
+			return f;
+		}
+
+		/// <summary>Makes the bill's row the list's current one.</summary>
+		public static void Pick(Form f, long id)
+		{
+			MyControls.MyDataGridView grid = Grid(f);
+			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString());
+			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+			f.BindingContext[grid.DataSource].Position = row.Index;
+		}
+
+		/// <summary>Deletes the bill by the list's btn_del, answering what it asks: refused with that message (the bill kept), else gone.</summary>
+		public static void Delete(Form f, long id, string refused = null)
+		{
+			Pick(f, id);
+			Func<string> seen = Answers();
+			Tool(f, "btn_del");
+			Xunit.Assert.Contains(refused ?? "", seen());
+			Xunit.Assert.Equal(refused == null ? "0" : "1", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", id));
+		}
+
+		/// <summary>The saved bill's one goods line (its name and qty) and its row in the list; closes the editor and the list.</summary>
+		public static void Saved(Form f, Form e, DataRow head, string good, decimal qty)
+		{
+			DataRow line = Lines(head["customsid"]).Rows.Cast<DataRow>().Single();
+			Xunit.Assert.Equal(good, line["goodname"]);
+			Xunit.Assert.Equal(qty, line["qty"]);
+			Xunit.Assert.Contains(Convert.ToInt64(head["customsid"]), Listed(f));
+			Close(e);
+			f.Close();
+		}
+
+		/// <summary>Answers the self query (自定义查询) with one condition: field 包含 value.</summary>
+		public static void Condition(Form q, string field, string value)
+		{
+			DataTable conditions = Get<DataTable>(q, "Mytable");
+			DataRow row = conditions.NewRow();
+			row["field"] = field;
+			row["op"] = "包含";
+			row["value"] = value;
+			conditions.Rows.Add(row);
+			Press(q, "Btn_Ok");
+		}
+
+		/// <summary>Clicks an export, answers its save-file dialog with the file and the message that follows (OK): the message.</summary>
+		public static string Export(Action click, string file)
+		{
+			Func<string> done = null;
+			Answer(d => { done = Ok(); SaveAs(d, file); });
+			click();
+			Pump(() => done != null && done() != null, 3000);
+			return done();
+		}
+
+		/// <summary>Clicks a print menu item of a list and waits for the print preview: the preview.</summary>
+		public static FrmRptPrint Preview(Form f, ToolStripItem item)
+		{
+			item.PerformClick();
+			BackgroundWorker print = Get<BackgroundWorker>(f, "BackWorkPrint");
+			for (DateTime end = DateTime.Now.AddSeconds(20); (print.IsBusy || !Application.OpenForms.OfType<FrmRptPrint>().Any()) && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+				Application.DoEvents();
+			return Editor<FrmRptPrint>();
 		}
 	}
 }

@@ -73,12 +73,7 @@ namespace Customs.Tests
 			Assert.Equal("N", head["isAuditing"]);
 			Assert.StartsWith("CRW", head["approveno"].ToString());
 			Assert.Equal("3", head["fee_coin"]);
-			DataRow line = Lines(head["customsid"]).Rows.Cast<DataRow>().Single();
-			Assert.Equal("电脑", line["goodname"]);
-			Assert.Equal(3m, line["qty"]);
-			Assert.Contains(Convert.ToInt64(head["customsid"]), Listed(f));
-			Close(e);
-			f.Close();
+			Saved(f, e, head, "电脑", 3m);
 		}
 
 		[Fact]
@@ -119,18 +114,9 @@ namespace Customs.Tests
 			Line(plain, "电脑");
 			Form f = OpenList("FrmWmsList");
 			Search(f, no);
-			Pick(f, audited);
-			Func<string> seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("记录已被审核，不允许删除", seen());
-			Pick(f, billed);
-			seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("记录已产生通关信息", seen());
-			Pick(f, plain);
-			seen = Answers();
-			Tool(f, "btn_del");
-			seen();
+			Delete(f, audited, "记录已被审核，不允许删除");
+			Delete(f, billed, "记录已产生通关信息");
+			Delete(f, plain);
 			Assert.Equal("2", BaseOp.GetValue("select count(*) from customs where numerical_no like @n", "@n", no + "%"));
 			Assert.Equal(0, Lines(plain).Rows.Count);
 			f.Close();
@@ -312,10 +298,7 @@ namespace Customs.Tests
 			Form f = OpenList("FrmWmsList");
 			Search(f, no);
 			Pick(f, id);
-			ToolStripItem item = Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "入库单" + no);
-			item.PerformClick();
-			WaitPrint(f);
-			FrmRptPrint print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			FrmRptPrint print = Preview(f, Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "入库单" + no));
 			Assert.Equal("wms", print.Text);
 			print.Close();
 			Tool(f, "btn_modify");
@@ -357,16 +340,9 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'I', '订舱费', 60, 'RMB')", "@c", "C" + no + "C");
 			Form f = OpenList("FrmSeaExitList");
 			Search(f, no);
-			Pick(f, audited);
-			Func<string> seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("该报关单已审核,不能删除", seen());
-			Pick(f, plain);
-			seen = Answers();
-			Tool(f, "btn_del");
-			seen();
-			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", plain));
-			seen = Ui.Ok();
+			Delete(f, audited, "该报关单已审核,不能删除");
+			Delete(f, plain);
+			Func<string> seen = Ui.Ok();
 			Tool(f, "Btn_Approve");
 			Assert.Contains("请先选择需要审核的数据", seen());
 			Tick(f, other);
@@ -396,9 +372,7 @@ namespace Customs.Tests
 			FrmAccessory files = Application.OpenForms.OfType<FrmAccessory>().Last();
 			Assert.EndsWith(no, files.Text);
 			files.Close();
-			Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "订舱单" + no).PerformClick();
-			WaitPrint(f);
-			FrmRptPrint print = Application.OpenForms.OfType<FrmRptPrint>().Last();
+			FrmRptPrint print = Preview(f, Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "订舱单" + no));
 			Assert.Equal("sea", print.Text);
 			print.Close();
 			Tool(f, "shippingInstructionsToolStripMenuItem");
@@ -426,15 +400,8 @@ namespace Customs.Tests
 			Assert.Equal(new[] { other }, Listed(f));
 			Search(f, no);
 			Assert.Equal(new[] { audited, plain, other }, Listed(f).OrderBy(i => i));
-			Pick(f, audited);
-			seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("已经审核的不能删除", seen());
-			Pick(f, plain);
-			seen = Answers();
-			Tool(f, "btn_del");
-			seen();
-			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", plain));
+			Delete(f, audited, "已经审核的不能删除");
+			Delete(f, plain);
 			Pick(f, other);
 			Tool(f, "Btn_Files");
 			FrmAccessory files = Application.OpenForms.OfType<FrmAccessory>().Last();
@@ -498,49 +465,9 @@ namespace Customs.Tests
 			return ((DataTable)Get<DataGridView>(fees, "GridList").DataSource).Rows.Cast<DataRow>().ToArray();
 		}
 
-		/// <summary>Opens a list as the program does (FrmMain's table, else made with its code as Tag) and waits for its rows.</summary>
-		private static Form OpenList(string code)
-		{
-			Form f = FrmMain.Screens.ContainsKey(code) ? FrmMain.Open(code) : null;
-			if (f == null)
-			{
-				f = (Form)Activator.CreateInstance(typeof(FrmWmsList).Assembly.GetType("customs.customsmanage." + code));
-				f.Tag = code;
-				f.Show();
-			}
-			Wait(f);
-			return f;
-		}
-
-		private static void WaitPrint(Form f)
-		{
-			WaitFor(Get<BackgroundWorker>(f, "BackWorkPrint"));
-		}
-
-		private static void WaitFor(BackgroundWorker worker)
-		{
-			DateTime end = DateTime.Now.AddSeconds(20);
-			do
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
-			while ((worker.IsBusy || Application.OpenForms.OfType<FrmMessage>().Any()) && DateTime.Now < end);
-			Application.DoEvents();
-		}
-
 		private static DataRow Row(Form f, long id)
 		{
 			return ((DataTable)Grid(f).DataSource).Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted && Convert.ToInt64(r["customsid"]) == id);
-		}
-
-		/// <summary>Makes the bill's row the list's current one.</summary>
-		private static void Pick(Form f, long id)
-		{
-			MyControls.MyDataGridView grid = Grid(f);
-			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString());
-			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-			f.BindingContext[grid.DataSource].Position = row.Index;
 		}
 
 		/// <summary>Ticks the bill's row in the list's tick column (its cell, as a click does).</summary>
@@ -549,24 +476,6 @@ namespace Customs.Tests
 			Pick(f, id);
 			Grid(f).CurrentRow.Cells["selec"].Value = 1;
 			Row(f, id)["selec"] = 1;
-		}
-
-		/// <summary>Closes an editor, answering No where it asks whether to save (and OK to any message on the way).</summary>
-		private static void Close(Form e)
-		{
-			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += delegate
-			{
-				Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-				if (m == null)
-					return;
-				Button no = Ui.Controls(m).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text.Contains("否") || b.Text == "No");
-				m.DialogResult = no != null ? DialogResult.No : DialogResult.OK;
-			};
-			timer.Start();
-			e.Close();
-			Application.DoEvents();
-			timer.Stop();
 		}
 		#endregion
 	}
