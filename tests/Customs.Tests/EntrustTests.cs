@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using customs;
 using customs.customsmanage;

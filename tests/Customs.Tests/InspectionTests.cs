@@ -39,7 +39,7 @@ namespace Customs.Tests
 		{
 			long open = SeedAir("0"), audited = SeedAir("1");
 			BaseOp.ExcStr("insert into customs (customsid, numerical_no, isAuditing) values (@id, @no, '0')", "@id", BaseOp.GetTableId("customs"), "@no", Key);
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Assert.Equal(new[] { open }, AirRows(list).Select(r => Convert.ToInt64(r["customsid"])));
 			Assert.DoesNotContain(audited, AirRows(list).Select(r => Convert.ToInt64(r["customsid"])));
 		}
@@ -49,7 +49,7 @@ namespace Customs.Tests
 		{
 			long audited = SeedAir("1");
 			SeedAir("0");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Reload(list, () =>
 			{
 				Ui.Answer(q => { Get<Control>(q, "numerical_no").Text = Key; ((ComboBox)Get<Control>(q, "isAuditing")).SelectedValue = "1"; Get<Button>(q, "mybutton1").PerformClick(); });
@@ -80,8 +80,8 @@ namespace Customs.Tests
 		{
 			long id = SeedAir("0", "signo", "签" + Key);
 			SeedAir("0");
-			FrmAirCheckList list = AirList();
-			Reload(list, () => { Get<Control>(list, "TxtSearch").Text = "签" + Key; Press(Get<Control>(list, "TxtSearch"), Keys.Enter); });
+			FrmAirCheckList list = Open<FrmAirCheckList>();
+			Reload(list, () => Search(list, "签" + Key));
 			Assert.Equal(new[] { id }, list.Mytable.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["customsid"])));
 		}
 
@@ -91,7 +91,7 @@ namespace Customs.Tests
 			long recent = SeedAir("0", "signo_Hg", "H1", "signotime", DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss"));
 			long older = SeedAir("0", "signo_Hg", "H2", "signotime", DateTime.Now.AddDays(-10).ToString("yyyy-MM-dd HH:mm:ss"));
 			SeedAir("0", "signotime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));    // no 海关签号
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Reload(list, () => Click(list, "Btn_ThreeDay"));
 			Assert.Equal(new[] { recent }, AirRows(list).Select(r => Convert.ToInt64(r["customsid"])));
 			Reload(list, () => Click(list, "Btn_OneMonth"));
@@ -103,19 +103,15 @@ namespace Customs.Tests
 		{
 			long id = SeedAir("0", "customsno", "C" + Key);
 			SeedAir("0");
-			FrmAirCheckList list = AirList();
-			Reload(list, () =>
-			{
-				Ui.Answer(f => { DataTable t = Get<DataTable>(f, "Mytable"); DataRow r = t.NewRow(); r["field"] = "customsno"; r["op"] = "包含"; r["value"] = "C" + Key; t.Rows.Add(r); Get<Button>(f, "Btn_Ok").PerformClick(); });
-				Click(list, "Btn_SelfQry");
-			});
+			FrmAirCheckList list = Open<FrmAirCheckList>();
+			SelfQuery(list, "customsno", "C" + Key);
 			Assert.Equal(new[] { id }, list.Mytable.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["customsid"])));
 		}
 
 		[Fact]
 		public void AirCheckNewSavesTheCheck()
 		{
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Click(list, "btn_new");
 			FrmAirCheck edit = Editor<FrmAirCheck>();
 			long id = Convert.ToInt64(Get<DataSet>(edit, "MySet").Tables[0].Rows[0]["customsid"]);
@@ -135,7 +131,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AirCheckWantsAConclusion()
 		{
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Click(list, "btn_new");
 			FrmAirCheck edit = Editor<FrmAirCheck>();
 			long id = Convert.ToInt64(Get<DataSet>(edit, "MySet").Tables[0].Rows[0]["customsid"]);
@@ -150,7 +146,7 @@ namespace Customs.Tests
 		public void AirCheckModifySavesBothConclusions()
 		{
 			long id = SeedAir("0", "Sjjl", "查验异常", "billNo", "airCheckX");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			SelectAir(list, id);
 			Click(list, "btn_modify");
 			FrmAirCheck edit = Editor<FrmAirCheck>();
@@ -169,7 +165,7 @@ namespace Customs.Tests
 		public void AirCheckOfRevoker0OpensReadOnly()
 		{
 			long id = SeedAir("0", "Revoker", "0");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			SelectAir(list, id);
 			Click(list, "btn_modify");
 			FrmAirCheck edit = Editor<FrmAirCheck>();
@@ -182,7 +178,7 @@ namespace Customs.Tests
 		public void AirCheckCopySavesANewCheck()
 		{
 			long id = SeedAir("0", "Hgjl", "查验正常", "notice", "原" + Key, "billNo", "airCheckX");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			SelectAir(list, id);
 			Click(list, "Btn_CopyData");
 			FrmAirCheck edit = Editor<FrmAirCheck>();
@@ -200,7 +196,7 @@ namespace Customs.Tests
 			long decl = BaseOp.GetTableId("customs");
 			BaseOp.ExcStr("insert into customs (customsid, consigno, customsno, client_name, port) values (@id, @c, '531620240001', '深圳客户', '5301')", "@id", decl, "@c", "W" + Key);
 			FrmAirCheck edit = NewAirCheck();
-			Call(edit, "consigno_Enter", EventArgs.Empty);
+			Call(edit, "consigno_Enter", edit, EventArgs.Empty);
 			MyComBox consigno = Get<MyComBox>(edit, "consigno");
 			Pick(consigno, consigno.Dt.Rows.Cast<DataRow>().Single(r => r["consigno"].ToString() == "W" + Key));
 			DataRow row = SaveAirCheck(edit);
@@ -226,7 +222,7 @@ namespace Customs.Tests
 		public void AirCheckListDeletes()
 		{
 			long id = SeedAir("0");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			SelectAir(list, id);
 			Func<string> seen = Ui.Answer(m => Button(m, "Yes").PerformClick());
 			Click(list, "btn_del");
@@ -240,7 +236,7 @@ namespace Customs.Tests
 		{
 			long id = SeedAir("0");
 			BaseOp.ExcStr("insert into customsfee (feeid, customsid, feetype, feename, amount) values (@f, @id, '1', '报关费', 100)", "@f", BaseOp.GetTableId("customsfee"), "@id", id);
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Assert.Equal(100m, AirRows(list).Single(r => Convert.ToInt64(r["customsid"]) == id)["ysamt"]);
 			SelectAir(list, id);
 			Func<string> seen = null;
@@ -255,7 +251,7 @@ namespace Customs.Tests
 		public void AirCheckListOpensTheAttachments()
 		{
 			long id = SeedAir("0");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			SelectAir(list, id);
 			Click(list, "Btn_Files");
 			Assert.Equal("附件管理 - " + id, Editor<FrmAccessory>().Text);
@@ -266,7 +262,7 @@ namespace Customs.Tests
 		{
 			long id = SeedAir("0", "client_no", "C" + Key);
 			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount) values (@c, '1', '报检费', 80)", "@c", "C" + Key);
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Tick(list, id);
 			Click(list, "Btn_Approve");
 			Assert.Equal("1", Air(id)["isAuditing"]);
@@ -279,7 +275,7 @@ namespace Customs.Tests
 		public void AirCheckListAuditsOnlyTickedChecks()
 		{
 			long id = SeedAir("0");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Func<string> seen = Ui.Ok();
 			Click(list, "Btn_Approve");
 			Assert.Contains("请您将操作数据细选择后再审核", seen());
@@ -295,7 +291,7 @@ namespace Customs.Tests
 			long chain = BaseOp.GetTableId("t_ceb_auditconfig");
 			try
 			{
-				FrmAirCheckList list = AirList();
+				FrmAirCheckList list = Open<FrmAirCheckList>();
 				Assert.Equal("审批", Get<ToolStripItem>(list, "Btn_Approve").Text);
 				BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID, ordercode) values (@i, 'MainForm', @o, @u, '1')", "@i", chain, "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
 				Tick(list, id);
@@ -321,7 +317,7 @@ namespace Customs.Tests
 			GlobaVariable.Var.Orgid = Key;     // an organisation without an audit chain
 			try
 			{
-				FrmAirCheckList list = AirList();
+				FrmAirCheckList list = Open<FrmAirCheckList>();
 				Tick(list, id);
 				Func<string> seen = Ui.Ok();
 				Click(list, "Btn_Approve");
@@ -339,7 +335,7 @@ namespace Customs.Tests
 		public void AirCheckListOpensTheFees()
 		{
 			long id = SeedAir("0");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			SelectAir(list, id);
 			Click(list, "btn_infee");
 			Assert.Equal("1", Get<string>(Editor<customs.feemanage.FrmTabManage>(), "Feetype"));
@@ -355,25 +351,15 @@ namespace Customs.Tests
 		public void AirCheckListExportsToExcel()
 		{
 			SeedAir("0");
-			FrmAirCheckList list = AirList();
-			string file = Path.Combine(Path.GetTempPath(), "空运报检" + Key + ".xls");
-			Func<string> done = null;
-			Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
-			Click(list, "Btn_Out");
-			Pump(() => done != null && done() != null, 3000);
-			Assert.Contains("导出成功", done());
-			using (FileStream stream = File.OpenRead(file))
-			{
-				NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
-				Assert.Contains(Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue)), r => r.Contains(Key));
-			}
+			FrmAirCheckList list = Open<FrmAirCheckList>();
+			Assert.Contains(Exported(list, "空运报检"), r => r.Contains(Key));
 		}
 
 		[Fact]
 		public void AirCheckListTicksAllAndCloses()
 		{
 			SeedAir("0");
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Get<CheckBox>(list, "Btn_Select").Checked = true;
 			Assert.All(list.Mytable.Rows.Cast<DataRow>(), r => Assert.Equal("1", r["selec"].ToString()));
 			Click(list, "btn_close");
@@ -388,7 +374,7 @@ namespace Customs.Tests
 		public void JzxListShowsThreeDaysAndOneMonth()
 		{
 			long recent = SeedTruck(-1), older = SeedTruck(-10);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			Assert.Equal(new[] { recent }, JzxRows(list).Select(r => Convert.ToInt64(r["CustomstruckID"])));
 			Reload(list, () => Click(list, "Btn_OneMonth"));
 			Assert.Equal(new[] { recent, older }, JzxRows(list).Select(r => Convert.ToInt64(r["CustomstruckID"])));
@@ -401,7 +387,7 @@ namespace Customs.Tests
 		{
 			long id = SeedTruck(-1, "customsno", "5316" + Key, "truck_no", "粤B" + Key);
 			SeedTruck(-1);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			Reload(list, () =>
 			{
 				Ui.Answer(q =>
@@ -425,7 +411,7 @@ namespace Customs.Tests
 			{
 				q.Show();
 				Ui.Answer(f => { Get<TextBox>(f, "Txt_Find").Text = Key; Get<Button>(f, "Btn_Query").PerformClick(); Get<Button>(f, "Btn_Ok").PerformClick(); });
-				Call(q, "voyageur_no_Click", EventArgs.Empty);
+				Call(q, "voyageur_no_Click", q, EventArgs.Empty);
 				Assert.Equal("客户" + Key, Get<Control>(q, "client_name").Text);
 			}
 		}
@@ -435,14 +421,10 @@ namespace Customs.Tests
 		{
 			long id = SeedTruck(-20, "contractno", "B" + Key);
 			SeedTruck(-1);
-			FrmJzxList list = JzxList();
-			Reload(list, () => { Get<Control>(list, "TxtSearch").Text = "B" + Key; Press(Get<Control>(list, "TxtSearch"), Keys.Enter); });
+			FrmJzxList list = Open<FrmJzxList>();
+			Reload(list, () => Search(list, "B" + Key));
 			Assert.Equal(new[] { id }, list.Mytable.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["CustomstruckID"])));
-			Reload(list, () =>
-			{
-				Ui.Answer(f => { DataTable t = Get<DataTable>(f, "Mytable"); DataRow r = t.NewRow(); r["field"] = "contractno"; r["op"] = "包含"; r["value"] = "B" + Key; t.Rows.Add(r); Get<Button>(f, "Btn_Ok").PerformClick(); });
-				Click(list, "Btn_SelfQry");
-			});
+			SelfQuery(list, "contractno", "B" + Key);
 			Assert.Equal(new[] { id }, list.Mytable.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["CustomstruckID"])));
 		}
 
@@ -450,7 +432,7 @@ namespace Customs.Tests
 		public void JzxListModifiesTheTruckRow()
 		{
 			long id = SeedTruck(-1);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			SelectTruck(list, id);
 			Click(list, "Btn_Xiug");
 			FrmCheckEdit edit = Editor<FrmCheckEdit>();
@@ -472,7 +454,7 @@ namespace Customs.Tests
 		public void CheckEditWantsANumber()
 		{
 			long id = SeedTruck(-1, "packages", 3);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			SelectTruck(list, id);
 			Click(list, "Btn_Xiug");
 			FrmCheckEdit edit = Editor<FrmCheckEdit>();
@@ -488,7 +470,7 @@ namespace Customs.Tests
 		public void JzxListSetsTheClearanceData()
 		{
 			long empty = SeedTruck(-1), kept = SeedTruck(-1, "signo", "原指令");
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			TickTrucks(list, empty, kept);
 			Ui.Answer(f => { Get<Control>(f, "signo").Text = "JG" + Key; Get<Control>(f, "signotime").Text = "2024-05-06 10:00:00"; Get<Button>(f, "btn_ok").PerformClick(); });
 			Click(list, "Btn_Cancle");
@@ -516,7 +498,7 @@ namespace Customs.Tests
 		public void JzxListSetsTheContainerChangeData()
 		{
 			long id = SeedTruck(-1);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			TickTrucks(list, id);
 			Ui.Answer(f => { Get<Control>(f, "Hgjl").Text = "HG" + Key; Get<Control>(f, "HgFxtime").Text = "2024-05-07 08:30:00"; Get<Button>(f, "btn_ok").PerformClick(); });
 			Click(list, "Btn_HgCj");
@@ -528,7 +510,7 @@ namespace Customs.Tests
 		public void JzxListSetsTheReleaseState()
 		{
 			long id = SeedTruck(-1);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			TickTrucks(list, id);
 			Click(list, "Btn_SjFx");
 			Assert.Equal("探测机放行", Truck(id)["Checktype"]);
@@ -540,7 +522,7 @@ namespace Customs.Tests
 		public void JzxListWantsATickedRow()
 		{
 			long id = SeedTruck(-1);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			Func<string> seen = Ui.Ok();
 			Click(list, "Btn_SjFx");
 			Assert.Contains(MessageDefine.MsgTypeWarn, seen());
@@ -551,7 +533,7 @@ namespace Customs.Tests
 		public void JzxListClearsTheReleaseDataAfterYes()
 		{
 			long id = SeedTruck(-1, "signo", "JG1", "Hgjl", "HG1", "DcCol", "已出核");
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			TickTrucks(list, id);
 			Ui.Answer(m => Button(m, "No").PerformClick());
 			Click(list, "Btn_Cancel");
@@ -568,7 +550,7 @@ namespace Customs.Tests
 		public void JzxListPrintsTheWaybills()
 		{
 			long first = SeedTruck(-1), second = SeedTruck(-1);
-			FrmJzxList list = JzxList();
+			FrmJzxList list = Open<FrmJzxList>();
 			TickTrucks(list, first, second);
 			Click(list, "Btn_SendRpt");
 			FrmRptPrint print = Editor<FrmRptPrint>();
@@ -585,18 +567,8 @@ namespace Customs.Tests
 		public void JzxListExportsToExcelAndCloses()
 		{
 			SeedTruck(-1, "contractno", "B" + Key);
-			FrmJzxList list = JzxList();
-			string file = Path.Combine(Path.GetTempPath(), "核注清单" + Key + ".xls");
-			Func<string> done = null;
-			Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
-			Click(list, "Btn_Out");
-			Pump(() => done != null && done() != null, 3000);
-			Assert.Contains("导出成功", done());
-			using (FileStream stream = File.OpenRead(file))
-			{
-				NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
-				Assert.Contains(Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue)), r => r.Contains("B" + Key));
-			}
+			FrmJzxList list = Open<FrmJzxList>();
+			Assert.Contains(Exported(list, "核注清单"), r => r.Contains("B" + Key));
 			Click(list, "btn_close");
 			Assert.True(list.IsDisposed);
 		}
@@ -628,7 +600,7 @@ namespace Customs.Tests
 		/// <summary>A new air check, opened from the list.</summary>
 		private FrmAirCheck NewAirCheck()
 		{
-			FrmAirCheckList list = AirList();
+			FrmAirCheckList list = Open<FrmAirCheckList>();
 			Click(list, "btn_new");
 			return Editor<FrmAirCheck>();
 		}
@@ -646,19 +618,12 @@ namespace Customs.Tests
 			return BaseOp.GetDt("select * from customs where customsid = @id", "@id", id).Rows[0];
 		}
 
-		private FrmAirCheckList AirList()
+		/// <summary>Opens a list from FrmMain's table, as the program does, and waits for its rows.</summary>
+		private static T Open<T>() where T : Form
 		{
-			FrmAirCheckList list = (FrmAirCheckList)Open("FrmAirCheckList", () => new FrmAirCheckList());
-			Pump(() => list.dgvlist.DataSource != null);
-			Assert.NotNull(list.dgvlist.DataSource);
-			return list;
-		}
-
-		private FrmJzxList JzxList()
-		{
-			FrmJzxList list = (FrmJzxList)Open("FrmJzxList", () => new FrmJzxList());
-			Pump(() => list.dgvlist.DataSource != null);
-			Assert.NotNull(list.dgvlist.DataSource);
+			T list = (T)FrmMain.Open(typeof(T).Name);
+			Pump(() => Grid(list).DataSource != null);
+			Assert.NotNull(Grid(list).DataSource);
 			return list;
 		}
 
@@ -681,6 +646,28 @@ namespace Customs.Tests
 			job();
 			Pump(() => grid.DataSource != old && !Get<System.ComponentModel.BackgroundWorker>(list, "backgroundWorker1").IsBusy);
 			Assert.NotSame(old, grid.DataSource);
+		}
+
+		/// <summary>Reloads the list by its self query (Btn_SelfQry) of one condition: field 包含 value.</summary>
+		private static void SelfQuery(Form list, string field, string value)
+		{
+			Reload(list, () =>
+			{
+				Ui.Answer(f => Condition(f, field, value));
+				Click(list, "Btn_SelfQry");
+			});
+		}
+
+		/// <summary>Exports the list (Btn_Out) into a new Excel file, answering its dialogs: the cells of the sheet's rows.</summary>
+		private string[][] Exported(Form list, string name)
+		{
+			string file = Path.Combine(Path.GetTempPath(), name + Key + ".xls");
+			Assert.Contains("导出成功", Export(() => Click(list, "Btn_Out"), file));
+			using (FileStream stream = File.OpenRead(file))
+			{
+				NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+				return Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue).ToArray()).ToArray();
+			}
 		}
 
 		private static void SelectAir(FrmAirCheckList list, long id)
@@ -717,16 +704,6 @@ namespace Customs.Tests
 			box.GetType().GetMethod("MyList_Picked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { item });
 		}
 
-		private static Form Open(string code, Func<Form> make)
-		{
-			if (FrmMain.Screens.ContainsKey(code))
-				return FrmMain.Open(code);
-			Form form = make();
-			form.Tag = code;
-			form.Show();
-			return form;
-		}
-
 		/// <summary>The form a job opened last.</summary>
 		private static T Editor<T>() where T : Form
 		{
@@ -734,20 +711,6 @@ namespace Customs.Tests
 			T edit = Application.OpenForms.OfType<T>().Last();
 			Pump(() => false, 100);
 			return edit;
-		}
-
-		private static void Call(object target, string method, EventArgs e, object sender = null)
-		{
-			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new[] { sender ?? target, e });
-		}
-
-		/// <summary>Types into one box of the form and leaves it: its binding takes the text, the others stay as they are.</summary>
-		private static void Type(Form form, string name, string text)
-		{
-			Control box = Get<Control>(form, name);
-			box.Text = text;
-			foreach (Binding b in box.DataBindings)
-				b.WriteValue();
 		}
 
 		#endregion

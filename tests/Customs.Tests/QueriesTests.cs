@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
@@ -242,11 +241,6 @@ namespace Customs.Tests
 			DataGridView grid = (DataGridView)Find(f, "MainList");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(((DataRowView)r.DataBoundItem)["ID"]) == id);
 			grid.CurrentCell = row.Cells[0];
-		}
-
-		private static void Call(object target, string method, EventArgs e)
-		{
-			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
 		}
 
 		private static string Unique()
