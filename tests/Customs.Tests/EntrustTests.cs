@@ -43,12 +43,9 @@ namespace Customs.Tests
 			Press(e, "Btn_AddPd");
 			Type(e, "goodname", "电脑");
 			Type(e, "qty", "3");
-			Tool(e, "btn_save");
-			DataRow head = Bill("contractno", no);
-			Assert.Equal("FrmAccreditationList", head["customstypeid"]);
+			DataRow head = Saved(f, e, "contractno", no, "电脑", 3m);
 			Assert.Equal(tree.Nodes[0].Nodes[0].Name, head["customstype"]);
 			Assert.StartsWith("KF", head["pdid"].ToString());
-			Saved(f, e, head, "电脑", 3m);
 		}
 
 		[Fact]
@@ -210,13 +207,10 @@ namespace Customs.Tests
 			Type(e, "goodname", "鼠标");
 			Type(e, "unit", "007");
 			Type(e, "qty", "4");
-			Tool(e, "btn_save");
-			DataRow head = Bill("customsno", no);
-			Assert.Equal("FrmAgentList", head["customstypeid"]);
+			DataRow head = Saved(f, e, "customsno", no, "鼠标", 4m);
 			Assert.StartsWith("GX-CS", head["customno"].ToString());
 			Assert.Equal("007", head["tra_mode"]);
 			Assert.Equal("4", head["amount"]);
-			Saved(f, e, head, "鼠标", 4m);
 		}
 
 		[Fact]
@@ -361,13 +355,10 @@ namespace Customs.Tests
 			Press(e, "Btn_AddPd");
 			Type(e, "goodname", "纸箱");
 			Type(e, "qty", "5");
-			Tool(e, "btn_save");
-			DataRow head = Bill("consigno", no);
-			Assert.Equal("FrmCarryList", head["customstypeid"]);
+			DataRow head = Saved(f, e, "consigno", no, "纸箱", 5m);
 			Assert.StartsWith("EXD", head["code"].ToString());
 			Assert.Equal("SZ", head["SENDCITY"]);
 			Assert.Equal("1", head["rNo"]);
-			Saved(f, e, head, "纸箱", 5m);
 		}
 
 		[Fact]
@@ -427,22 +418,6 @@ namespace Customs.Tests
 		private static string Unique()
 		{
 			return "H8" + Guid.NewGuid().ToString("N").Substring(0, 10);
-		}
-
-		/// <summary>A bill of a list (customstypeid: the list's code), its number, contract and consignment number no.</summary>
-		private static long Seed(string list, string no, string audit)
-		{
-			long id = BaseOp.GetTableId("customs");
-			BaseOp.ExcStr("insert into customs (customsid, numerical_no, contractno, consigno, customsno, client_name, client_code, client_no, customstype, customstypeid, isAuditing, deleted, exportdate, declarationdate)"
-				+ " values (@id, @no, @no, @no, @no, @cn, @c, @c, '一般贸易', @l, @a, 'N', '2024-03-01', @d)",
-				"@id", id, "@no", no, "@cn", "客户" + no, "@c", "C" + no, "@l", list, "@a", audit, "@d", DateTime.Today.ToString("yyyy-MM-dd"));
-			return id;
-		}
-
-		private static void Line(long id, string name)
-		{
-			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodno, goodname, goodsname, qty) values (@no, @id, 1, 'G1', @n, @n, 1)",
-				"@no", BaseOp.GetTableId("emsno"), "@id", id, "@n", name);
 		}
 
 		/// <summary>The list shows two new bills as it opens (where listed), its query (its title) finds the second by field, its search box (prefix and number) both.</summary>
@@ -534,11 +509,6 @@ namespace Customs.Tests
 			Tool(e, "btn_save");
 			Close(e);
 			return f;
-		}
-
-		private static DataRow Bill(string column, string value)
-		{
-			return BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c." + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
 		}
 
 		/// <summary>Ticks the bill's row in the list's tick column.</summary>

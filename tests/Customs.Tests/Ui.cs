@@ -295,6 +295,29 @@ namespace Customs.Tests
 			return f;
 		}
 
+		/// <summary>A bill of a list (customstypeid: the list's code), its number, contract, consignment and declaration number no, declared today.</summary>
+		public static long Seed(string list, string no, string audit)
+		{
+			long id = BaseOp.GetTableId("customs");
+			BaseOp.ExcStr("insert into customs (customsid, numerical_no, contractno, consigno, customsno, client_name, client_code, client_no, customstype, customstypeid, isAuditing, deleted, exportdate, declarationdate)"
+				+ " values (@id, @no, @no, @no, @no, @cn, @c, @c, '一般贸易', @l, @a, 'N', '2024-03-01', @d)",
+				"@id", id, "@no", no, "@cn", "客户" + no, "@c", "C" + no, "@l", list, "@a", audit, "@d", DateTime.Today.ToString("yyyy-MM-dd"));
+			return id;
+		}
+
+		/// <summary>A goods line of the bill (customs_detail), the name in each of its name columns.</summary>
+		public static void Line(long id, string name, int sortno = 1)
+		{
+			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodno, goodsno, goods_num, goodname, goodsname, goods_name, qty) values (@no, @id, @s, 'G1', 'G1', 'G1', @n, @n, @n, 1)",
+				"@no", BaseOp.GetTableId("emsno"), "@id", id, "@s", sortno, "@n", name);
+		}
+
+		/// <summary>The one bill whose column (of customs) has this value, with its customs_more fields.</summary>
+		public static DataRow Bill(string column, string value)
+		{
+			return BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c." + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
+		}
+
 		/// <summary>Makes the bill's row the list's current one.</summary>
 		public static void Pick(Form f, long id)
 		{
@@ -314,15 +337,19 @@ namespace Customs.Tests
 			Xunit.Assert.Equal(refused == null ? "0" : "1", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", id));
 		}
 
-		/// <summary>The saved bill's one goods line (its name and qty) and its row in the list; closes the editor and the list.</summary>
-		public static void Saved(Form f, Form e, DataRow head, string good, decimal qty)
+		/// <summary>Saves the editor's new bill (column = no): of the list's type, its one goods line (name and qty), in the list; closes the editor and the list: the bill.</summary>
+		public static DataRow Saved(Form f, Form e, string column, string no, string good, decimal qty)
 		{
+			Tool(e, "btn_save");
+			DataRow head = Bill(column, no);
+			Xunit.Assert.Equal(f.Tag, head["customstypeid"]);
 			DataRow line = Lines(head["customsid"]).Rows.Cast<DataRow>().Single();
 			Xunit.Assert.Equal(good, line["goodname"]);
 			Xunit.Assert.Equal(qty, line["qty"]);
 			Xunit.Assert.Contains(Convert.ToInt64(head["customsid"]), Listed(f));
 			Close(e);
 			f.Close();
+			return head;
 		}
 
 		/// <summary>Answers the self query (自定义查询) with one condition: field 包含 value.</summary>

@@ -66,13 +66,10 @@ namespace Customs.Tests
 			Type(e, "goodname", "电脑");
 			Type(e, "qty", "3");
 			Type(e, "amt", "30");
-			Tool(e, "btn_save");
-			DataRow head = Bill("customsno", no);
-			Assert.Equal("FrmWmsList", head["customstypeid"]);
+			DataRow head = Saved(f, e, "customsno", no, "电脑", 3m);
 			Assert.Equal("N", head["isAuditing"]);
 			Assert.StartsWith("CRW", head["approveno"].ToString());
 			Assert.Equal("3", head["fee_coin"]);
-			Saved(f, e, head, "电脑", 3m);
 		}
 
 		[Fact]
@@ -416,22 +413,6 @@ namespace Customs.Tests
 			return "H9" + Guid.NewGuid().ToString("N").Substring(0, 10);
 		}
 
-		/// <summary>A bill of a list (customstypeid: the list's code), its number, consignment and declaration number no.</summary>
-		private static long Seed(string list, string no, string audit)
-		{
-			long id = BaseOp.GetTableId("customs");
-			BaseOp.ExcStr("insert into customs (customsid, numerical_no, consigno, customsno, client_name, client_code, client_no, customstypeid, isAuditing, deleted, exportdate, declarationdate)"
-				+ " values (@id, @no, @no, @no, @cn, @c, @c, @l, @a, 'N', '2024-03-01', '2024-03-02')",
-				"@id", id, "@no", no, "@cn", "客户" + no, "@c", "C" + no, "@l", list, "@a", audit);
-			return id;
-		}
-
-		private static void Line(long id, string name, int sortno = 1)
-		{
-			BaseOp.ExcStr("insert into customs_detail (no, declare_id, sortno, goodno, goodsno, goods_num, goodname, goodsname, goods_name, qty) values (@no, @id, @s, 'G1', 'G1', 'G1', @n, @n, @n, 1)",
-				"@no", BaseOp.GetTableId("emsno"), "@id", id, "@s", sortno, "@n", name);
-		}
-
 		/// <summary>Picks a day in the calendar that a date button dropped.</summary>
 		private static void PickDate(DateTime day)
 		{
@@ -451,11 +432,6 @@ namespace Customs.Tests
 		private static void Report(string columns, string values)
 		{
 			BaseOp.ExcStr("insert into billreport (" + columns + ") values (" + values + ")");
-		}
-
-		private static DataRow Bill(string column, string value)
-		{
-			return BaseOp.GetDt("select * from customs where " + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
 		}
 
 		private static DataRow[] FeeRows(Form fees)
