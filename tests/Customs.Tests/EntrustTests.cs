@@ -32,8 +32,7 @@ namespace Customs.Tests
 			Assert.Contains("请选择业务类型", seen());
 			TreeView tree = Get<TreeView>(f, "TVwList");
 			tree.SelectedNode = tree.Nodes[0].Nodes[0];
-			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
-			FrmAccreditation e = Editor<FrmAccreditation>();
+			FrmAccreditation e = New<FrmAccreditation>(f);
 			Type(e, "contractno", no);
 			Type(e, "exportdate", "2024-05-06");
 			seen = Ui.Ok();
@@ -192,8 +191,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			Form f = OpenList("FrmAgentList");
-			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
-			FrmAgent e = Editor<FrmAgent>();
+			FrmAgent e = New<FrmAgent>(f);
 			Type(e, "customsno", no);
 			Type(e, "exportdate", "2024-06-01");
 			Func<string> seen = Answers();
@@ -342,8 +340,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			Form f = OpenList("FrmCarryList");
-			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
-			FrmCarry e = Editor<FrmCarry>();
+			FrmCarry e = New<FrmCarry>(f);
 			Type(e, "consigno", no);
 			Type(e, "exportdate", "2024-07-01");
 			Type(e, "tradeunit", "转栏单位" + no);
@@ -427,10 +424,7 @@ namespace Customs.Tests
 			long first = Seed(list, no + "A", "N"), second = Seed(list, no + "B", "N");
 			Form f = OpenList(list);
 			Assert.True(!listed || Listed(f).Contains(first) && Listed(f).Contains(second));
-			Func<string> seen = Ui.Answer(q => { Find(q, field).Text = no + "B"; Press(q, "mybutton1"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.StartsWith(title, seen());
+			Assert.StartsWith(title, Query(f, q => { Find(q, field).Text = no + "B"; Press(q, "mybutton1"); }));
 			Assert.Equal(new[] { second }, Listed(f));
 			Search(f, prefix + no);
 			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));

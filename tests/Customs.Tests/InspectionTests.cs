@@ -131,9 +131,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AirCheckWantsAConclusion()
 		{
-			FrmAirCheckList list = Open<FrmAirCheckList>();
-			Click(list, "btn_new");
-			FrmAirCheck edit = Editor<FrmAirCheck>();
+			FrmAirCheck edit = NewAirCheck();
 			long id = Convert.ToInt64(Get<DataSet>(edit, "MySet").Tables[0].Rows[0]["customsid"]);
 			Fill(edit, "notice", "通知" + Key);
 			Func<string> seen = Ui.Ok();

@@ -318,6 +318,22 @@ namespace Customs.Tests
 			return BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c." + column + " = @v", "@v", value).Rows.Cast<DataRow>().Single();
 		}
 
+		/// <summary>Runs the list's query (btn_qry), its dialog answered, and waits for the rows: what the dialog showed.</summary>
+		public static string Query(Form f, Action<Form> answer)
+		{
+			Func<string> seen = Answer(answer);
+			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
+			Wait(f);
+			return seen();
+		}
+
+		/// <summary>Opens the list's editor T for a new bill (btn_new).</summary>
+		public static T New<T>(Form f) where T : Form
+		{
+			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
+			return Editor<T>();
+		}
+
 		/// <summary>Makes the bill's row the list's current one.</summary>
 		public static void Pick(Form f, long id)
 		{

@@ -27,16 +27,11 @@ namespace Customs.Tests
 			Assert.Contains(first, Listed(f));
 			Search(f, no);
 			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
-			Func<string> seen = Ui.Answer(q => { Find(q, "numerical_no").Text = no + "B"; Find(q, "exportdate_bg").Text = "2024-02-01"; Press(q, "mybutton1"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.NotNull(seen());
+			Assert.NotNull(Query(f, q => { Find(q, "numerical_no").Text = no + "B"; Find(q, "exportdate_bg").Text = "2024-02-01"; Press(q, "mybutton1"); }));
 			Assert.Equal(new[] { second }, Listed(f));
-			seen = Ui.Answer(q => { Find(q, "exportdate_ed").Text = "明天"; Func<string> msg = Ui.Ok(); Press(q, "mybutton1"); Assert.Contains("日期输入错误", msg()); Assert.True(q.Visible); Press(q, "mybutton2"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Assert.NotNull(seen());
+			Assert.NotNull(Query(f, q => { Find(q, "exportdate_ed").Text = "明天"; Func<string> msg = Ui.Ok(); Press(q, "mybutton1"); Assert.Contains("日期输入错误", msg()); Assert.True(q.Visible); Press(q, "mybutton2"); }));
 			Assert.Equal(new[] { second }, Listed(f));
-			seen = Ui.Answer(d =>
+			Func<string> seen = Ui.Answer(d =>
 			{
 				((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "numerical_no", "等于", no + "A");
 				Press(d, "Btn_Ok");
@@ -53,8 +48,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			Form f = OpenList("FrmWmsList");
-			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
-			FrmWms e = Editor<FrmWms>();
+			FrmWms e = New<FrmWms>(f);
 			Type(e, "customsno", no);
 			Func<string> seen = Ui.Ok();
 			Tool(e, "btn_save");
@@ -320,10 +314,7 @@ namespace Customs.Tests
 			Assert.Contains(first, Listed(f));
 			Search(f, no);
 			Assert.Equal(new[] { first, second }, Listed(f).OrderBy(i => i));
-			Func<string> seen = Ui.Answer(q => { Find(q, "declarationdate_bg").Text = "2024/01/01"; Find(q, "consigno").Text = no; Press(q, "mybutton1"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.NotNull(seen());
+			Assert.NotNull(Query(f, q => { Find(q, "declarationdate_bg").Text = "2024/01/01"; Find(q, "consigno").Text = no; Press(q, "mybutton1"); }));
 			Assert.Equal(new[] { second }, Listed(f));
 			f.Close();
 		}
@@ -389,10 +380,7 @@ namespace Customs.Tests
 			long audited = Seed("FrmAirExitList", no + "A", "0"), plain = Seed("FrmAirExitList", no + "B", "1"), other = Seed("FrmAirExitList", no + "C", "1");
 			Form f = OpenList("FrmAirExitList");
 			Assert.Contains(plain, Listed(f));
-			Func<string> seen = Ui.Answer(q => { Find(q, "numerical_no").Text = no + "C"; Press(q, "mybutton1"); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.NotNull(seen());
+			Assert.NotNull(Query(f, q => { Find(q, "numerical_no").Text = no + "C"; Press(q, "mybutton1"); }));
 			Assert.Equal(new[] { other }, Listed(f));
 			Search(f, no);
 			Assert.Equal(new[] { audited, plain, other }, Listed(f).OrderBy(i => i));
