@@ -65,29 +65,9 @@ namespace customs.customsmanage
             MySet.Tables[3].ColumnChanged += BillColumnChanged;
             for (int i = 0; i < 4; i++)
             {
-                MySet.Tables[i].ColumnChanged += ShowChangedValue;
+                MySet.Tables[i].ColumnChanged += (table, e) => BaseOp.ShowChangedValue(BindingContext[table], e);
             }
             isAuditing();
-        }
-
-        /// <summary>
-        /// Shows in its fields a value that the code wrote into the current row (the goods lookups, the selectors): Mono's
-        /// bindings update only the field that was typed in.
-        /// </summary>
-        private void ShowChangedValue(object sender, DataColumnChangeEventArgs e)
-        {
-            BindingManagerBase manager = BindingContext[sender];
-            if (manager.Position < 0 || manager.Position >= manager.Count || ((DataRowView)manager.Current).Row != e.Row)
-            {
-                return;
-            }
-            foreach (Binding b in manager.Bindings)
-            {
-                if (string.Equals(b.BindingMemberInfo.BindingField, e.Column.ColumnName, StringComparison.OrdinalIgnoreCase) && !b.Control.Focused)
-                {
-                    b.ReadValue();
-                }
-            }
         }
 
         /// <summary>The grids start on their first row, as on .NET (Mono's start on none).</summary>

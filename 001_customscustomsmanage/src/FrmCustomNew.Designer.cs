@@ -263,13 +263,16 @@ namespace customs.customsmanage
             this.MainTool.Name = "MainTool";
             this.btn_save.Name = "btn_save";
             this.btn_save.Text = "保存";
+            this.btn_save.Click += new System.EventHandler(this.Btn_OnlySave_Click);
             this.Btn_OnlySave.Name = "Btn_OnlySave";
             this.Btn_OnlySave.Text = "保存";
             this.Btn_OnlySave.Click += new System.EventHandler(this.Btn_OnlySave_Click);
             this.btn_saveas.Name = "btn_saveas";
             this.btn_saveas.Text = "另存";
+            this.btn_saveas.Click += delegate { Logic.SaveAs(MySet); Btn_OnlySave_Click(null, null); };
             this.btn_newgon.Name = "btn_newgon";
             this.btn_newgon.Text = "新建";
+            this.btn_newgon.Click += delegate { Insertrow(System.Convert.ToString(MySet.Tables[0].Rows[0]["customstypeid"])); };
             this.Btn_Approve.Name = "Btn_Approve";
             this.Btn_Approve.Text = "确认";
             this.Btn_Approve.Click += new System.EventHandler(this.Btn_Approve_Click);

@@ -215,12 +215,12 @@ namespace customs.customsmanage
             // selec
             // 
             this.selec.DataPropertyName = "selec";
-            this.selec.FalseValue = "应付费";
+            this.selec.FalseValue = false;
             this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono's check box cell refuses Popup
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
-            this.selec.TrueValue = "应收费";
+            this.selec.TrueValue = true;
             this.selec.Width = 35;
             // 
             // isAuditing

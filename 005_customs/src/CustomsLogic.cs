@@ -26,18 +26,19 @@ namespace customs_bll
 		/// </summary>
 		public DataTable FeetList(string arg_tag, string arg_where)
 		{
-			string where = arg_where.Trim();
-			if (where != "" && !where.StartsWith("where", StringComparison.OrdinalIgnoreCase))
-				where = "where " + where;
-			return BaseOp.GetDt("select a.customsid, a.customsid as id, 0 as selec, a.isAuditing, a.declarationdate, a.numerical_no, a.customstypeid, a.customstype,"
+			string where = ListWhere(arg_where);
+			DataTable dt = BaseOp.GetDt("select a.customsid, a.customsid as id, a.isAuditing, a.declarationdate, a.numerical_no, a.customstypeid, a.customstype,"
 				+ " a.client_name, ifnull(a.client_no, a.client_code) as client_no, a.linkman, a.linkman_tel, a.customsno, a.tradeunit, a.consigno, a.truckcount,"
-				+ " a.containerno, a.trucktype, a.sumcount, a.goodsname, a.remarks,"
+				+ " a.containerno, a.trucktype, a.sumcount, a.goodsname, a.remarks, s.ysamt, s.yfamt, s.lr"
+				+ " from customs a left join (select a.customsid as s_id,"    // the fee sums in a derived table, so that the where clause can name them
 				+ " (select ifnull(sum(f.amount), 0) from customsfee f where f.customsid = a.customsid and f.feetype = '应收费') as ysamt,"
 				+ " (select ifnull(sum(f.amount), 0) from customsfee f where f.customsid = a.customsid and f.feetype = '应付费') as yfamt,"
-				+ " (select ifnull(sum(case f.feetype when '应收费' then f.amount when '应付费' then -f.amount else 0 end), 0) from customsfee f where f.customsid = a.customsid) as lr"
-				+ " from customs a left join (select customsid as b_id, isRead from customs) b on b.b_id = a.customsid"
+				+ " (select ifnull(sum(case f.feetype when '应收费' then f.amount when '应付费' then -f.amount else 0 end), 0) from customsfee f where f.customsid = a.customsid) as lr from customs a) s on s.s_id = a.customsid"
+				+ " left join (select customsid as b_id, isRead from customs) b on b.b_id = a.customsid"
 				+ " left join (select client_no, client_type from client) client on client.client_no = ifnull(a.client_no, a.client_code) "
 				+ where + " order by a.customsid desc");
+			dt.Columns.Add(new DataColumn("selec", typeof(bool)) { DefaultValue = false });    // the tick column: the grid ticks bool values
+			return dt;
 		}
 
 		/// <summary>A declaration with all its lines; the tables in DeclareTables' order, each line also showing its declare_id as id.</summary>
@@ -73,7 +74,7 @@ namespace customs_bll
 			{
 				DataTable dt = i == 0
 					? BaseOp.GetDt("select a.*, a.customsid as id, a.customsid as declare_id, a.customsid as basesid from customs a " + headWhere, "@id", id)
-					: BaseOp.GetDt("select t.*, t.declare_id as id from " + DeclareTables[i, 1] + " t " + lineWhere + " order by t.no", "@id", id);
+					: BaseOp.GetDt("select t.*, t.declare_id as id from " + DeclareTables[i, 1] + " t " + lineWhere + " order by " + (i == 1 ? "t.sortno, " : "") + "t.no", "@id", id);
 				dt.DataSet.Tables.Remove(dt);
 				if (i == 0)
 					LoadMore(dt);
@@ -99,11 +100,12 @@ namespace customs_bll
 
 		/// <summary>
 		/// The columns of a goods line that the editor and its dialogs name differently (the line's id no is their
-		/// customsdetailid, its declaration's customsid, its sortno their gno): each keeps the others' value.
+		/// customsdetailid, its declaration's customsid, its sortno their gno, its goods number 申报要素's gcode and gmodel):
+		/// each keeps the others' value.
 		/// </summary>
 		private static readonly string[][] LineSynonyms =
 		{
-			new[] { "goodsno", "goodno", "goods_num" }, new[] { "goodsname", "goodname", "goods_name", "gname" }, new[] { "spec", "specifications" },
+			new[] { "goodsno", "goodno", "goods_num", "gcode", "gmodel" }, new[] { "goodsname", "goodname", "goods_name", "gname" }, new[] { "spec", "specifications" },
 			new[] { "currency", "curr", "cur" }, new[] { "tarifftax", "impose", "dutypaytypecode" }, new[] { "dest_country", "destinationcountry" },
 			new[] { "ciq_name", "ciqname" }, new[] { "goods_spec_list", "goodsspeclist" }, new[] { "goods_attr_show", "goodsattrshow" },
 			new[] { "no", "customsdetailid" }, new[] { "declare_id", "customsid" }, new[] { "sortno", "gno" }, new[] { "goodname_en", "ename" }
@@ -491,15 +493,12 @@ namespace customs_bll
 				+ " - ifnull((select sum(f.amount) from customsfee f where f.customsid = {0}.customsid and f.feetype = @out), 0) as lr";
 			if (arg_tag == "FrmAccreditationList")
 			{
-				// a bare condition (the grid's own query, Btn_OneDay) joins the others with "and"
-				if (where != "" && !System.Text.RegularExpressions.Regex.IsMatch(where, @"^(and|order)\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
-					where = "and " + where;
 				return BaseOp.GetDt("select 0 as selec, a.*, " + string.Format(sums, "a")
 					+ " from (select customs.*, m.*, customs.customsid as id, customs.client_name as clientname, customs.client_code as user_code, customs.client_name as simplename,"
 					+ " m.ciqgoodsno as cgoodsno, customs.goodsname as cgoodsname from customs left join customs_more m on m.more_id = customs.customsid where customs.customstypeid = @tag) a"
 					+ " left join (select client_no as code, client_name as cname from client) b on b.cname = a.tradeunit"
 					+ " left join (select client_no as code from client) c on c.code = a.client_code"
-					+ " where 1 = 1 " + where + " order by a.customsid desc",
+					+ " " + ListWhere(where) + " order by a.customsid desc",
 					"@tag", arg_tag, "@in", fee[0], "@out", fee[1], "@op", GlobaVariable.Var.Userid);
 			}
 			return BaseOp.GetDt("select * from (select 0 as selec, 0 as selected, c.*, m.*, c.client_name as clientname, c.consigno as ConsignNo,"
@@ -513,9 +512,7 @@ namespace customs_bll
 		public DataSet OtherBussReport(string arg_ids)
 		{
 			DataSet set = new DataSet("pts_custom");
-			string ids = string.Join(",", Array.ConvertAll((arg_ids ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), s => long.Parse(s.Trim()).ToString()));
-			if (ids == "")
-				ids = "0";
+			string ids = IdList(arg_ids);
 			DataTable head = BaseOp.GetDt("select c.*, m.* from customs c left join customs_more m on m.more_id = c.customsid where c.customsid in (" + ids + ") order by c.customsid");
 			head.DataSet.Tables.Remove(head);
 			head.TableName = "报关";
@@ -532,11 +529,11 @@ namespace customs_bll
 		/// <summary>The kind (customstypeid) of an air check: the code of the list that makes them (FrmAirCheck's InsertRow takes its Tag).</summary>
 		private const string AirCheckKind = "FrmAirCheckList";
 
-		/// <summary>A list's where clause: kept where it starts with "where", else a bare condition or one after "and".</summary>
-		private static string ListWhere(string arg_where)
+		/// <summary>A list's where clause: kept where it starts with "where" (or is an "order by"), else a bare condition or one after "and".</summary>
+		internal static string ListWhere(string arg_where)
 		{
 			string where = (arg_where ?? "").Trim();
-			if (where == "" || where.StartsWith("where", StringComparison.OrdinalIgnoreCase))
+			if (where == "" || System.Text.RegularExpressions.Regex.IsMatch(where, @"^(where|order)\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
 				return where;
 			return System.Text.RegularExpressions.Regex.IsMatch(where, @"^and\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase) ? "where 1 = 1 " + where : "where " + where;
 		}
@@ -753,11 +750,8 @@ namespace customs_bll
 		/// </summary>
 		public DataTable InCustomsXmlList(string arg_where)
 		{
-			string where = arg_where.Trim();
-			if (where != "" && !System.Text.RegularExpressions.Regex.IsMatch(where, @"^and\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
-				where = "and " + where;
-			return BaseOp.GetDt("select c.* from (select m.*, a.*, a.customsid as _id from customs a left join customs_more m on m.more_id = a.customsid) c where 1 = 1 "
-				+ where + " order by c.customsid desc");
+			return BaseOp.GetDt("select c.* from (select m.*, a.*, a.customsid as _id from customs a left join customs_more m on m.more_id = a.customsid) c "
+				+ ListWhere(arg_where) + " order by c.customsid desc");
 		}
 
 		/// <summary>The nodes as a table: a row a node, a text column for each child element (by its local name), its text.</summary>

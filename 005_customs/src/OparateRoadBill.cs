@@ -21,9 +21,7 @@ namespace customs_bll
 		/// </summary>
 		public DataTable RetrieveList(string arg_where)
 		{
-			string where = (arg_where ?? "").Trim();
-			if (where != "" && !where.StartsWith("where", StringComparison.OrdinalIgnoreCase))
-				where = "where " + where;
+			string where = CustomsLogic.ListWhere(arg_where);
 			string alias = where.IndexOf("itnessconal.", StringComparison.OrdinalIgnoreCase) >= 0 ? "itnessconal" : "a";
 			DataTable dt = BaseOp.GetDt("select * from (select h.*, h.RoadBillID as BILLID, h.createDate as createtime, h.createDate as indate, h.ApplyNo as queryNo,"
 				+ " (select group_concat(c.SEALNO) from roadbill_cus c where c.BILLID = h.RoadBillID) as sealno,"

@@ -153,6 +153,40 @@ namespace Customs.Tests
 		}
 
 		[Fact]
+		public void ReopenedLinesKeepTheirOrder()
+		{
+			long id = Seed(Unique());
+			Line(id, 2, "8471607100", "键盘");
+			Line(id, 1, "8471300000", "电脑");
+			FrmCustomNew f = Open(id);
+			Save(f);
+			Assert.Equal(new[] { "电脑", "键盘" }, Ui.Lines(id).Rows.Cast<DataRow>().Select(r => r["goodsname"].ToString()).ToArray());
+			f.Close();
+		}
+
+		[Fact]
+		public void ToolbarSaveSaveAsAndNew()
+		{
+			string no = Unique();
+			long id = Seed(no);
+			Line(id, 1, "8471300000", "电脑");
+			FrmCustomNew f = Open(id);
+			Type(f, "carrybillno", "B" + no);
+			Get<ToolStripButton>(f, "btn_save").PerformClick();
+			Assert.Equal("B" + no, BaseOp.GetValue("select carrybillno from customs where customsid = @id", "@id", id));
+			Get<ToolStripButton>(f, "btn_saveas").PerformClick();
+			object copy = Get<DataSet>(f, "MySet").Tables[0].Rows[0]["customsid"];
+			Assert.NotEqual(id.ToString(), copy.ToString());
+			Assert.Equal("B" + no + "|电脑", BaseOp.GetValue("select concat(c.carrybillno, '|', d.goodsname) from customs c join customs_detail d on d.declare_id = c.customsid where c.customsid = @id", "@id", copy));
+			Get<ToolStripButton>(f, "btn_newgon").PerformClick();
+			Assert.Equal("", Find(f, "carrybillno").Text);
+			Type(f, "customsno", no + "N");
+			Get<ToolStripButton>(f, "btn_save").PerformClick();
+			Assert.Equal("进口", BaseOp.GetValue("select customstype from customs where customsno = @no", "@no", no + "N"));
+			f.Close();
+		}
+
+		[Fact]
 		public void DangerDialogWritesTheLine()
 		{
 			long id = Seed(Unique());
@@ -473,7 +507,6 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			string code = "H5" + (id % 100000000);
 			Line(id, 1, code, "电脑");
-			BaseOp.ExcStr("update customs_detail set gcode = @c where declare_id = @id", "@c", code, "@id", id);
 			BaseOp.ExcStr("insert into customs_declarekey (hscode, sortno, keyname) values (@c, 1, '品牌'), (@c, 2, '型号')", "@c", code);
 			BaseOp.ExcStr("insert into ciqcode (HSCODE, CIQCODE, CIQNAME_C) values (@c, '999', '其他电脑')", "@c", code);
 			FrmCustomNew f = Open(id);

@@ -109,6 +109,40 @@ namespace Customs.Tests
 			f.Close();
 		}
 
+		[Fact]
+		public void QuickFilterOnTheFeeSums()
+		{
+			long id = Seed(Unique());
+			BaseOp.ExcStr("insert into customsfee (feeid, customsid, feetype, amount) values (@f, @id, '应收费', @id + 0.37)", "@f", BaseOp.GetTableId("customsfee"), "@id", id);
+			Form f = OpenList();
+			Func<string> seen = Ui.Answer(d => { ((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "ysamt", "等于", id + ".37"); Press(d, "Btn_Ok"); });
+			Get<ToolStripMenuItem>(f, "Btn_OneDay").PerformClick();
+			Wait(f);
+			Assert.NotNull(seen());
+			Assert.Equal(new[] { id }, Listed(f));
+			f.Close();
+		}
+
+		[Fact]
+		public void TickedRowsAreApproved()
+		{
+			long id = Seed(Unique());
+			Form f = OpenList();
+			DataGridView grid = Grid(f);
+			DataGridViewCell cell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString()).Cells["selec"];
+			grid.CurrentCell = cell;
+			grid.BeginEdit(false);
+			((IDataGridViewEditingCell)cell).EditingCellFormattedValue = true;     // the user's click on the tick box
+			grid.NotifyCurrentCellDirty(true);
+			grid.EndEdit();
+			Assert.Equal(true, cell.Value);
+			Func<string> seen = Ui.Ok();
+			Get<ToolStripButton>(f, "Btn_Approve").PerformClick();
+			Assert.Contains("确认复核", seen());
+			Assert.Equal("Y", Audit(id));
+			f.Close();
+		}
+
 		private static string Unique()
 		{
 			return "H5" + Guid.NewGuid().ToString("N").Substring(0, 10);
