@@ -294,6 +294,7 @@ namespace customs.customsmanage
             {
                 Lbl_BillType.Text = "单据类型";
                 BillType.Visible = true;
+                Lbl_BillType.Visible = true;
                 if (isInOut == "0")
                 {
                     lbl_exportdate.Text = "开航日期";
