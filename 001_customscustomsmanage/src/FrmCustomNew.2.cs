@@ -282,6 +282,11 @@ namespace customs.customsmanage
                 Lbl_ladeport.Text = "装货口岸";
                 Lbl_aimport.Text = "目的地口岸";
                 Lbl_consigner.Text = "发货单位";
+                foreach (Control caption in Lbl_consigner.Parent.Controls)
+                {
+                    if (caption is Label && caption.Text.StartsWith("收货单位"))
+                        caption.Text = caption.Text.Replace("收货单位", "发货单位");    // the row's other captions, as the save's messages name them
+                }
                 Lbl_EntyPortCode.Text = "境内收货人";
                 DespPortCode.Visible = true;
                 Lbl_DespPortCode.Visible = true;
