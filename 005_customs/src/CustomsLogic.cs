@@ -686,12 +686,12 @@ namespace customs_bll
 
 		#region 核放单审批 FrmCheckApprove, 报关合同 FrmHzCustoms, 补充通关单 FrmAppChangeBillList / FrmAppChangeBill
 		/// <summary>
-		/// The bills of the checking lists with a tick column: customs (condition arg_cond), their list fields of customs_more and
-		/// their change bill (YSB; SN = customsid, also where none was made yet).
+		/// The bills of the checking lists with a tick column: customs (condition arg_cond, id its customsid, the key FrmCustomNew
+		/// shows its saves in the list by), their list fields of customs_more and their change bill (YSB; SN = customsid, also where none was made yet).
 		/// </summary>
 		private DataTable CheckingList(string arg_cond, string arg_where, params object[] args)
 		{
-			return BaseOp.GetDt("select * from (select 0 as selec, c.*, m.declarationno, c.client_name as clientname, m.custom_stype, m.datasource, m.mianprc, m.amount, m.CompleteSata,"
+			return BaseOp.GetDt("select * from (select 0 as selec, c.*, c.customsid as id, m.declarationno, c.client_name as clientname, m.custom_stype, m.datasource, m.mianprc, m.amount, m.CompleteSata,"
 				+ " m.EtpspreentNo, m.cus_pre_entry_no, m.HGBM, m.DclcusFlag, m.is_in_out, m.customsmemo, m.isdel, m.BondinvttypeCd,"
 				+ " c.customsid as SN, y.shipcol, y.Mt, y.Mqtyday, y.Hddate, y.AppPlan"
 				+ " from customs c left join customs_more m on m.more_id = c.customsid left join YSB y on y.SN = c.customsid where " + arg_cond + ") x " + ListWhere(arg_where), args);

@@ -170,13 +170,17 @@ namespace Customs.Tests
 			string no = Unique();
 			long id = Seed(no);
 			Line(id, 1, "8471300000", "电脑");
-			FrmCustomNew f = Open(id);
+			BaseOp.ExcStr("update customs set customstypeid = 'FrmHzCustoms' where customsid = @id", "@id", id);
+			DataTable list = new customs_bll.CustomsLogic().RetrieveRowList("FrmHzCustoms", "");     // 报关合同's list, where the editor shows its saves
+			FrmCustomNew f = new FrmCustomNew(id, list, false);
+			f.Show();
 			Type(f, "carrybillno", "B" + no);
 			Get<ToolStripButton>(f, "btn_save").PerformClick();
 			Assert.Equal("B" + no, BaseOp.GetValue("select carrybillno from customs where customsid = @id", "@id", id));
 			Get<ToolStripButton>(f, "btn_saveas").PerformClick();
 			object copy = Get<DataSet>(f, "MySet").Tables[0].Rows[0]["customsid"];
 			Assert.NotEqual(id.ToString(), copy.ToString());
+			Assert.Contains(copy.ToString(), list.Rows.Cast<DataRow>().Select(r => r["id"].ToString()));
 			Assert.Equal("B" + no + "|电脑", BaseOp.GetValue("select concat(c.carrybillno, '|', d.goodsname) from customs c join customs_detail d on d.declare_id = c.customsid where c.customsid = @id", "@id", copy));
 			Get<ToolStripButton>(f, "btn_newgon").PerformClick();
 			Assert.Equal("", Find(f, "carrybillno").Text);
