@@ -190,20 +190,20 @@ namespace customs.customsmanage
 		{
 			checked
 			{
-				int count = MainList.Rows.Count;
+				int count = MainList.CurrentRow == null ? MainList.Rows.Count : MainList.CurrentRow.Index;
 				int num = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
 				DataRow dataRow = BaseOp.AddRow(MainList, MySet.Tables[1], "customs_id", "goodsno", false);
 				dataRow["declare_id"] = RuntimeHelpers.GetObjectValue(num);
-				// The new row's sortno starts as the line count after it was added, putting it
-				// last, and SetSortNo then renumbers all lines.
+				// The new row's sortno starts as the line count after it was added, and SetSortNo
+				// then renumbers all lines as the grid shows them.
 				dataRow["sortno"] = MainList.Rows.Count;
 				dataRow["goodscount"] = 1;
 				GetDefaultData getDefaultData = new GetDefaultData();
 				getDefaultData.GetDetailData(isInOut, dataRow);
 				SetSortNo();
 				CustomsDetailBinding.EndCurrentEdit();
-				// The cursor moves to the row at the old count, which is the index of the appended
-				// row when the grid shows lines in sortno order.
+				// The cursor moves to the row at the old current index, which is the index of the
+				// inserted row (AddRow inserts before the current one).
 				MainList.CurrentCell = MainList[0, count];
 				ActiveControl = goodname;
 			}

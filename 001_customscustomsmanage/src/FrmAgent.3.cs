@@ -116,9 +116,9 @@ namespace customs.customsmanage
         #region 商品操作区
         private void Btn_InsertPd_Click(object sender, EventArgs e)
         {
-            // The count taken before the add is the index the new row will get; with 3 rows the
-            // new row sits at index 3.
-            int SelectRow = MainList.Rows.Count;
+            // The current row's index taken before the add is the index the new row will get
+            // (AddRow inserts before it; the count where there is none).
+            int SelectRow = MainList.CurrentRow == null ? MainList.Rows.Count : MainList.CurrentRow.Index;
             int customsnumberid = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "FrmAgent", "MyAutoID", false);
             r["declare_id"] = customsnumberid;

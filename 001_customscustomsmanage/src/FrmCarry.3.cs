@@ -476,7 +476,7 @@ namespace customs.customsmanage
         /// <param name="e"></param>
         private void Btn_InsertPd_Click(object sender, EventArgs e)
         {
-            int totalrows = MainList.Rows.Count;
+            int totalrows = MainList.CurrentRow == null ? MainList.Rows.Count : MainList.CurrentRow.Index;
             int customsid = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "id", "sortno", false);
             r["declare_id"] = customsid;
@@ -490,7 +490,7 @@ namespace customs.customsmanage
             //增加行 SortNo数字。赋给相应列
             this.SetSortNo();
             CustomsDetailBinding.EndCurrentEdit();
-            // totalrows is the count before the add, so this index points at the added row.
+            // totalrows is the current row's index before the add (AddRow inserts before it), so this index points at the added row.
             MainList.CurrentCell = MainList[0, totalrows];
             this.ActiveControl = goodname;
         }

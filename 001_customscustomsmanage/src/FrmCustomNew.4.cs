@@ -150,9 +150,9 @@ namespace customs.customsmanage
         /// </summary>
         private void Btn_InsertPd_Click(object sender, System.EventArgs e)
         {
-            // The row count before AddRow is the index the new row gets. It is used below to move
-            // the current cell onto that row.
-            int rowindex = MainList.Rows.Count;
+            // The current row's index (the count where there is none) is the index the new row gets
+            // (AddRow inserts before it). It is used below to move the current cell onto that row.
+            int rowindex = MainList.CurrentRow == null ? MainList.Rows.Count : MainList.CurrentRow.Index;
             int declare_id = int.Parse(MySet.Tables[0].Rows[0]["declare_id"].ToString());
             string country = "";
             string repeatCustoms = "";

@@ -91,20 +91,20 @@ namespace customs.customsmanage
 
         private void Btn_InsertPd_Click(object sender, EventArgs e)
         {
-            // This is the row count before the add. It is used later as the index of the new row
-            // when moving the cursor.
-            int num = this.MainList.Rows.Count;
+            // This is the current row's index before the add (AddRow inserts before it; the count
+            // where there is none). It is used later as the index of the new row when moving the cursor.
+            int num = this.MainList.CurrentRow == null ? this.MainList.Rows.Count : this.MainList.CurrentRow.Index;
             int num2 = int.Parse(this.MySet.Tables[0].Rows[0]["customsid"].ToString());
             DataRow row = BaseOp.AddRow(this.MainList, this.MySet.Tables[1], "autoid", "id", false);
             row["declare_id"] = num2;
-            // autoid is read after the add, so it is one more than the earlier count. For example,
-            // 3 existing rows give index 3 and autoid 4.
+            // autoid is read after the add, so it is the new line count: with 3 existing rows,
+            // autoid 4.
             row["autoid"] = this.MainList.Rows.Count;
             row["qty"] = 1;
             new GetDefaultData().GetDetailData(this.isInOut, row);
             this.SetSortNo();
             this.CustomsDetailBinding.EndCurrentEdit();
-            // The cursor moves to the first column of the new row, using the count saved before
+            // The cursor moves to the first column of the new row, using the index saved before
             // the add.
             this.MainList.CurrentCell = this.MainList[0, num];
             base.ActiveControl = this.goodname;

@@ -79,9 +79,20 @@ namespace customs
 			return Msg(text, style == 2 ? MessageBoxButtons.YesNo : style == 3 ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.OK);
 		}
 
+		/// <summary>The user messages of the keys that the screens pass for their messages (FrmCarryList); other text is shown as it is.</summary>
+		private static readonly Dictionary<string, string> Messages = new Dictionary<string, string>
+		{
+			{ "ConfirmDelete", "确定要删除当前记录吗？" }, { "IsAuditing", "单据正在审核中，不能删除！" },
+			{ "confirmFeedeled", "单据已录入费用，不能删除！" }, { "confirmFinanceOutDele", "单据财务已出账，不能删除！" },
+			{ "ConfirmExcel", "导出成功，是否打开文件？" }, { "CompressErr", "读取导出模板失败！" }, { "NoExport", "没有可用的导出规则！" },
+			{ "MoreRow", "请先勾选要审核的单据！" }, { "MorepassRow", "请先勾选要处理的单据！" }, { "Appisset", "尚未设置审批流程！" },
+			{ "IsFanShen", "单据尚未审核，不能退回！" }, { "BussTypeWidth", "请先选择业务类型！" },
+		};
+
 		public static DialogResult Msg(string text, MessageBoxButtons buttons)
 		{
-			return MessageBox.Show(text, "提示", buttons, buttons == MessageBoxButtons.OK ? MessageBoxIcon.Information : MessageBoxIcon.Question);
+			string message;
+			return MessageBox.Show(Messages.TryGetValue(text, out message) ? message : text, "提示", buttons, buttons == MessageBoxButtons.OK ? MessageBoxIcon.Information : MessageBoxIcon.Question);
 		}
 
 		/// <summary>The codes of one code type (from Var.SysCodeTable), or the rows of a select that names its own code table.</summary>
@@ -119,8 +130,8 @@ namespace customs
 		}
 
 		/// <summary>
-		/// Saves a DataTable's changes to a table of the database, keyed by that table's primary key; the table's
-		/// rows are those of "select * from table " + where. Returns the rows saved, or -1 after showing the error.
+		/// Saves a DataTable's changes to a table of the database, keyed by that table's primary key; a view, which has
+		/// none, is keyed by the column that where names. Returns the rows saved, or -1 after showing the error.
 		/// </summary>
 		public static int SaveRow(DataTable dt, string table, string where)
 		{
@@ -314,20 +325,21 @@ namespace customs
 			target.AcceptChanges();
 		}
 
-		/// <summary>Drops a calendar under a date box; the day picked (click or Enter) goes into its text as yyyy-MM-dd.</summary>
+		/// <summary>Drops a calendar under a date box; the day picked (click or Enter) goes into its text in the form the box holds (yyyy/MM/dd or yyyy-MM-dd).</summary>
 		public static void SelectDate(Control box)
 		{
 			MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
 			DateTime day;
 			if (DateTime.TryParse(box.Text, out day))
 				calendar.SetDate(day);
+			string format = box.Text.Contains("/") ? "yyyy/MM/dd" : "yyyy-MM-dd";
 			Form popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Owner = box.FindForm() };
 			popup.ClientSize = calendar.Size;
 			popup.Controls.Add(calendar);
 			System.Drawing.Point at = box.Parent.PointToScreen(box.Location);
 			popup.Location = new System.Drawing.Point(at.X, at.Y + box.Height);
 			// the day goes into the bound field too: Mono's bindings write only a field that was typed in
-			Action pick = delegate { box.Text = calendar.SelectionStart.ToString("yyyy-MM-dd"); foreach (Binding b in box.DataBindings) b.WriteValue(); };
+			Action pick = delegate { box.Text = calendar.SelectionStart.ToString(format); foreach (Binding b in box.DataBindings) b.WriteValue(); };
 			calendar.DateSelected += delegate { pick(); popup.Close(); };
 			calendar.KeyDown += (s, e) =>
 			{
@@ -341,7 +353,7 @@ namespace customs
 			calendar.Focus();
 		}
 
-		/// <summary>Drops the calendar under a date box (SelectDate); the format the callers name is the one it writes anyway.</summary>
+		/// <summary>Drops the calendar under a date box (SelectDate), which writes the form the box holds; the callers' format is not one.</summary>
 		public static void SelectDate(Control box, string format)
 		{
 			SelectDate(box);
@@ -465,25 +477,18 @@ namespace customs
 		}
 
 		/// <summary>
-		/// Adds a row to the table a grid shows: idColumn takes the next id of idTable (GetTableId) where the table has it;
-		/// toRow makes the new row the grid's current one.
+		/// Adds a row to the table a grid shows and makes it the grid's current one: idColumn takes the next id of idTable
+		/// (GetTableId) where the table has it. atEnd (新增, 复制) puts it at the end; without (插入) it goes before the
+		/// grid's current row (at the end where there is none).
 		/// </summary>
-		public static DataRow AddRow(DataGridView grid, DataTable dt, string idTable, string idColumn, bool toRow = true)
+		public static DataRow AddRow(DataGridView grid, DataTable dt, string idTable, string idColumn, bool atEnd = true)
 		{
+			DataRowView current = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
 			DataRow row = dt.NewRow();
 			if (idTable != "" && dt.Columns.Contains(idColumn))
 				row[idColumn] = GetTableId(idTable);
-			dt.Rows.Add(row);
-			if (toRow)
-			{
-				DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();    // Mono's GetFirstColumn(Visible) finds none
-				foreach (DataGridViewRow gridRow in grid.Rows)
-				{
-					DataRowView view = gridRow.DataBoundItem as DataRowView;
-					if (first != null && view != null && view.Row == row)
-						grid.CurrentCell = gridRow.Cells[first.Index];
-				}
-			}
+			dt.Rows.InsertAt(row, atEnd || current == null ? dt.Rows.Count : dt.Rows.IndexOf(current.Row));
+			GoToRow(grid, row);
 			return row;
 		}
 
@@ -521,16 +526,10 @@ namespace customs
 			return false;
 		}
 
-		/// <summary>Inserts a row before the grid's current one (at the end where there is none); idColumn takes the next id of idTable.</summary>
+		/// <summary>Adds a row at the end of the table a grid shows (新增), made the grid's current one (AddRow).</summary>
 		public static DataRow InsertRow(DataGridView grid, DataTable dt, string idTable, string idColumn)
 		{
-			DataRowView current = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
-			DataRow row = dt.NewRow();
-			if (idTable != "" && dt.Columns.Contains(idColumn))
-				row[idColumn] = GetTableId(idTable);
-			dt.Rows.InsertAt(row, current == null ? dt.Rows.Count : dt.Rows.IndexOf(current.Row));
-			GoToRow(grid, row);
-			return row;
+			return AddRow(grid, dt, idTable, idColumn);
 		}
 
 		private static void GoToRow(DataGridView grid, DataRow row)

@@ -57,6 +57,7 @@ namespace customs
 			Text = "报关管理系统 - " + GlobaVariable.Var.Username;
 			Size = new System.Drawing.Size(1280, 800);
 			WindowState = FormWindowState.Maximized;
+			ScreenMenu.LayoutStyle = ToolStripLayoutStyle.Flow;    // Mono's MenuStrip does not overflow: its rows hold every item
 			foreach (KeyValuePair<string, KeyValuePair<string, Func<Form>>> screen in Screens)
 				ScreenMenu.Items.Add(new ToolStripMenuItem(screen.Value.Key, null, ButtonItem_Click) { Tag = screen.Key, Name = screen.Key });
 			WorkPanel.Dock = DockStyle.Fill;

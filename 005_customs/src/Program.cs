@@ -6,13 +6,15 @@ namespace customs
 	internal static class Program
 	{
 		/// <summary>
-		/// Reads the user from App.config (GlobaVariable.Var), connects to the database and runs the main window.
+		/// Reads the user from App.config (GlobaVariable.Var), connects to the database and runs the main window;
+		/// an error out of a screen's handler is shown (BaseOp.Msg) and the program goes on.
 		/// </summary>
 		[STAThread]
 		private static void Main()
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
+			Application.ThreadException += (sender, e) => BaseOp.Msg(e.Exception.Message);
 			try
 			{
 				BaseOp.GetServerDateTime();

@@ -102,10 +102,12 @@ namespace customs
 			return text;
 		}
 
-		/// <summary>The one font of the reports: a TrueType font of the system that has Chinese where there is one.</summary>
+		/// <summary>The one font of the reports: a font of the system that has Latin letters, digits and Chinese where there is one.</summary>
 		private class FontFile : IFontResolver
 		{
-			private static readonly string[] Preferred = { "simhei.ttf", "DroidSansFallbackFull.ttf", "DejaVuSans.ttf" };
+			private static readonly string[] Preferred = { "simhei.ttf", "NotoSansCJK-Regular.ttc", "DejaVuSans.ttf" };
+			/// <summary>The Simplified Chinese face of Noto's collection (PDFsharp reads no collection: the face is taken out of it).</summary>
+			private const int CollectionFace = 2;
 
 			public FontResolverInfo ResolveTypeface(string familyName, bool isBold, bool isItalic)
 			{
@@ -117,11 +119,41 @@ namespace customs
 				List<string> fonts = new List<string>();
 				foreach (string dir in new[] { Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "/usr/share/fonts", "/usr/local/share/fonts" })
 					if (dir != "" && Directory.Exists(dir))
-						fonts.AddRange(Directory.GetFiles(dir, "*.ttf", SearchOption.AllDirectories));
+						fonts.AddRange(Directory.GetFiles(dir, "*.tt?", SearchOption.AllDirectories));
 				string file = Preferred.Select(p => fonts.FirstOrDefault(f => string.Equals(Path.GetFileName(f), p, StringComparison.OrdinalIgnoreCase))).FirstOrDefault(f => f != null) ?? fonts.FirstOrDefault();
 				if (file == null)
 					throw new FileNotFoundException("没有可用于PDF的TrueType字体");
-				return File.ReadAllBytes(file);
+				return file.EndsWith(".ttc", StringComparison.OrdinalIgnoreCase) ? OneFace(File.ReadAllBytes(file), CollectionFace) : File.ReadAllBytes(file);
+			}
+
+			/// <summary>One face of a TrueType/OpenType collection as a font file of its own: its table directory and its tables.</summary>
+			private static byte[] OneFace(byte[] collection, int index)
+			{
+				int start = Number(collection, 12 + 4 * index), tables = collection[start + 4] << 8 | collection[start + 5];
+				byte[] head = new byte[12 + 16 * tables];
+				Array.Copy(collection, start, head, 0, head.Length);
+				using (MemoryStream font = new MemoryStream())
+				{
+					font.Write(head, 0, head.Length);
+					for (int t = 0; t < tables; t++)
+					{
+						int entry = 12 + 16 * t, offset = Number(collection, start + entry + 8), length = Number(collection, start + entry + 12);
+						font.SetLength((font.Length + 3) & ~3);
+						font.Position = font.Length;
+						byte[] at = BitConverter.GetBytes((int)font.Length);
+						Array.Reverse(at);
+						Array.Copy(at, 0, head, entry + 8, 4);
+						font.Write(collection, offset, length);
+					}
+					font.Position = 0;
+					font.Write(head, 0, head.Length);
+					return font.ToArray();
+				}
+			}
+
+			private static int Number(byte[] data, int at)
+			{
+				return data[at] << 24 | data[at + 1] << 16 | data[at + 2] << 8 | data[at + 3];
 			}
 		}
 	}

@@ -5,60 +5,26 @@
 // (mo/e-app/additionalDocument/downloadUploadedDocument.action?declarationNo=...&blockFlag=...&excel=Y).
 // Its data: a folder of uploaded documents, one folder a declaration and in it one a block flag
 // (root\declarationNo\blockFlag\files); the list names each file, its size and upload time. An unknown declaration
-// or flag is answered 404. Started (and stopped, Dispose) by whoever needs it, e.g. a test.
+// or flag is answered 404. Started (and stopped, Dispose) by whoever needs it: a test, or stubs/StandIns for a user.
 using System;
 using System.IO;
 using System.Net;
 using System.Text;
-using System.Threading;
 
 namespace SingleWindow
 {
-    public sealed class SingleWindowPortal : IDisposable
+    public sealed class SingleWindowPortal : Stubs.WebStandIn
     {
-        private readonly HttpListener listener = new HttpListener();
         private readonly string root;
-        private readonly Thread worker;
 
         /// <summary>Listens on prefix (e.g. http://127.0.0.1:18090/), serving the documents under root.</summary>
         public SingleWindowPortal(string prefix, string root)
         {
             this.root = root;
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            worker = new Thread(Serve) { IsBackground = true, Name = "SingleWindowPortal" };
-            worker.Start();
+            Start(prefix);
         }
 
-        private void Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (HttpListenerException)
-                {
-                    return;
-                }
-                catch (ObjectDisposedException)
-                {
-                    return;
-                }
-                try
-                {
-                    Answer(context);
-                }
-                catch (Exception ex)
-                {
-                    Reply(context.Response, 500, "text/plain", ex.Message);
-                }
-            }
-        }
-
-        private void Answer(HttpListenerContext context)
+        protected override void Answer(HttpListenerContext context)
         {
             string path = context.Request.Url.AbsolutePath;
             if (path == "/" || path.EndsWith("/login.html", StringComparison.OrdinalIgnoreCase))
@@ -119,18 +85,7 @@ namespace SingleWindow
 
         private static void Reply(HttpListenerResponse response, int status, string type, string text)
         {
-            byte[] body = new UTF8Encoding(false).GetBytes(text);
-            response.StatusCode = status;
-            response.ContentType = type;
-            response.ContentLength64 = body.Length;
-            response.OutputStream.Write(body, 0, body.Length);
-            response.Close();
-        }
-
-        public void Dispose()
-        {
-            listener.Close();
-            worker.Join(2000);
+            Reply(response, status, type, new UTF8Encoding(false).GetBytes(text));
         }
     }
 }

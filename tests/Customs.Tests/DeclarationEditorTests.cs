@@ -21,12 +21,12 @@ namespace Customs.Tests
 			Press(f, "Btn_InsertPd");
 			Type(f, "goodname", "鼠标");
 			f.ActiveControl = Get<DataGridView>(f, "MainList");      // the user picks the line to copy in the grid
-			Get<DataGridView>(f, "MainList").CurrentCell = Get<DataGridView>(f, "MainList")[0, 0];
-			Assert.Equal("电脑|鼠标", string.Join("|", Get<DataSet>(f, "MySet").Tables[1].Rows.Cast<DataRow>().Select(r => r["goodsname"])));
-			Press(f, "Btn_CopyPd");
-			Assert.Equal("电脑|鼠标|电脑", string.Join("|", Get<DataSet>(f, "MySet").Tables[1].Rows.Cast<DataRow>().Select(r => r["goodsname"])));
-			Assert.Equal(3, Get<DataGridView>(f, "MainList").Rows.Count);
 			Get<DataGridView>(f, "MainList").CurrentCell = Get<DataGridView>(f, "MainList")[0, 1];
+			Assert.Equal("鼠标|电脑", string.Join("|", Get<DataSet>(f, "MySet").Tables[1].Rows.Cast<DataRow>().Select(r => r["goodsname"])));    // 插入 goes before the current line
+			Press(f, "Btn_CopyPd");
+			Assert.Equal("鼠标|电脑|电脑", string.Join("|", Get<DataSet>(f, "MySet").Tables[1].Rows.Cast<DataRow>().Select(r => r["goodsname"])));
+			Assert.Equal(3, Get<DataGridView>(f, "MainList").Rows.Count);
+			Get<DataGridView>(f, "MainList").CurrentCell = Get<DataGridView>(f, "MainList")[0, 0];
 			Func<string> seen = Ui.Ok();
 			Press(f, "Btn_DelPd");
 			seen();

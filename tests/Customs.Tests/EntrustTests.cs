@@ -222,6 +222,8 @@ namespace Customs.Tests
 			Press(e, "Btn_AddPd");
 			Type(e, "goodname", "键盘");
 			Press(e, "Btn_MoveUp");
+			DataGridView grid = Get<DataGridView>(e, "MainList");    // the line to delete: 键盘 (Mono's grid leaves the first line current once MoveUp sorts it)
+			grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "键盘".Equals(((DataRowView)r.DataBoundItem)["goodname"])).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 			Func<string> asked = Ui.Ok();
 			Press(e, "Btn_DelPd");
 			Assert.Contains("您真的要删除本商品吗", asked());
@@ -576,7 +578,7 @@ namespace Customs.Tests
 			Pick(f, audited);
 			Func<string> seen = Answers();
 			Tool(f, "btn_del");
-			Assert.Contains("IsAuditing", seen());
+			Assert.Contains("单据正在审核中", seen());
 			Pick(f, id);
 			seen = Answers();
 			Tool(f, "btn_del");
@@ -595,7 +597,7 @@ namespace Customs.Tests
 			Search(f, "客户" + no);
 			Func<string> seen = Ui.Ok();
 			Tool(f, "Btn_Approve");
-			Assert.Contains("MoreRow", seen());
+			Assert.Contains("请先勾选要审核的单据", seen());
 			Tick(f, id, "selected");
 			Tool(f, "Btn_Approve");
 			Assert.Equal("Y", Audit(id));
@@ -613,7 +615,7 @@ namespace Customs.Tests
 				Tick(f, other, "selected");
 				seen = Ui.Ok();
 				Tool(f, "Btn_Approve");
-				Assert.Contains("Appisset", seen());
+				Assert.Contains("尚未设置审批流程", seen());
 				BaseOp.ExcStr("insert into t_ceb_auditconfig (ID, billtype, orgid, AuditID) values (@id, 'BG', @o, @u)", "@id", BaseOp.GetTableId("t_ceb_auditconfig"), "@o", GlobaVariable.Var.Orgid, "@u", GlobaVariable.Var.Userid);
 				Tool(f, "Btn_Approve");
 				Assert.Equal("Y", Audit(other));

@@ -100,7 +100,7 @@ namespace Customs.Tests
 			Tool(e, "btn_save");
 			seen();
 			Assert.Equal("改" + no, Bill("customsid", id.ToString())["remark"]);
-			Assert.Equal(new[] { "电脑", "电脑", "键盘" }, Lines(id).Rows.Cast<DataRow>().Select(r => r["goodname"].ToString()).ToArray());
+			Assert.Equal(new[] { "电脑", "键盘", "电脑" }, Lines(id).Rows.Cast<DataRow>().Select(r => r["goodname"].ToString()).ToArray());
 			Close(e);
 			Get<ToolStripMenuItem>(f, "Btn_CopyData").PerformClick();
 			e = Editor<FrmWms>();
