@@ -141,6 +141,8 @@ namespace Customs.Tests
 			Press(e, "Btn_AddPd");
 			Type(e, "goodname", "键盘");
 			Press(e, "Btn_MoveUp");
+			DataGridView grid = Get<DataGridView>(e, "MainList");    // the line to delete: 键盘 (Mono's grid leaves the first line current once MoveUp sorts it)
+			grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "键盘".Equals(((DataRowView)r.DataBoundItem)["goodname"])).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 			Func<string> asked = Ui.Ok();
 			Press(e, "Btn_DelPd");
 			Assert.Contains("您真的要删除本商品吗", asked());
@@ -369,7 +371,7 @@ namespace Customs.Tests
 			Assert.Equal("仓" + no, Bill("customsid", id.ToString())["WHSNAME"]);
 			Assert.Equal(2, Lines(id).Rows.Count);
 			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.code) from customs c join customs_more m on m.more_id = c.customsid where c.consigno = @n", "@n", no));
-			Delete(f, audited, "IsAuditing");
+			Delete(f, audited, "单据正在审核中");
 			Delete(f, id);
 			f.Close();
 		}
@@ -377,8 +379,8 @@ namespace Customs.Tests
 		[Fact]
 		public void CarryAuditsAndApproves()
 		{
-			AuditsTicked("FrmCarryList", "客户", "selected", "MoreRow", "Y", "20.00");
-			ApprovalChain("FrmCarryList", "客户", "selected", "Y", "BG", "Appisset", "(@id, @b, @o, @u, null, null)", "Y", "S");
+			AuditsTicked("FrmCarryList", "客户", "selected", "请先勾选要审核的单据", "Y", "20.00");
+			ApprovalChain("FrmCarryList", "客户", "selected", "Y", "BG", "尚未设置审批流程", "(@id, @b, @o, @u, null, null)", "Y", "S");
 		}
 
 		[Fact]
