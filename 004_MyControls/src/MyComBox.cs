@@ -81,6 +81,14 @@ namespace MyControls
             set { popAutosize = value; }
         }
 
+        /// <summary>没有数据源时（各项是 ComboItem）为选中项的文字，设置时选中文字相同的项，供绑定读写。</summary>
+        [Bindable(true), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new object SelectedValue
+        {
+            get { return this.DataSource != null ? base.SelectedValue : this.SelectedIndex < 0 ? null : this.GetItemText(this.SelectedItem); }
+            set { if (this.DataSource != null) base.SelectedValue = value; else this.SelectedIndex = this.FindStringExact(Convert.ToString(value)); }
+        }
+
         private SelectorList MyList;    //下拉列表，第一次打开时创建
         private bool KeyTyped;          //文本的改变来自键盘输入
         private bool Picking;           //正在写入选中的值

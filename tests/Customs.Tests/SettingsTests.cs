@@ -74,6 +74,7 @@ namespace Customs.Tests
 			DataTable saved = BaseOp.GetDt("select * from T_IM_AsIs where sname = @n", "@n", "新模版" + Key);
 			Assert.Equal(1, saved.Rows.Count);
 			Assert.Equal("备注" + Key, saved.Rows[0]["Memo"]);
+			Assert.Equal(new object[] { "Excel", "加载原型文件" }, new[] { saved.Rows[0]["storetype"], saved.Rows[0]["impType"] });
 			Assert.Equal(saved.Rows[0]["FPlanID"], saved.Rows[0]["ImportID"]);
 			Assert.Contains(list.Mytable.Rows.Cast<DataRow>(), r => r["sname"].ToString() == "新模版" + Key);
 		}
@@ -86,8 +87,7 @@ namespace Customs.Tests
 			FrmImport edit = ImportEditor(id);
 			Assert.Equal("改模版" + Key, Get<MyTextBox>(edit, "sname").Text);
 			Assert.Equal(1, edit.MainList.Rows.Count);
-			Fill(edit, "storetype", "Excel");
-			Fill(edit, "impType", "加载原型文件");
+			Assert.Equal("加载原型文件", Get<MyComBox>(edit, "impType").Text);
 			Fill(edit, "memo", "改过" + Key);
 			Click(edit, "Btn_Save");
 			Assert.Equal("改过" + Key, BaseOp.GetValue("select Memo from T_IM_AsIs where FPlanID = @id", "@id", id));
@@ -97,6 +97,7 @@ namespace Customs.Tests
 			DataTable copies = BaseOp.GetDt("select * from T_IM_AsIs where sname = @n and FPlanID <> @id", "@n", "改模版" + Key, "@id", id);
 			Assert.Equal(1, copies.Rows.Count);
 			Assert.Equal(copies.Rows[0]["FPlanID"], copies.Rows[0]["ImportID"]);
+			Assert.Equal("Excel", copies.Rows[0]["storetype"]);
 			DataTable items = BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", copies.Rows[0]["FPlanID"]);
 			Assert.Equal("品名", items.Rows.Cast<DataRow>().Single()["FInName"]);
 			Assert.Equal("表头", items.Rows[0]["FImpType"]);
@@ -127,8 +128,6 @@ namespace Customs.Tests
 			Click(edit, "Btn_ClearData");
 			Assert.Contains("清空", seen());
 			Assert.Equal(0, edit.MainList.Rows.Count);
-			Fill(edit, "storetype", "Excel");
-			Fill(edit, "impType", "加载原型文件");
 			Click(edit, "Btn_Save");
 			Assert.Equal(0, BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", id).Rows.Count);
 		}
