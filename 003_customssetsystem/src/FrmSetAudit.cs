@@ -127,6 +127,8 @@ namespace customs.setsystem
             // with that node's name.
             this.Mytable.DefaultView.RowFilter = "Billtype like '1_'";
             this.TVwList.SelectedNode = this.TVwList.Nodes[0].Nodes[0];
+            // Where that category was selected already, AfterSelect does not fire: filter by it here.
+            this.Filter(this.Billtype);
             if (this.frmmessage != null)
             {
                this.frmmessage.Close();
@@ -172,6 +174,8 @@ namespace customs.setsystem
                 // The node name is used as an exact LIKE pattern, so names containing % or _ would
                 // act as wildcards.
                 string rowFilter = "Billtype like '" + arg_billtype + "'";
+                // The cell being edited is ended first: else its text goes into the row that the new filter shows there.
+                this.MainList.EndEdit();
                  this.Mytable.DefaultView.RowFilter = rowFilter;
             }
         }

@@ -408,19 +408,37 @@ namespace Customs.Tests
 		public void AuditListsByTypeAndSearches()
 		{
 			long user = SeedUser("审" + Key);
-			long id = SeedAudit("常德海关", user, user, "单" + Key);
-			SeedAudit("常德海关", user, user, "别" + Key);
+			long id = SeedAudit("安化海关", user, user, "单" + Key);
+			long other = SeedAudit("常德海关", user, user, "别" + Key);
 			FrmSetAudit audit = AuditScreen();
-			TreeView tree = Get<TreeView>(audit, "TVwList");
-			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
 			MyDataGridView grid = Get<MyDataGridView>(audit, "MainList");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["ID"].ToString() == id.ToString());
 			Assert.Equal("审" + Key, row.Cells["Auditer"].Value);
+			TreeView tree = Get<TreeView>(audit, "TVwList");
+			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
+			Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((DataRowView)r.DataBoundItem)["ID"].ToString() == other.ToString());
 
 			Get<WatermarkSearchBox>(audit, "TxtSearch").Text = "单" + Key;
 			Press(Get<WatermarkSearchBox>(audit, "TxtSearch"), Keys.Return);
 			Pump(() => grid.DataSource == Get<DataTable>(audit, "Mytable") && Get<DataTable>(audit, "Mytable").Rows.Count == 1);
-			Assert.Equal(id.ToString(), Get<DataTable>(audit, "Mytable").Rows[0]["ID"].ToString());
+			Assert.Equal(id.ToString(), ((DataRowView)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem)["ID"].ToString());
+		}
+
+		[Fact]
+		public void AuditKeepsEachRowsAuditorAcrossCategories()
+		{
+			long first = SeedUser("张" + Key), second = SeedUser("李" + Key);
+			SeedAudit("安化海关", first, second, "");
+			SeedAudit("常德海关", second, first, "");
+			FrmSetAudit audit = AuditScreen();
+			TreeView tree = Get<TreeView>(audit, "TVwList");
+			MyDataGridView grid = Get<MyDataGridView>(audit, "MainList");
+			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
+			grid.CurrentCell = grid["Auditer", 0];
+			tree.SelectedNode = tree.Nodes[0].Nodes["安化海关"];
+			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
+			foreach (DataGridViewRow r in grid.Rows)
+				Assert.Equal(BaseOp.GetValue("select name from uportal_userinfo where id = @id", "@id", r.Cells["AuditID"].Value), r.Cells["Auditer"].Value);
 		}
 
 		[Fact]
