@@ -159,7 +159,7 @@ namespace customs.setsystem
                 }
                 string mStrWhere = "";
                 string mKey = TxtSearch.Text.Replace("'", "''");
-                mStrWhere = "(DragName like '" + mKey + "%') or (DrugNameEN like '" + mKey + "%') ";
+                mStrWhere = "(sname like '" + mKey + "%') ";
                 BeginWork(mStrWhere);
             }
 

@@ -40,12 +40,12 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportListShowsTemplatesAndSearches()
 		{
-			long id = SeedTemplate("模版" + Key, "D" + Key);
-			SeedTemplate("其他" + Key, "X" + Key);
+			long id = SeedTemplate("模版" + Key);
+			SeedTemplate("其他" + Key);
 			FrmImportList list = ImportList();
 			Assert.Contains(list.Mytable.Rows.Cast<DataRow>(), r => r["ImportID"].ToString() == id.ToString());
 
-			Get<WatermarkSearchBox>(list, "TxtSearch").Text = "D" + Key;
+			Get<WatermarkSearchBox>(list, "TxtSearch").Text = "模版" + Key;
 			Press(Get<WatermarkSearchBox>(list, "TxtSearch"), Keys.Return);
 			Pump(() => list.MainList.DataSource == list.Mytable && list.Mytable.Rows.Count == 1);
 			Assert.Equal("模版" + Key, list.MainList["sname", 0].Value);
@@ -82,7 +82,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportModifySavesAndSaveAsCopies()
 		{
-			long id = SeedTemplate("改模版" + Key, "");
+			long id = SeedTemplate("改模版" + Key);
 			SeedItem(id, "品名", "1");
 			FrmImport edit = ImportEditor(id);
 			Assert.Equal("改模版" + Key, Get<MyTextBox>(edit, "sname").Text);
@@ -107,7 +107,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportSaveWantsTheCustomerCodeMapping()
 		{
-			long id = SeedTemplate("客户" + Key, "");
+			long id = SeedTemplate("客户" + Key);
 			SeedItem(id, "客户代码", "1");
 			FrmImport edit = ImportEditor(id);
 			Fill(edit, "storetype", "Excel");
@@ -120,7 +120,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportClearDataDeletesTheFieldRows()
 		{
-			long id = SeedTemplate("清空" + Key, "");
+			long id = SeedTemplate("清空" + Key);
 			SeedItem(id, "品名", "1");
 			SeedItem(id, "数量", "2");
 			FrmImport edit = ImportEditor(id);
@@ -135,7 +135,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportFlagsTheHeadOrAllFields()
 		{
-			long id = SeedTemplate("选择" + Key, "");
+			long id = SeedTemplate("选择" + Key);
 			SeedItem(id, "品名", "1");
 			SeedItem(id, "数量", "2");
 			FrmImport edit = ImportEditor(id);
@@ -163,7 +163,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportCloseAsksAndSavesTheChanges()
 		{
-			long id = SeedTemplate("关闭" + Key, "");
+			long id = SeedTemplate("关闭" + Key);
 			FrmImport edit = ImportEditor(id);
 			Fill(edit, "storetype", "Excel");
 			Fill(edit, "impType", "加载原型文件");
@@ -178,7 +178,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportDeleteMarksTheTemplateDeleted()
 		{
-			long id = SeedTemplate("删除" + Key, "");
+			long id = SeedTemplate("删除" + Key);
 			FrmImportList list = ImportList();
 			Select(list.MainList, "ImportID", id);
 			Func<string> seen = Ui.Answer(m => Button(m, "Yes").PerformClick());
@@ -191,7 +191,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportListExportsToExcel()
 		{
-			SeedTemplate("导出" + Key, "");
+			SeedTemplate("导出" + Key);
 			FrmImportList list = ImportList();
 			string file = Path.Combine(Dir, "模版" + Key + ".xls");
 			Func<string> done = null;
@@ -232,11 +232,11 @@ namespace Customs.Tests
 				"@i", item, "@id", id, "@n", name, "@c", code);
 		}
 
-		private long SeedTemplate(string name, string dragName)
+		private long SeedTemplate(string name)
 		{
 			long id = BaseOp.GetTableId("T_IM_AsIs");
-			BaseOp.ExcStr("insert into T_IM_AsIs (FPlanID, ImportID, sname, storetype, impType, ExcelrowHeight, Memo, creater, createtime, isdel, DragName) values (@id, @id, @n, 'Excel', '加载原型文件', '1', '', 'admin', now(), 0, @d)",
-				"@id", id, "@n", name, "@d", dragName);
+			BaseOp.ExcStr("insert into T_IM_AsIs (FPlanID, ImportID, sname, storetype, impType, ExcelrowHeight, Memo, creater, createtime, isdel) values (@id, @id, @n, 'Excel', '加载原型文件', '1', '', 'admin', now(), 0)",
+				"@id", id, "@n", name);
 			return id;
 		}
 
