@@ -201,7 +201,7 @@ namespace customs.customsmanage
             CustomsBind.EndCurrentEdit();
             // The prompt only appears when a caller list was given; without one, unsaved edits are
             // dropped silently on close.
-            if (Mytable.DataSet.HasChanges() && TableList != null)
+            if (BaseOp.HasChanged(Mytable.DataSet) && TableList != null)
             {
                 DialogResult res = BaseOp.Msg("信息有修改,是否要保存后退出", 3);
                 if (res == DialogResult.Yes)

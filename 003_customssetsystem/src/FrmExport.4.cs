@@ -206,7 +206,7 @@ namespace customs.setsystem
             MyBinding.EndCurrentEdit();
             // Yes saves and then closes. Cancel keeps the form open. Any other answer closes the
             // form without saving.
-            if (MySet.HasChanges())
+            if (BaseOp.HasChanged(MySet))
             {
                 var r = BaseOp.Msg("系统检测到数据发生变化，还没有保存，如果你现在关闭窗体，\r\n变化的数据将自动保存；" +
                     "如果不想有不必要的变化，请点击【取消】返回，然后执行保存命令!\r\n\r\n你确定现在要保存变化的数据并关闭窗体吗？", 3);

@@ -138,7 +138,7 @@ namespace customs.setsystem
             // HasChanges only sees edits that have been committed, so the current edit is ended
             // first.
             MyBinding.EndCurrentEdit();
-            if (MySet.HasChanges())
+            if (BaseOp.HasChanged(MySet))
             {
                 DialogResult v1 = BaseOp.Msg("数据尚未保存，退出将丢失数据，是否保存？", 3);
                 if (v1 == DialogResult.Yes)

@@ -282,6 +282,12 @@ namespace customs
 			return !row.HasVersion(DataRowVersion.Original) || Convert.ToString(row[column, DataRowVersion.Original]) != Convert.ToString(row[column]);
 		}
 
+		/// <summary>Whether a row of the set is new, deleted or has a value that differs from the one read (Mono's closing form writes every bound box's value back into the row, the same one or "" for none).</summary>
+		public static bool HasChanged(DataSet set)
+		{
+			return set.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Deleted || r.RowState == DataRowState.Modified && t.Columns.Cast<DataColumn>().Any(c => IsDataChanged(r, c.ColumnName))));
+		}
+
 		/// <summary>The value read of a column that has changed since; empty where it has not (and for a new row).</summary>
 		public static string ChangedData(DataRow row, string column)
 		{

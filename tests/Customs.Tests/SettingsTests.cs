@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using customs;
+using customs.customsmanage;
 using customs.setsystem;
 using MyControls;
 using Xunit;
@@ -102,6 +103,7 @@ namespace Customs.Tests
 			Assert.Equal("品名", items.Rows.Cast<DataRow>().Single()["FInName"]);
 			Assert.Equal("表头", items.Rows[0]["FImpType"]);
 			Assert.Equal(1, BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", id).Rows.Count);
+			Assert.Null(Closed(edit));
 		}
 
 		[Fact]
@@ -319,6 +321,7 @@ namespace Customs.Tests
 			Assert.Equal("表头", column["R_HeadOrBody"]);
 			Assert.Equal("原文件" + Key, ServerFile(copyId + ".delf"));
 			Assert.Equal(1, BaseOp.GetDt("select * from af_ex_set_r where R_SetId = @id", "@id", id).Rows.Count);
+			Assert.Null(Closed(edit));
 		}
 
 		[Fact]
@@ -530,6 +533,14 @@ namespace Customs.Tests
 
 		#endregion
 
+		[Fact]
+		public void ChangeBillClosesUntouchedWithoutAsking()
+		{
+			FrmAppChangeBill bill = new FrmAppChangeBill(BaseOp.GetTableId("customs"), new DataTable());
+			bill.Show();
+			Assert.Null(Closed(bill));
+		}
+
 		#region 系统参数 FrmSysArg
 
 		[Fact]
@@ -557,6 +568,14 @@ namespace Customs.Tests
 			form.Tag = code;
 			form.Show();
 			return form;
+		}
+
+		/// <summary>Closes the form; what it asked (null: nothing).</summary>
+		private static string Closed(Form f)
+		{
+			Func<string> asked = Ui.Ok();
+			f.Close();
+			return asked();
 		}
 
 		/// <summary>The editor a list opened last.</summary>
