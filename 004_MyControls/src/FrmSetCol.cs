@@ -143,13 +143,13 @@ namespace MyControls
             // 
             this.ColVisible.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ColVisible.DataPropertyName = "visible";
-            this.ColVisible.FalseValue = "0";
+            this.ColVisible.FalseValue = false;
             this.ColVisible.FillWeight = 40F;
             this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ColVisible.HeaderText = "표시";
             this.ColVisible.Name = "visible";
             this.ColVisible.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ColVisible.TrueValue = "1";
+            this.ColVisible.TrueValue = true;
             this.ColVisible.Width = 50;
             // 
             // ColName
@@ -321,7 +321,7 @@ namespace MyControls
 
 			arg_table.Columns.Add("text", Type.GetType("System.String"));
 			arg_table.Columns.Add("name", Type.GetType("System.String"));
-			arg_table.Columns.Add("visible", Type.GetType("System.Int32"));
+			arg_table.Columns.Add("visible", Type.GetType("System.Boolean"));
 			arg_table.Columns.Add("order", Type.GetType("System.Int32"));
 
 			foreach (DataGridViewColumn MyCol in MyView.Columns)

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 
@@ -166,8 +167,10 @@ namespace MyControls
                     int index = 0; //列索引值
                     int vis = 0;//可见性
                     DataRow[] drs = null;
+                    Dictionary<DataGridViewColumn, int> places = new Dictionary<DataGridViewColumn, int>();
                     foreach (DataGridViewColumn c in this.Columns)
                     {
+                        places[c] = c.DisplayIndex;
                         sname = c.Name;
                         // Single quotes are doubled so a column name containing one still matches
                         // in the Select expression. Columns not in the file keep their current
@@ -177,15 +180,19 @@ namespace MyControls
                         if (drs.Length > 0)
                         {
                             // A visible of 0 hides the column and any other integer shows it.
-                            vis = Int32.Parse(drs[0]["visible"].ToString());
+                            vis = Convert.ToInt32(drs[0]["visible"]);
                             if (vis == 0)
                                 c.Visible = false;
                             else
                                 c.Visible = true;
                             index = Int32.Parse(drs[0]["order"].ToString());
-                            c.DisplayIndex = index;
+                            places[c] = index;
                         }
                     }
+                    // Mono's DisplayIndex setter sorts the columns anew and breaks the tie with the column at that
+                    // place at random: each column, in the order of its place, goes past the last one instead.
+                    foreach (DataGridViewColumn c in places.Keys.OrderBy(c => places[c]).ToList())
+                        c.DisplayIndex = this.Columns.Count;
 
                 }
             }

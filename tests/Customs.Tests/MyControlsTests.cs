@@ -202,9 +202,18 @@ namespace Customs.Tests
 			MyDataGridView grid = Grid(Data());
 			using (Screen(grid))
 			{
-				string message = Dialog(() => Item(grid, "ItemDel"), t => t.Select("name='qty'")[0]["visible"] = 0);
+				object[] ticks = null;
+				string message = Dialog(() => Item(grid, "ItemDel"), t =>
+				{
+					ticks = Application.OpenForms.OfType<FrmSetCol>().Single().MainList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["visible"].FormattedValue).ToArray();
+					t.Select("name='qty'")[0]["visible"] = 0;
+					foreach (var o in new[] { ("day", 0), ("code", 1), ("qty", 2) })
+						t.Select("name='" + o.Item1 + "'")[0]["order"] = o.Item2;
+				});
 				Assert.NotNull(message);                      // the saved-message box was shown and closed
+				Assert.Equal(new object[] { true, true, true }, ticks);
 				Assert.False(grid.Columns["qty"].Visible);
+				Assert.Equal("day,code,qty", string.Join(",", grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name)));
 			}
 			MyDataGridView next = Grid(Data());
 			using (Screen(next))
@@ -212,6 +221,7 @@ namespace Customs.Tests
 				next.SetCol();
 				Assert.False(next.Columns["qty"].Visible);
 				Assert.True(next.Columns["code"].Visible);
+				Assert.Equal("day,code,qty", string.Join(",", next.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name)));
 			}
 		}
 
