@@ -154,5 +154,24 @@ namespace Customs.Tests
 			foreach (Binding b in box.DataBindings)
 				b.WriteValue();
 		}
+
+		[Fact]
+		public void ListKeepsItsColumnLayout()
+		{
+			Form f = OpenList();
+			try
+			{
+				Ui.Answer(d => { ((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Select("name='customsno'")[0]["visible"] = 0; Ui.Ok(); Press(d, "Btn_Ok"); });
+				Grid(f).ContextMenuStrip.Items["ItemDel"].PerformClick();
+				f.Close();
+				f = OpenList();
+				Assert.False(Grid(f).Columns["customsno"].Visible);
+			}
+			finally
+			{
+				f.Close();
+				System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "DGVTable", "FrmCustomsListdgvlist.xml"));
+			}
+		}
 	}
 }
