@@ -18,117 +18,51 @@ namespace MyControls
         [Description("选中代码表中一行后触发")]
         public event AfterSelectorEventHandler AfterSelector;
 
-        public class AfterSelectorEventArgs : EventArgs
+        public class AfterSelectorEventArgs : SelectorEventArgs
         {
-            private DataRowView row;
-            internal AfterSelectorEventArgs(DataRowView argRow)
-            {
-                row = argRow;
-            }
-            /// <summary>选中的行</summary>
-            public DataRowView Row
-            {
-                get { return row; }
-            }
+            internal AfterSelectorEventArgs(DataRowView argRow) : base(argRow) { }
         }
 
         private DataGridView MyGrid;
         private int RowIndex;
         private bool ValueChanged;
-        private DataTable dt;               //以下取自所在列，见 SetUp
-        private string displayField = "";
-        private string setColName = "";
-        private string setFilterCol = "";
-        private SelectorList MyList;        //下拉列表，第一次打开时创建
-        private bool KeyTyped;              //文本的改变来自键盘输入
+        private Selector sel;               //代码表选择（与 MyComTextBox、MyComBox 共用），设置取自所在列，见 SetUp
         private bool Loading;               //正在由单元格填入初值
 
         public DataWindow()
         {
             this.BorderStyle = BorderStyle.None;
+            sel = new Selector(this, new Action<DataRowView>(MyList_Picked));
         }
 
         /// <summary>开始编辑时由单元格调用：取所在列的代码表设置，填入单元格的值。</summary>
         internal void SetUp(DataGridViewDataWindowColumn argColumn, object argValue)
         {
-            if (MyList != null)
-                MyList.Close();
-            dt = argColumn == null ? null : argColumn.Dt;
-            displayField = argColumn == null ? "" : argColumn.DisplayField;
-            setColName = argColumn == null ? "" : argColumn.SetColName;
-            setFilterCol = argColumn == null ? "" : argColumn.SetFilterCol;
+            sel.Close();
+            sel.Dt = argColumn == null ? null : argColumn.Dt;
+            sel.DisplayField = argColumn == null ? "" : argColumn.DisplayField;
+            sel.SetColName = argColumn == null ? "" : argColumn.SetColName;
+            sel.SetFilterCol = argColumn == null ? "" : argColumn.SetFilterCol;
             Loading = true;
             this.Text = argValue == null ? "" : argValue.ToString();
             Loading = false;
             ValueChanged = false;
         }
 
-        private void OpenList()
-        {
-            if (dt == null || this.ReadOnly)
-                return;
-            if (MyList == null)
-            {
-                MyList = new SelectorList(this, new Action<DataRowView>(MyList_Picked));
-            }
-            System.Collections.Generic.List<string> cols = SelectorList.ShowCols(dt, displayField, setColName);
-            MyList.Open(dt, cols, SelectorList.FilterOf(dt, setFilterCol, cols, this.Text), true);
-        }
-
-        private bool ListOpen
-        {
-            get { return MyList != null && MyList.IsOpen; }
-        }
-
         private void MyList_Picked(DataRowView argRow)
         {
-            this.Text = argRow[SelectorList.ValueCol(dt, setColName, displayField)].ToString();
-            this.SelectAll();
-            if (AfterSelector != null)
-            {
-                AfterSelector(this, new AfterSelectorEventArgs(argRow));
-            }
+            sel.Write(argRow);
+            if (AfterSelector != null) AfterSelector(this, new AfterSelectorEventArgs(argRow));
         }
 
-        protected override bool IsInputKey(Keys keyData)
-        {
-            if (ListOpen && (keyData == Keys.Up || keyData == Keys.Down || keyData == Keys.Enter || keyData == Keys.Escape))
-                return true;
-            return base.IsInputKey(keyData);
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F4)
-            {
-                OpenList();
-                e.Handled = true;
-                return;
-            }
-            if (ListOpen && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape))
-            {
-                if (e.KeyCode == Keys.Up)
-                    MyList.MoveRow(-1);
-                else if (e.KeyCode == Keys.Down)
-                    MyList.MoveRow(1);
-                else if (e.KeyCode == Keys.Enter)
-                    MyList.Pick();
-                else
-                    MyList.Close();
-                e.Handled = true;
-                e.SuppressKeyPress = true;
-                return;
-            }
-            if (e.KeyCode == Keys.Delete)
-                KeyTyped = true;
-            base.OnKeyDown(e);
-        }
+        // 代码表列表的按键由 Selector 处理，它处理了的不再交给本控件与表格。
+        protected override bool IsInputKey(Keys keyData) { return sel.IsListKey(keyData) || base.IsInputKey(keyData); }
+        protected override void OnKeyDown(KeyEventArgs e) { if (!sel.KeyDown(e)) base.OnKeyDown(e); }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            if (!e.Handled && (!char.IsControl(e.KeyChar) || e.KeyChar == '\b'))
-                KeyTyped = true;
+            sel.KeyPress(e);
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -139,35 +73,20 @@ namespace MyControls
             ValueChanged = true;
             if (MyGrid != null)
                 MyGrid.NotifyCurrentCellDirty(true);
-            if (KeyTyped)
-            {
-                KeyTyped = false;
-                OpenList();
-            }
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            if (ListOpen)
-                MyList.Close();
-            base.OnLeave(e);
         }
 
         protected override void OnVisibleChanged(EventArgs e)
         {
             // 结束编辑时编辑控件被隐藏，列表随之关闭。
-            if (!this.Visible && MyList != null)
-                MyList.Close();
+            if (!this.Visible)
+                sel.Close();
             base.OnVisibleChanged(e);
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && MyList != null)
-            {
-                MyList.Dispose();
-                MyList = null;
-            }
+            if (disposing)
+                sel.Dispose();
             base.Dispose(disposing);
         }
 
@@ -239,7 +158,7 @@ namespace MyControls
                 case Keys.Enter:
                 case Keys.Escape:
                     // 列表打开时由本控件移动、选中或关闭列表，否则交给表格。
-                    return ListOpen;
+                    return sel.IsOpen;
                 case Keys.Left:
                     return !(this.SelectionLength == 0 && this.SelectionStart == 0);
                 case Keys.Right:

@@ -19,67 +19,35 @@ namespace MyControls
         [Description("选中代码表中一行后触发")]
         public event AfterSelectorEventHandler AfterSelector;
 
-        public class AfterSelectorEventArgs : EventArgs
+        public class AfterSelectorEventArgs : SelectorEventArgs
         {
-            private DataRowView row;
-            internal AfterSelectorEventArgs(DataRowView argRow)
-            {
-                row = argRow;
-            }
-            /// <summary>选中的行</summary>
-            public DataRowView Row
-            {
-                get { return row; }
-            }
+            internal AfterSelectorEventArgs(DataRowView argRow) : base(argRow) { }
         }
 
-        private DataTable dt;
+        private Selector sel;           //代码表选择（与 MyComTextBox、DataWindow 共用）
+
+        public MyComBox()
+        {
+            sel = new Selector(this, new Action<DataRowView>(MyList_Picked));
+        }
+
         [Browsable(false), Description("代码表"), DefaultValue(null)]
-        public DataTable Dt
-        {
-            get { return dt; }
-            set { dt = value; }
-        }
+        public DataTable Dt { get { return sel.Dt; } set { sel.Dt = value; } }
 
-        private string displayField = "";
         [Browsable(true), Description("列表显示的字段，多个以逗号分隔")]
-        public string DisplayField
-        {
-            get { return displayField; }
-            set { displayField = value; }
-        }
+        public string DisplayField { get { return sel.DisplayField; } set { sel.DisplayField = value; } }
 
-        private string setColName = "";
         [Browsable(true), Description("选中后写入文本的字段")]
-        public string SetColName
-        {
-            get { return setColName; }
-            set { setColName = value; }
-        }
+        public string SetColName { get { return sel.SetColName; } set { sel.SetColName = value; } }
 
-        private string setFilterCol = "";
         [Browsable(true), Description("按输入内容筛选的字段，多个以逗号分隔")]
-        public string SetFilterCol
-        {
-            get { return setFilterCol; }
-            set { setFilterCol = value; }
-        }
+        public string SetFilterCol { get { return sel.SetFilterCol; } set { sel.SetFilterCol = value; } }
 
-        private bool isExists;
         [Browsable(true), Description("输入值是否必须在代码表中"), DefaultValue(false)]
-        public bool IsExists
-        {
-            get { return isExists; }
-            set { isExists = value; }
-        }
+        public bool IsExists { get { return sel.IsExists; } set { sel.IsExists = value; } }
 
-        private bool popAutosize = true;
         [Browsable(true), Description("列表宽度是否随内容，否则与组合框同宽"), DefaultValue(true)]
-        public bool PopAutosize
-        {
-            get { return popAutosize; }
-            set { popAutosize = value; }
-        }
+        public bool PopAutosize { get { return sel.PopAutosize; } set { sel.PopAutosize = value; } }
 
         /// <summary>没有数据源时（各项是 ComboItem）为选中项的文字，设置时选中文字相同的项，供绑定读写。</summary>
         [Bindable(true), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -89,51 +57,13 @@ namespace MyControls
             set { if (this.DataSource != null) base.SelectedValue = value; else this.SelectedIndex = this.FindStringExact(Convert.ToString(value)); }
         }
 
-        private SelectorList MyList;    //下拉列表，第一次打开时创建
-        private bool KeyTyped;          //文本的改变来自键盘输入
-        private bool Picking;           //正在写入选中的值
-
-        private void OpenList(string argText)
-        {
-            if (dt == null || !this.Enabled)
-                return;
-            if (MyList == null)
-            {
-                MyList = new SelectorList(this, new Action<DataRowView>(MyList_Picked));
-            }
-            System.Collections.Generic.List<string> cols = SelectorList.ShowCols(dt, displayField, setColName);
-            MyList.Open(dt, cols, SelectorList.FilterOf(dt, setFilterCol, cols, argText), popAutosize);
-        }
-
-        private bool ListOpen
-        {
-            get { return MyList != null && MyList.IsOpen; }
-        }
-
-        private void MyList_Picked(DataRowView argRow)
-        {
-            Picking = true;
-            this.Text = argRow[SelectorList.ValueCol(dt, setColName, displayField)].ToString();
-            Picking = false;
-            // 选中即写回绑定的数据。
-            foreach (Binding b in this.DataBindings)
-            {
-                if (b.PropertyName == "Text")
-                    b.WriteValue();
-            }
-            if (AfterSelector != null)
-            {
-                AfterSelector(this, new AfterSelectorEventArgs(argRow));
-            }
-        }
-
         protected override void OnDropDown(EventArgs e)
         {
             base.OnDropDown(e);
-            if (dt != null)
+            if (sel.Dt != null)
             {
                 // 有代码表时用代码表列表代替组合框自己的下拉框。
-                OpenList("");
+                sel.Open("");
                 if (this.IsHandleCreated)
                     this.BeginInvoke(new MethodInvoker(delegate { this.DroppedDown = false; }));
             }
@@ -152,94 +82,23 @@ namespace MyControls
             base.OnDrawItem(e);
         }
 
-        protected override bool IsInputKey(Keys keyData)
+        private void MyList_Picked(DataRowView argRow)
         {
-            // 列表打开时上下键、回车、Esc 由本控件处理，不交给窗体。
-            if (ListOpen && (keyData == Keys.Up || keyData == Keys.Down || keyData == Keys.Enter || keyData == Keys.Escape))
-                return true;
-            return base.IsInputKey(keyData);
+            sel.Write(argRow);
+            if (AfterSelector != null) AfterSelector(this, new AfterSelectorEventArgs(argRow));
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F4 && dt != null)
-            {
-                OpenList(this.Text);
-                e.Handled = true;
-                return;
-            }
-            if (ListOpen && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape))
-            {
-                if (e.KeyCode == Keys.Up)
-                    MyList.MoveRow(-1);
-                else if (e.KeyCode == Keys.Down)
-                    MyList.MoveRow(1);
-                else if (e.KeyCode == Keys.Enter)
-                    MyList.Pick();
-                else
-                    MyList.Close();
-                e.Handled = true;
-                e.SuppressKeyPress = true;
-                return;
-            }
-            if (e.KeyCode == Keys.Delete)
-                KeyTyped = true;
-            base.OnKeyDown(e);
-        }
-
-        protected override void OnKeyUp(KeyEventArgs e)
-        {
-            if (ListOpen && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
-                return;
-            base.OnKeyUp(e);
-        }
+        // 代码表列表的按键与滚轮由 Selector 处理，它处理了的不再交给本控件与窗体。
+        protected override bool IsInputKey(Keys keyData) { return sel.IsListKey(keyData) || base.IsInputKey(keyData); }
+        protected override void OnKeyDown(KeyEventArgs e) { if (!sel.KeyDown(e)) base.OnKeyDown(e); }
+        protected override void OnKeyUp(KeyEventArgs e) { if (!sel.KeyUp(e)) base.OnKeyUp(e); }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            if (!e.Handled && (!char.IsControl(e.KeyChar) || e.KeyChar == '\b'))
-                KeyTyped = true;
+            sel.KeyPress(e);
         }
 
-        protected override void OnTextChanged(EventArgs e)
-        {
-            // 只有键盘输入才打开列表，绑定或代码改写文本时不打开。
-            if (KeyTyped && !Picking)
-            {
-                KeyTyped = false;
-                OpenList(this.Text);
-            }
-            base.OnTextChanged(e);
-        }
-
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            if (ListOpen)
-            {
-                MyList.MoveRow(e.Delta > 0 ? -3 : 3);
-                return;
-            }
-            base.OnMouseWheel(e);
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            if (ListOpen && !MyList.ContainsFocus)
-                MyList.Close();
-            base.OnLeave(e);
-        }
-
-        protected override void OnValidating(CancelEventArgs e)
-        {
-            // IsExists：不在代码表中的输入不接受，清空后再交给绑定。
-            if (isExists && dt != null && this.Text.Trim() != "" && !(ListOpen && MyList.ContainsFocus))
-            {
-                if (!SelectorList.Exists(dt, SelectorList.ValueCol(dt, setColName, displayField), this.Text))
-                {
-                    this.Text = "";
-                }
-            }
-            base.OnValidating(e);
-        }
+        protected override void OnMouseWheel(MouseEventArgs e) { if (!sel.MouseWheel(e)) base.OnMouseWheel(e); }
     }
 }
