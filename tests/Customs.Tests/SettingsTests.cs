@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using customs;
+using customs.customsmanage;
 using customs.setsystem;
 using MyControls;
 using Xunit;
@@ -40,12 +41,12 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportListShowsTemplatesAndSearches()
 		{
-			long id = SeedTemplate("模版" + Key, "D" + Key);
-			SeedTemplate("其他" + Key, "X" + Key);
+			long id = SeedTemplate("模版" + Key);
+			SeedTemplate("其他" + Key);
 			FrmImportList list = ImportList();
 			Assert.Contains(list.Mytable.Rows.Cast<DataRow>(), r => r["ImportID"].ToString() == id.ToString());
 
-			Get<WatermarkSearchBox>(list, "TxtSearch").Text = "D" + Key;
+			Get<WatermarkSearchBox>(list, "TxtSearch").Text = "模版" + Key;
 			Press(Get<WatermarkSearchBox>(list, "TxtSearch"), Keys.Return);
 			Pump(() => list.MainList.DataSource == list.Mytable && list.Mytable.Rows.Count == 1);
 			Assert.Equal("模版" + Key, list.MainList["sname", 0].Value);
@@ -74,6 +75,7 @@ namespace Customs.Tests
 			DataTable saved = BaseOp.GetDt("select * from T_IM_AsIs where sname = @n", "@n", "新模版" + Key);
 			Assert.Equal(1, saved.Rows.Count);
 			Assert.Equal("备注" + Key, saved.Rows[0]["Memo"]);
+			Assert.Equal(new object[] { "Excel", "加载原型文件" }, new[] { saved.Rows[0]["storetype"], saved.Rows[0]["impType"] });
 			Assert.Equal(saved.Rows[0]["FPlanID"], saved.Rows[0]["ImportID"]);
 			Assert.Contains(list.Mytable.Rows.Cast<DataRow>(), r => r["sname"].ToString() == "新模版" + Key);
 		}
@@ -81,13 +83,12 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportModifySavesAndSaveAsCopies()
 		{
-			long id = SeedTemplate("改模版" + Key, "");
+			long id = SeedTemplate("改模版" + Key);
 			SeedItem(id, "品名", "1");
 			FrmImport edit = ImportEditor(id);
 			Assert.Equal("改模版" + Key, Get<MyTextBox>(edit, "sname").Text);
 			Assert.Equal(1, edit.MainList.Rows.Count);
-			Fill(edit, "storetype", "Excel");
-			Fill(edit, "impType", "加载原型文件");
+			Assert.Equal("加载原型文件", Get<MyComBox>(edit, "impType").Text);
 			Fill(edit, "memo", "改过" + Key);
 			Click(edit, "Btn_Save");
 			Assert.Equal("改过" + Key, BaseOp.GetValue("select Memo from T_IM_AsIs where FPlanID = @id", "@id", id));
@@ -97,16 +98,18 @@ namespace Customs.Tests
 			DataTable copies = BaseOp.GetDt("select * from T_IM_AsIs where sname = @n and FPlanID <> @id", "@n", "改模版" + Key, "@id", id);
 			Assert.Equal(1, copies.Rows.Count);
 			Assert.Equal(copies.Rows[0]["FPlanID"], copies.Rows[0]["ImportID"]);
+			Assert.Equal("Excel", copies.Rows[0]["storetype"]);
 			DataTable items = BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", copies.Rows[0]["FPlanID"]);
 			Assert.Equal("品名", items.Rows.Cast<DataRow>().Single()["FInName"]);
 			Assert.Equal("表头", items.Rows[0]["FImpType"]);
 			Assert.Equal(1, BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", id).Rows.Count);
+			Assert.Null(Closed(edit));
 		}
 
 		[Fact]
 		public void ImportSaveWantsTheCustomerCodeMapping()
 		{
-			long id = SeedTemplate("客户" + Key, "");
+			long id = SeedTemplate("客户" + Key);
 			SeedItem(id, "客户代码", "1");
 			FrmImport edit = ImportEditor(id);
 			Fill(edit, "storetype", "Excel");
@@ -119,7 +122,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportClearDataDeletesTheFieldRows()
 		{
-			long id = SeedTemplate("清空" + Key, "");
+			long id = SeedTemplate("清空" + Key);
 			SeedItem(id, "品名", "1");
 			SeedItem(id, "数量", "2");
 			FrmImport edit = ImportEditor(id);
@@ -127,8 +130,6 @@ namespace Customs.Tests
 			Click(edit, "Btn_ClearData");
 			Assert.Contains("清空", seen());
 			Assert.Equal(0, edit.MainList.Rows.Count);
-			Fill(edit, "storetype", "Excel");
-			Fill(edit, "impType", "加载原型文件");
 			Click(edit, "Btn_Save");
 			Assert.Equal(0, BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", id).Rows.Count);
 		}
@@ -136,7 +137,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportFlagsTheHeadOrAllFields()
 		{
-			long id = SeedTemplate("选择" + Key, "");
+			long id = SeedTemplate("选择" + Key);
 			SeedItem(id, "品名", "1");
 			SeedItem(id, "数量", "2");
 			FrmImport edit = ImportEditor(id);
@@ -164,7 +165,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportCloseAsksAndSavesTheChanges()
 		{
-			long id = SeedTemplate("关闭" + Key, "");
+			long id = SeedTemplate("关闭" + Key);
 			FrmImport edit = ImportEditor(id);
 			Fill(edit, "storetype", "Excel");
 			Fill(edit, "impType", "加载原型文件");
@@ -179,7 +180,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportDeleteMarksTheTemplateDeleted()
 		{
-			long id = SeedTemplate("删除" + Key, "");
+			long id = SeedTemplate("删除" + Key);
 			FrmImportList list = ImportList();
 			Select(list.MainList, "ImportID", id);
 			Func<string> seen = Ui.Answer(m => Button(m, "Yes").PerformClick());
@@ -192,7 +193,7 @@ namespace Customs.Tests
 		[Fact]
 		public void ImportListExportsToExcel()
 		{
-			SeedTemplate("导出" + Key, "");
+			SeedTemplate("导出" + Key);
 			FrmImportList list = ImportList();
 			string file = Path.Combine(Dir, "模版" + Key + ".xls");
 			Func<string> done = null;
@@ -233,11 +234,11 @@ namespace Customs.Tests
 				"@i", item, "@id", id, "@n", name, "@c", code);
 		}
 
-		private long SeedTemplate(string name, string dragName)
+		private long SeedTemplate(string name)
 		{
 			long id = BaseOp.GetTableId("T_IM_AsIs");
-			BaseOp.ExcStr("insert into T_IM_AsIs (FPlanID, ImportID, sname, storetype, impType, ExcelrowHeight, Memo, creater, createtime, isdel, DragName) values (@id, @id, @n, 'Excel', '加载原型文件', '1', '', 'admin', now(), 0, @d)",
-				"@id", id, "@n", name, "@d", dragName);
+			BaseOp.ExcStr("insert into T_IM_AsIs (FPlanID, ImportID, sname, storetype, impType, ExcelrowHeight, Memo, creater, createtime, isdel) values (@id, @id, @n, 'Excel', '加载原型文件', '1', '', 'admin', now(), 0)",
+				"@id", id, "@n", name);
 			return id;
 		}
 
@@ -320,6 +321,7 @@ namespace Customs.Tests
 			Assert.Equal("表头", column["R_HeadOrBody"]);
 			Assert.Equal("原文件" + Key, ServerFile(copyId + ".delf"));
 			Assert.Equal(1, BaseOp.GetDt("select * from af_ex_set_r where R_SetId = @id", "@id", id).Rows.Count);
+			Assert.Null(Closed(edit));
 		}
 
 		[Fact]
@@ -409,19 +411,37 @@ namespace Customs.Tests
 		public void AuditListsByTypeAndSearches()
 		{
 			long user = SeedUser("审" + Key);
-			long id = SeedAudit("常德海关", user, user, "单" + Key);
-			SeedAudit("常德海关", user, user, "别" + Key);
+			long id = SeedAudit("安化海关", user, user, "单" + Key);
+			long other = SeedAudit("常德海关", user, user, "别" + Key);
 			FrmSetAudit audit = AuditScreen();
-			TreeView tree = Get<TreeView>(audit, "TVwList");
-			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
 			MyDataGridView grid = Get<MyDataGridView>(audit, "MainList");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["ID"].ToString() == id.ToString());
 			Assert.Equal("审" + Key, row.Cells["Auditer"].Value);
+			TreeView tree = Get<TreeView>(audit, "TVwList");
+			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
+			Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((DataRowView)r.DataBoundItem)["ID"].ToString() == other.ToString());
 
 			Get<WatermarkSearchBox>(audit, "TxtSearch").Text = "单" + Key;
 			Press(Get<WatermarkSearchBox>(audit, "TxtSearch"), Keys.Return);
 			Pump(() => grid.DataSource == Get<DataTable>(audit, "Mytable") && Get<DataTable>(audit, "Mytable").Rows.Count == 1);
-			Assert.Equal(id.ToString(), Get<DataTable>(audit, "Mytable").Rows[0]["ID"].ToString());
+			Assert.Equal(id.ToString(), ((DataRowView)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem)["ID"].ToString());
+		}
+
+		[Fact]
+		public void AuditKeepsEachRowsAuditorAcrossCategories()
+		{
+			long first = SeedUser("张" + Key), second = SeedUser("李" + Key);
+			SeedAudit("安化海关", first, second, "");
+			SeedAudit("常德海关", second, first, "");
+			FrmSetAudit audit = AuditScreen();
+			TreeView tree = Get<TreeView>(audit, "TVwList");
+			MyDataGridView grid = Get<MyDataGridView>(audit, "MainList");
+			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
+			grid.CurrentCell = grid["Auditer", 0];
+			tree.SelectedNode = tree.Nodes[0].Nodes["安化海关"];
+			tree.SelectedNode = tree.Nodes[0].Nodes["常德海关"];
+			foreach (DataGridViewRow r in grid.Rows)
+				Assert.Equal(BaseOp.GetValue("select name from uportal_userinfo where id = @id", "@id", r.Cells["AuditID"].Value), r.Cells["Auditer"].Value);
 		}
 
 		[Fact]
@@ -513,6 +533,14 @@ namespace Customs.Tests
 
 		#endregion
 
+		[Fact]
+		public void ChangeBillClosesUntouchedWithoutAsking()
+		{
+			FrmAppChangeBill bill = new FrmAppChangeBill(BaseOp.GetTableId("customs"), new DataTable());
+			bill.Show();
+			Assert.Null(Closed(bill));
+		}
+
 		#region 系统参数 FrmSysArg
 
 		[Fact]
@@ -540,6 +568,14 @@ namespace Customs.Tests
 			form.Tag = code;
 			form.Show();
 			return form;
+		}
+
+		/// <summary>Closes the form; what it asked (null: nothing).</summary>
+		private static string Closed(Form f)
+		{
+			Func<string> asked = Ui.Ok();
+			f.Close();
+			return asked();
 		}
 
 		/// <summary>The editor a list opened last.</summary>
