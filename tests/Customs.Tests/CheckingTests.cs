@@ -33,11 +33,7 @@ namespace Customs.Tests
 			Tool(f, "Btn_refesh");
 			Wait(f);
 			Assert.Contains(c, Listed(f));
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
-			Func<string> saved = SaveFile(file, null);
-			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
-			Assert.Contains("导出成功", saved());
-			Assert.True(new System.IO.FileInfo(file).Length > 0);
+			Exports(() => Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick(), "导出成功", no, no);
 			f.Close();
 		}
 
@@ -112,17 +108,7 @@ namespace Customs.Tests
 			string no = Unique();
 			long a = Seed("FrmCustomsList", no, "isAuditing", "40");
 			BaseOp.ExcStr("insert into billreport (Deptcode, PrintID, Text, file_name, fixedpage, caption, signet) values (-1, 1, @t, 'Check.frx', 1, '核放单', 0)", "@t", "R" + no);
-			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
-			Template("Templates", "1excel\\DataToExcel.rpt");
-			Form f = OpenList("FrmCheckApprove");
-			Search(f, no);
-			Printed(f, Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "R" + no));
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
-			Func<string> saved = SaveFile(file, no);
-			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["1"].PerformClick();
-			Assert.Contains("是否打开文件", saved());
-			Assert.Contains(no, Cells(file));
-			f.Close();
+			PrintsAndExports("FrmCheckApprove", no, "1excel\\DataToExcel.rpt", "1").Close();
 		}
 		#endregion
 
@@ -142,15 +128,9 @@ namespace Customs.Tests
 			Assert.DoesNotContain(unread, Listed(f));
 			Search(f, "D" + no);
 			Assert.Equal(new[] { unread }, Listed(f));
-			Func<string> seen = Ui.Answer(q => { ((CheckBox)Find(q, "chk_date")).Checked = false; Find(q, "numerical_no").Text = no + "B"; ((Button)Find(q, "Btn_Ok")).PerformClick(); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.StartsWith("查询", seen());
+			Assert.StartsWith("查询", Query(f, q => { ((CheckBox)Find(q, "chk_date")).Checked = false; Find(q, "numerical_no").Text = no + "B"; ((Button)Find(q, "Btn_Ok")).PerformClick(); }));
 			Assert.Equal(new[] { answered }, Listed(f));
-			seen = Ui.Answer(q => Filter(q, "numerical_no", no + "A"));
-			Get<ToolStripMenuItem>(f, "Btn_OneDay").PerformClick();
-			Wait(f);
-			Assert.NotNull(seen());
+			Assert.NotNull(OneDay(f, q => Condition(q, "numerical_no", no + "A")));
 			Assert.Equal(new[] { unread }, Listed(f));
 			f.Close();
 		}
@@ -202,16 +182,8 @@ namespace Customs.Tests
 			long audited = Seed("FrmHzCustoms", no + "A", "isRead", "0", "isAuditing", "1"), plain = Seed("FrmHzCustoms", no + "B", "isRead", "0", "isAuditing", "0");
 			Form f = OpenList("FrmHzCustoms");
 			Search(f, no);
-			Pick(f, audited);
-			Func<string> seen = Answers();
-			Tool(f, "btn_del");
-			Assert.Contains("已经审核过，不能删除", seen());
-			Assert.NotNull(Bill(audited));
-			Pick(f, plain);
-			seen = Answers();
-			Tool(f, "btn_del");
-			seen();
-			Assert.Equal("0", BaseOp.GetValue("select count(*) from customs where customsid = @id", "@id", plain));
+			Delete(f, audited, "已经审核过，不能删除");
+			Delete(f, plain);
 			Assert.DoesNotContain(plain, Listed(f));
 			f.Close();
 		}
@@ -253,21 +225,8 @@ namespace Customs.Tests
 			string no = Unique();
 			long id = Seed("FrmHzCustoms", no, "isRead", "0");
 			BaseOp.ExcStr("insert into billreport (role, ordery, reportname, reportFile, orientation, billtitle, signname) values ('Customs', 1, @t, 'Hz.frx', 1, '合同', 0)", "@t", "R" + no);
-			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
-			Template("Templates", "2.xls");
-			Form f = OpenList("FrmHzCustoms");
-			Search(f, no);
-			Printed(f, Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "R" + no));
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
-			Func<string> saved = SaveFile(file, no);
-			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["2"].PerformClick();
-			Assert.Contains("是否打开文件", saved());
-			Assert.Contains(no, Cells(file));
-			file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
-			saved = SaveFile(file, null);
-			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
-			Assert.Contains("导出成功", saved());
-			Assert.Contains(no, Cells(file));
+			Form f = PrintsAndExports("FrmHzCustoms", no, "2.xls", "2");
+			Exports(() => Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick(), "导出成功", no, no);
 			f.Close();
 		}
 		#endregion
@@ -286,15 +245,9 @@ namespace Customs.Tests
 			Assert.DoesNotContain(old, Listed(f));
 			Search(f, "L" + no);
 			Assert.Equal(new[] { today, old }.OrderBy(i => i), Listed(f).OrderBy(i => i));
-			Func<string> seen = Ui.Answer(q => { ((CheckBox)Find(q, "chk_date")).Checked = false; Find(q, "numerical_no").Text = no + "O"; ((Button)Find(q, "Btn_Ok")).PerformClick(); });
-			Get<ToolStripSplitButton>(f, "btn_qry").PerformButtonClick();
-			Wait(f);
-			Assert.NotNull(seen());
+			Assert.NotNull(Query(f, q => { ((CheckBox)Find(q, "chk_date")).Checked = false; Find(q, "numerical_no").Text = no + "O"; ((Button)Find(q, "Btn_Ok")).PerformClick(); }));
 			Assert.Equal(new[] { old }, Listed(f));
-			seen = Ui.Answer(q => Filter(q, "numerical_no", no + "T"));
-			Get<ToolStripMenuItem>(f, "Btn_OneDay").PerformClick();
-			Wait(f);
-			Assert.NotNull(seen());
+			Assert.NotNull(OneDay(f, q => Condition(q, "numerical_no", no + "T")));
 			Assert.Equal(new[] { today }, Listed(f));
 			f.Close();
 		}
@@ -336,16 +289,8 @@ namespace Customs.Tests
 			Template("UpLoad", "ChangeBill.zip");
 			Form f = OpenList("FrmAppChangeBillList");
 			Pick(f, id);
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
-			Func<string> saved = SaveFile(file, no);
-			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["ChangeBill"].PerformClick();
-			Assert.Contains("导出成功", saved());
-			Assert.Contains("发货" + no, Cells(file));
-			file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
-			saved = SaveFile(file, null);
-			Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick();
-			Assert.Contains("导出成功", saved());
-			Assert.Contains(no, Cells(file));
+			Exports(() => Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["ChangeBill"].PerformClick(), "导出成功", no, "发货" + no);
+			Exports(() => Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick(), "导出成功", no, no);
 			f.Close();
 		}
 		#endregion
@@ -386,27 +331,6 @@ namespace Customs.Tests
 			return BaseOp.GetDt("select * from customs where customsid = @id", "@id", id).Rows.Cast<DataRow>().FirstOrDefault();
 		}
 
-		private static Form OpenList(string code)
-		{
-			Form f = FrmMain.Screens.ContainsKey(code) ? FrmMain.Open(code) : null;
-			if (f == null)
-			{
-				f = code == "FrmCheckApprove" ? new FrmCheckApprove(false) : (Form)Activator.CreateInstance(typeof(FrmHzCustoms).Assembly.GetType("customs.customsmanage." + code));
-				f.Tag = code;
-				f.Show();
-			}
-			Wait(f);
-			return f;
-		}
-
-		/// <summary>Makes the bill's row the list's current one.</summary>
-		private static void Pick(Form f, long id)
-		{
-			MyControls.MyDataGridView grid = Grid(f);
-			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["customsid"].Value.ToString() == id.ToString());
-			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-		}
-
 		/// <summary>Ticks the bill's row in the list's tick column (written and committed).</summary>
 		private static void Tick(Form f, long id, string column)
 		{
@@ -432,6 +356,28 @@ namespace Customs.Tests
 			book.Write(stream);
 			BaseOp.ExcStr("delete from serverfile where folder = @f and filename = @n", "@f", folder, "@n", name);
 			BaseOp.ExcStr("insert into serverfile (folder, filename, content) values (@f, @n, @c)", "@f", folder, "@n", name, "@c", stream.ToArray());
+		}
+
+		/// <summary>Opens the list, finds the bill no, prints it by the report R + no and exports it by the Btn_Out item (its template in Templates) into a new Excel file: the list.</summary>
+		private static Form PrintsAndExports(string list, string no, string template, string item)
+		{
+			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
+			Template("Templates", template);
+			Form f = OpenList(list);
+			Search(f, no);
+			Printed(f, Get<ToolStripDropDownButton>(f, "btn_print").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "R" + no));
+			Exports(() => Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems[item].PerformClick(), "是否打开文件", no, no);
+			return f;
+		}
+
+		/// <summary>Exports by the click into a new Excel file (SaveFile answers its dialogs, the name box showing no): the message says said, the file holds text.</summary>
+		private static void Exports(Action click, string said, string no, string text)
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			Func<string> saved = SaveFile(file, no);
+			click();
+			Assert.Contains(said, saved());
+			Assert.Contains(text, Cells(file));
 		}
 
 		/// <summary>The texts of every cell of an Excel file.</summary>
@@ -489,18 +435,6 @@ namespace Customs.Tests
 			};
 			timer.Start();
 			return () => { timer.Stop(); return string.Join("|", seen); };
-		}
-
-		/// <summary>Answers the grid's filter dialog (快速查询) with one condition: the column contains the value.</summary>
-		private static void Filter(Form q, string field, string value)
-		{
-			DataTable conditions = Get<DataTable>(q, "Mytable");
-			DataRow row = conditions.NewRow();
-			row["field"] = field;
-			row["op"] = "包含";
-			row["value"] = value;
-			conditions.Rows.Add(row);
-			Press(q, "Btn_Ok");
 		}
 		#endregion
 	}

@@ -50,19 +50,9 @@ namespace Customs.Tests
 				string no = Unique();
 				Seed(list, no, "N");
 				Form f = OpenList(list);
-				string file = Path.Combine(Path.GetTempPath(), list + no + ".xls");
-				Func<string> done = null;
-				Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
-				Tool(f, "Btn_OutList");
-				Pump(() => done != null && done() != null, 5000);
-				Assert.Contains("导出成功", done());
-				using (FileStream stream = File.OpenRead(file))
-				{
-					NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
-					Assert.Equal(f.Text, sheet.SheetName);
-					Assert.Contains(Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue)), r => r.Contains(no));
-				}
-				File.Delete(file);
+				NPOI.SS.UserModel.ISheet sheet = Exported(f, "Btn_OutList");
+				Assert.Equal(f.Text, sheet.SheetName);
+				Assert.Contains(Rows(sheet), r => r.Contains(no));
 				f.Close();
 			}
 		}
@@ -76,14 +66,7 @@ namespace Customs.Tests
 				long first = Seed(list, no + "A", "N");
 				Seed(list, no + "B", "N");
 				Form f = OpenList(list);
-				Func<string> seen = Ui.Answer(d =>
-				{
-					((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "numerical_no", "等于", no + "A");
-					Press(d, "Btn_Ok");
-				});
-				Tool(f, "Btn_OneDay");
-				Wait(f);
-				Assert.NotNull(seen());
+				Assert.NotNull(OneDay(f, d => { ((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "numerical_no", "等于", no + "A"); Press(d, "Btn_Ok"); }));
 				Assert.Equal(new[] { first }, Listed(f));
 				f.Close();
 			}

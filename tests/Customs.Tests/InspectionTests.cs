@@ -22,14 +22,7 @@ namespace Customs.Tests
 
 		public void Dispose()
 		{
-			// Leaves nothing open: an editor with changes asks, and is told not to save.
-			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Tag != null || f.Owner != null || f is FrmAirCheck || f is FrmCheckEdit).Reverse().ToList())
-			{
-				Func<string> seen = Ui.Answer(m => Button(m, "No").PerformClick());
-				f.Close();
-				seen();
-			}
-			Pump(() => false, 200);
+			CloseAll(f => f is FrmAirCheck || f is FrmCheckEdit);
 		}
 
 		#region 空运报检 FrmAirCheckList
@@ -350,7 +343,7 @@ namespace Customs.Tests
 		{
 			SeedAir("0");
 			FrmAirCheckList list = Open<FrmAirCheckList>();
-			Assert.Contains(Exported(list, "空运报检"), r => r.Contains(Key));
+			Assert.Contains(Rows(Exported(list, "Btn_Out")), r => r.Contains(Key));
 		}
 
 		[Fact]
@@ -566,7 +559,7 @@ namespace Customs.Tests
 		{
 			SeedTruck(-1, "contractno", "B" + Key);
 			FrmJzxList list = Open<FrmJzxList>();
-			Assert.Contains(Exported(list, "核注清单"), r => r.Contains("B" + Key));
+			Assert.Contains(Rows(Exported(list, "Btn_Out")), r => r.Contains("B" + Key));
 			Click(list, "btn_close");
 			Assert.True(list.IsDisposed);
 		}
@@ -654,18 +647,6 @@ namespace Customs.Tests
 				Ui.Answer(f => Condition(f, field, value));
 				Click(list, "Btn_SelfQry");
 			});
-		}
-
-		/// <summary>Exports the list (Btn_Out) into a new Excel file, answering its dialogs: the cells of the sheet's rows.</summary>
-		private string[][] Exported(Form list, string name)
-		{
-			string file = Path.Combine(Path.GetTempPath(), name + Key + ".xls");
-			Assert.Contains("导出成功", Export(() => Click(list, "Btn_Out"), file));
-			using (FileStream stream = File.OpenRead(file))
-			{
-				NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
-				return Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue).ToArray()).ToArray();
-			}
 		}
 
 		private static void SelectAir(FrmAirCheckList list, long id)

@@ -278,12 +278,7 @@ namespace Customs.Tests
 		[Fact]
 		public void SendFailShowsTheDeclarationsErrors()
 		{
-			long id = Seed("未处理", "发送失败");
-			BaseOp.ExcStr("insert into Customs_CusMsgData (customsid, Operation, Survey_Time, DateCli, IsError) values (@c, '发送失败', now(), '报文格式错误', 1), (@c, '待海关接收', now(), '', 0)", "@c", id.ToString());
-			Form f = Listing(id);
-			Item(f, "Btn_SendFail").PerformClick();
-			FrmErrorXml shown = Application.OpenForms.OfType<FrmErrorXml>().Last();
-			Application.DoEvents();
+			FrmErrorXml shown = Shown<FrmErrorXml>("发送失败", "(@c, '发送失败', now(), '报文格式错误', 1), (@c, '待海关接收', now(), '', 0)", "Btn_SendFail");
 			DataTable rows = (DataTable)Find(shown, "GridList").GetType().GetProperty("DataSource").GetValue(Find(shown, "GridList"));
 			Assert.Equal("报文格式错误", rows.Rows.Cast<DataRow>().Single()["DateCli"]);
 		}
@@ -291,13 +286,7 @@ namespace Customs.Tests
 		[Fact]
 		public void SendProceShowsTheDeclarationsSteps()
 		{
-			long id = Seed("未处理", "待海关接收");
-			BaseOp.ExcStr("insert into Customs_CusMsgData (customsid, Operation, Survey_Time, DateCli, IsError) values (@c, '待海关接收', now(), '', 0), (@c, '回执：海关退单', now(), '品名不符', 0)", "@c", id.ToString());
-			Form f = Listing(id);
-			Item(f, "Btn_SendProce").PerformClick();
-			FrmCusStatus shown = Application.OpenForms.OfType<FrmCusStatus>().Last();
-			Application.DoEvents();
-			Assert.Equal(2, shown.GridList.Rows.Count);
+			Assert.Equal(2, Shown<FrmCusStatus>("待海关接收", "(@c, '待海关接收', now(), '', 0), (@c, '回执：海关退单', now(), '品名不符', 0)", "Btn_SendProce").GridList.Rows.Count);
 		}
 
 		// ---- FrmReportXmlPath 路径设置 (the list's Btn_Read)
@@ -612,6 +601,17 @@ namespace Customs.Tests
 		private static Form OpenList()
 		{
 			return Open(() => new FrmInCustomsXmlList(), "FrmInCustomsXmlList");
+		}
+
+		/// <summary>An unhandled declaration in this state with these messages (Customs_CusMsgData rows of @c), listed; clicks the list's item: the form T it opens.</summary>
+		private static T Shown<T>(string state, string messages, string item) where T : Form
+		{
+			long id = Seed("未处理", state);
+			BaseOp.ExcStr("insert into Customs_CusMsgData (customsid, Operation, Survey_Time, DateCli, IsError) values " + messages, "@c", id.ToString());
+			Item(Listing(id), item).PerformClick();
+			T shown = Application.OpenForms.OfType<T>().Last();
+			Application.DoEvents();
+			return shown;
 		}
 
 		/// <summary>The list showing one declaration (found by its bill number), its row the current one.</summary>

@@ -23,14 +23,8 @@ namespace Customs.Tests
 
 		public void Dispose()
 		{
-			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Tag != null || f.Owner != null || f is FrmTruckEdit || f is FrmRoadBillEdit
-				|| f is FrmRptPrint || f is FrmAppSend || f is FrmAppCarry || f is FrmSelectStore || f is FrmCustomNew || f is FrmErrorXml || f is FrmAccessory).Reverse().ToList())
-			{
-				Func<string> seen = Ui.Answer(m => Button(m, "No").PerformClick());
-				f.Close();
-				seen();
-			}
-			Pump(() => false, 200);
+			CloseAll(f => f is FrmTruckEdit || f is FrmRoadBillEdit || f is FrmRptPrint || f is FrmAppSend || f is FrmAppCarry || f is FrmSelectStore
+				|| f is FrmCustomNew || f is FrmErrorXml || f is FrmAccessory);
 		}
 
 		#region 车辆 FrmTruckList
@@ -297,14 +291,7 @@ namespace Customs.Tests
 		public void TruckListExportsToExcel()
 		{
 			SeedTruck(0, "goodsname", "货" + Key);
-			FrmTruckList list = TruckList();
-			string file = Path.Combine(Path.GetTempPath(), Key + ".xls");
-			Func<string> done = null;
-			Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
-			Click(list, "Btn_Out");
-			Pump(() => done != null && done() != null, 3000);
-			Assert.Contains("导出成功", done());
-			Assert.Contains(Cells(file), r => r.Contains("货" + Key));
+			Assert.Contains(Rows(Exported(TruckList(), "Btn_Out")), r => r.Contains("货" + Key));
 		}
 
 		[Fact]
@@ -574,14 +561,7 @@ namespace Customs.Tests
 		public void RoadBillListExportsToExcel()
 		{
 			SeedBill(0, "CompanyOrg", "公司" + Key);
-			FrmRoadBillList list = RoadList();
-			string file = Path.Combine(Path.GetTempPath(), Key + "r.xls");
-			Func<string> done = null;
-			Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
-			Click(list, "Btn_Out");
-			Pump(() => done != null && done() != null, 3000);
-			Assert.Contains("导出成功", done());
-			Assert.Contains(Cells(file), r => r.Contains("公司" + Key));
+			Assert.Contains(Rows(Exported(RoadList(), "Btn_Out")), r => r.Contains("公司" + Key));
 		}
 
 		[Fact]
@@ -766,16 +746,6 @@ namespace Customs.Tests
 			T edit = Application.OpenForms.OfType<T>().Last();
 			Pump(() => false, 100);
 			return edit;
-		}
-
-		/// <summary>The rows of an Excel file's first sheet, as text.</summary>
-		private static string[][] Cells(string file)
-		{
-			using (FileStream stream = File.OpenRead(file))
-			{
-				NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
-				return Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue).ToArray()).ToArray();
-			}
 		}
 
 		/// <summary>Answers every modal form the job opens with the button its text asks for; returns what they showed.</summary>

@@ -399,5 +399,41 @@ namespace Customs.Tests
 				Application.DoEvents();
 			return Editor<FrmRptPrint>();
 		}
+
+		/// <summary>Runs the list's grid query (Btn_OneDay), its dialog answered, and waits for the rows: what the dialog showed.</summary>
+		public static string OneDay(Form f, Action<Form> answer)
+		{
+			Func<string> seen = Answer(answer);
+			Tool(f, "Btn_OneDay");
+			Wait(f);
+			return seen();
+		}
+
+		/// <summary>Exports a list by its item into a new Excel file, answering its dialogs (导出成功): the file's first sheet.</summary>
+		public static NPOI.SS.UserModel.ISheet Exported(Form list, string item)
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".xls");
+			Xunit.Assert.Contains("导出成功", Export(() => Click(list, item), file));
+			using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
+				return new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+		}
+
+		/// <summary>The rows below a sheet's head, as text.</summary>
+		public static string[][] Rows(NPOI.SS.UserModel.ISheet sheet)
+		{
+			return Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue).ToArray()).ToArray();
+		}
+
+		/// <summary>Closes the open forms that have a tag or an owner or match (the last first), each told not to save where it asks.</summary>
+		public static void CloseAll(Func<Form, bool> which)
+		{
+			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Tag != null || f.Owner != null || which(f)).Reverse().ToList())
+			{
+				Func<string> seen = Answer(m => Button(m, "No").PerformClick());
+				f.Close();
+				seen();
+			}
+			Pump(() => false, 200);
+		}
 	}
 }
