@@ -47,14 +47,10 @@ namespace Customs.Tests
 			Form f = OpenList("FrmCheckApprove");
 			Search(f, no);
 			Tick(f, a, "selec");
-			Func<string> seen = Ui.Ok();
-			Tool(f, "Btn_Approve");
-			Assert.Contains("没有设置核放单审批内容", seen());
+			Assert.Contains("没有设置核放单审批内容", Told(f, "Btn_Approve"));
 			Chain();
 			Search(f, no);
-			seen = Ui.Ok();
-			Tool(f, "Btn_Approve");
-			Assert.Contains("请选择审核数据", seen());
+			Assert.Contains("请选择审核数据", Told(f, "Btn_Approve"));
 			Tick(f, a, "selec");
 			Tool(f, "Btn_Approve");
 			DataRow bill = Bill(a);
@@ -74,9 +70,7 @@ namespace Customs.Tests
 			Form f = OpenList("FrmCheckApprove");
 			Search(f, no);
 			Pick(f, declared);
-			Func<string> seen = Ui.Ok();
-			Tool(f, "Btn_NoApprove");
-			Assert.Contains("不能回退", seen());
+			Assert.Contains("不能回退", Told(f, "Btn_NoApprove"));
 			Assert.Equal("90", Bill(declared)["isAuditing"]);
 			Pick(f, waiting);
 			Tool(f, "Btn_NoApprove");
@@ -94,9 +88,7 @@ namespace Customs.Tests
 			Search(f, no);
 			Tick(f, undeclared, "selec");
 			Tick(f, declared, "selec");
-			Func<string> seen = Answers();
-			Tool(f, "Btn_Xml");
-			Assert.Contains("未申报,不能重作", seen());
+			Assert.Contains("未申报,不能重作", Told(f, "Btn_Xml"));
 			Assert.Equal("1", Bill(declared)["isRead"]);
 			Assert.Equal("", Bill(undeclared)["isRead"].ToString());
 			f.Close();
@@ -147,14 +139,10 @@ namespace Customs.Tests
 			Tool(f, "Btn_Approve");
 			Assert.Equal("1", Bill(id)["isAuditing"]);
 			Assert.Equal("50.00", BaseOp.GetValue("select amount from customsfee where customsid = @id", "@id", id));
-			Func<string> seen = Ui.Ok();
-			Tool(f, "Btn_Approve");
-			Assert.Contains("已经审核过", seen());
+			Assert.Contains("已经审核过", Told(f, "Btn_Approve"));
 			Tool(f, "Btn_NoApprove");
 			Assert.Equal("0", Bill(id)["isAuditing"]);
-			seen = Ui.Ok();
-			Tool(f, "Btn_NoApprove");
-			Assert.Contains("还没有审核过", seen());
+			Assert.Contains("还没有审核过", Told(f, "Btn_NoApprove"));
 			f.Close();
 		}
 
@@ -167,9 +155,7 @@ namespace Customs.Tests
 			Search(f, no);
 			Tick(f, audited, "selec");
 			Tick(f, ready, "selec");
-			Func<string> seen = Answers();
-			Tool(f, "Btn_Xml");
-			Assert.Contains("已经审核过，不能生成", seen());
+			Assert.Contains("已经审核过，不能生成", Told(f, "Btn_Xml"));
 			Assert.Equal("1", Bill(ready)["isRead"]);
 			Assert.Equal("0", Bill(audited)["isRead"]);
 			f.Close();

@@ -194,18 +194,10 @@ namespace Customs.Tests
 			FrmAgent e = New<FrmAgent>(f);
 			Type(e, "customsno", no);
 			Type(e, "exportdate", "2024-06-01");
-			Func<string> seen = Answers();
-			Tool(e, "btn_save");
-			Assert.Contains("没有输入客户名称", seen());
+			Assert.Contains("没有输入客户名称", Told(e, "btn_save"));
 			Type(e, "client_name", "代理" + no);
-			seen = Answers();
-			Tool(e, "btn_save");
-			Assert.Contains("没有输入贸易方式", seen());
-			Press(e, "Btn_AddPd");
-			Type(e, "goodname", "鼠标");
-			Type(e, "unit", "007");
-			Type(e, "qty", "4");
-			DataRow head = Saved(f, e, "customsno", no, "鼠标", 4m);
+			Assert.Contains("没有输入贸易方式", Told(e, "btn_save"));
+			DataRow head = Added(f, e, "customsno", no, "鼠标", 4m, "unit", "007");
 			Assert.StartsWith("GX-CS", head["customno"].ToString());
 			Assert.Equal("007", head["tra_mode"]);
 			Assert.Equal("4", head["amount"]);
@@ -344,15 +336,10 @@ namespace Customs.Tests
 			Type(e, "consigno", no);
 			Type(e, "exportdate", "2024-07-01");
 			Type(e, "tradeunit", "转栏单位" + no);
-			Func<string> seen = Ui.Ok();
-			Tool(e, "btn_save");
-			Assert.Contains("转栏人不能为空", seen());
+			Assert.Contains("转栏人不能为空", Told(e, "btn_save"));
 			Type(e, "client_name", "转栏人" + no);
 			Type(e, "SendCity", "SZ");
-			Press(e, "Btn_AddPd");
-			Type(e, "goodname", "纸箱");
-			Type(e, "qty", "5");
-			DataRow head = Saved(f, e, "consigno", no, "纸箱", 5m);
+			DataRow head = Added(f, e, "consigno", no, "纸箱", 5m);
 			Assert.StartsWith("EXD", head["code"].ToString());
 			Assert.Equal("SZ", head["SENDCITY"]);
 			Assert.Equal("1", head["rNo"]);
@@ -503,6 +490,17 @@ namespace Customs.Tests
 			Tool(e, "btn_save");
 			Close(e);
 			return f;
+		}
+
+		/// <summary>Adds the editor's goods line (its name, qty and the fields given: name, value ...) and saves the new bill (column = no): the bill.</summary>
+		private static DataRow Added(Form f, Form e, string column, string no, string good, decimal qty, params string[] fields)
+		{
+			Press(e, "Btn_AddPd");
+			Type(e, "goodname", good);
+			Type(e, "qty", qty.ToString());
+			for (int i = 0; i < fields.Length; i += 2)
+				Type(e, fields[i], fields[i + 1]);
+			return Saved(f, e, column, no, good, qty);
 		}
 
 		/// <summary>Ticks the bill's row in the list's tick column.</summary>

@@ -26,11 +26,9 @@ namespace Customs.Tests
 			long id = Seed("FrmAirExitList", no + "A", "1"), other = Seed("FrmAirExitList", no + "B", "1");
 			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'I', '空运费', 70, 'RMB')", "@c", "C" + no + "A");
 			Form f = OpenList("FrmAirExitList");
-			Func<string> seen = Ui.Ok();
-			Tool(f, "Btn_Approve");
-			Assert.Contains("请选择需要审核订单", seen());
+			Assert.Contains("请选择需要审核订单", Told(f, "Btn_Approve"));
 			Click(f, id);
-			seen = Ui.Ok();
+			Func<string> seen = Ui.Ok();
 			Tool(f, "Btn_Approve");
 			Assert.Null(seen());
 			Assert.Equal("0", Audit(id));

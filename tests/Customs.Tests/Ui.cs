@@ -424,6 +424,14 @@ namespace Customs.Tests
 			return Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue).ToArray()).ToArray();
 		}
 
+		/// <summary>Clicks a toolbar item of the form, answering every message it shows (OK / Yes): what they said.</summary>
+		public static string Told(Form f, string tool)
+		{
+			Func<string> seen = Answers();
+			Tool(f, tool);
+			return seen();
+		}
+
 		/// <summary>Closes the open forms that have a tag or an owner or match (the last first), each told not to save where it asks.</summary>
 		public static void CloseAll(Func<Form, bool> which)
 		{
