@@ -64,7 +64,7 @@ namespace Customs.Tests
 				long first = Seed(list, no + "A", "N");
 				Seed(list, no + "B", "N");
 				Form f = OpenList(list);
-				Assert.NotNull(OneDay(f, d => { ((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "numerical_no", "等于", no + "A"); Press(d, "Btn_Ok"); }));
+				Assert.NotNull(OneDay(f, "numerical_no", no + "A"));
 				Assert.Equal(new[] { first }, Listed(f));
 				f.Close();
 			}

@@ -629,16 +629,6 @@ namespace Customs.Tests
 			return list.Mytable.Rows.Cast<DataRow>().Where(r => r["numerical_no"].ToString() == Key).Reverse().ToArray();
 		}
 
-		/// <summary>Runs a job that reloads the list in the background, and waits for the new rows.</summary>
-		private static void Reload(Form list, Action job)
-		{
-			DataGridView grid = Get<DataGridView>(list, "dgvlist");
-			object old = grid.DataSource;
-			job();
-			Pump(() => grid.DataSource != old && !Get<System.ComponentModel.BackgroundWorker>(list, "backgroundWorker1").IsBusy);
-			Assert.NotSame(old, grid.DataSource);
-		}
-
 		/// <summary>Reloads the list by its self query (Btn_SelfQry) of one condition: field 包含 value.</summary>
 		private static void SelfQuery(Form list, string field, string value)
 		{

@@ -683,23 +683,9 @@ namespace Customs.Tests
 			edit.ValidateChildren();
 		}
 
-		/// <summary>Runs a job that reloads the list in the background, and waits for the new rows.</summary>
-		private static void Reload(Form list, Action job)
-		{
-			DataGridView grid = Get<DataGridView>(list, "dgvlist");
-			object old = grid.DataSource;
-			job();
-			Pump(() => grid.DataSource != old && !Get<BackgroundWorker>(list, "backgroundWorker1").IsBusy);
-			Assert.NotSame(old, grid.DataSource);
-		}
-
 		private static void RoadReload(Form list, Action job)
 		{
-			DataGridView grid = Get<DataGridView>(list, "MainList");
-			object old = grid.DataSource;
-			job();
-			Pump(() => grid.DataSource != old && !Get<BackgroundWorker>(list, "MyWork").IsBusy);
-			Assert.NotSame(old, grid.DataSource);
+			Reload(list, job, "MainList", "MyWork");
 		}
 
 		private static void SelectTruck(FrmTruckList list, long id)

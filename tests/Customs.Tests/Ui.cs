@@ -432,6 +432,22 @@ namespace Customs.Tests
 			return seen();
 		}
 
+		/// <summary>Runs the list's grid query (Btn_OneDay) with one condition in its grid (MainList): field 等于 value; what the dialog showed.</summary>
+		public static string OneDay(Form f, string field, string value)
+		{
+			return OneDay(f, d => { ((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", field, "等于", value); Press(d, "Btn_Ok"); });
+		}
+
+		/// <summary>Runs a job that reloads the list (its grid, by its worker) in the background, and waits for the new rows.</summary>
+		public static void Reload(Form list, Action job, string grid = "dgvlist", string worker = "backgroundWorker1")
+		{
+			DataGridView view = Get<DataGridView>(list, grid);
+			object old = view.DataSource;
+			job();
+			Pump(() => view.DataSource != old && !Get<BackgroundWorker>(list, worker).IsBusy);
+			Xunit.Assert.NotSame(old, view.DataSource);
+		}
+
 		/// <summary>Closes the open forms that have a tag or an owner or match (the last first), each told not to save where it asks.</summary>
 		public static void CloseAll(Func<Form, bool> which)
 		{

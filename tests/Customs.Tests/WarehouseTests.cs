@@ -31,7 +31,7 @@ namespace Customs.Tests
 			Assert.Equal(new[] { second }, Listed(f));
 			Assert.NotNull(Query(f, q => { Find(q, "exportdate_ed").Text = "明天"; Func<string> msg = Ui.Ok(); Press(q, "mybutton1"); Assert.Contains("日期输入错误", msg()); Assert.True(q.Visible); Press(q, "mybutton2"); }));
 			Assert.Equal(new[] { second }, Listed(f));
-			Assert.NotNull(OneDay(f, d => { ((DataTable)((DataGridView)Find(d, "MainList")).DataSource).Rows.Add("并且", "numerical_no", "等于", no + "A"); Press(d, "Btn_Ok"); }));
+			Assert.NotNull(OneDay(f, "numerical_no", no + "A"));
 			Assert.Equal(new[] { first }, Listed(f));
 			f.Close();
 		}
