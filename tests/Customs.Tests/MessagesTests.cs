@@ -609,9 +609,8 @@ namespace Customs.Tests
 			long id = Seed("未处理", state);
 			BaseOp.ExcStr("insert into Customs_CusMsgData (customsid, Operation, Survey_Time, DateCli, IsError) values " + messages, "@c", id.ToString());
 			Item(Listing(id), item).PerformClick();
-			T shown = Application.OpenForms.OfType<T>().Last();
 			Application.DoEvents();
-			return shown;
+			return Application.OpenForms.OfType<T>().Last();
 		}
 
 		/// <summary>The list showing one declaration (found by its bill number), its row the current one.</summary>

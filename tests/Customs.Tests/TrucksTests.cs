@@ -136,14 +136,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AppSendWantsASender()
 		{
-			using (FrmAppSend f = new FrmAppSend("C" + Key, "客户", "码头"))
-			{
-				f.Show();
-				Func<string> seen = Ui.Ok();
-				Get<Button>(f, "btn_save").PerformClick();
-				Assert.Contains("没有填写发货地点", seen());
-				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-			}
+			Refuses(new FrmAppSend("C" + Key, "客户", "码头"), "没有填写发货地点");
 		}
 
 		[Fact]
@@ -175,14 +168,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AppCarryWantsACarrier()
 		{
-			using (FrmAppCarry f = new FrmAppCarry("宝安"))
-			{
-				f.Show();
-				Func<string> seen = Ui.Ok();
-				Get<Button>(f, "btn_save").PerformClick();
-				Assert.Contains("请输入运输公司", seen());
-				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-			}
+			Refuses(new FrmAppCarry("宝安"), "请输入运输公司");
 		}
 
 		[Fact]
@@ -681,6 +667,19 @@ namespace Customs.Tests
 				new[] { "unloadport", "深圳" }, new[] { "declareciq", "2218" }, new[] { "CompanyOrgCode", "4403" }, new[] { "CompanyOrg", "公司" + Key } })
 				Get<Control>(edit, box[0]).Text = box[1];
 			edit.ValidateChildren();
+		}
+
+		/// <summary>Shows the dialog and saves it unfilled: refused with the message, not closed OK.</summary>
+		private static void Refuses(Form f, string message)
+		{
+			using (f)
+			{
+				f.Show();
+				Func<string> seen = Ui.Ok();
+				Get<Button>(f, "btn_save").PerformClick();
+				Assert.Contains(message, seen());
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+			}
 		}
 
 		private static void RoadReload(Form list, Action job)
