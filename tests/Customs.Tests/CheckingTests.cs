@@ -248,9 +248,7 @@ namespace Customs.Tests
 			Pick(f, id);
 			Tool(f, "Btn_ChangeBill");
 			FrmAppChangeBill e = Editor<FrmAppChangeBill>();
-			Func<string> seen = Ui.Ok();
-			Press(e, "btn_save");
-			Assert.Contains("发货人为必填字段", seen());
+			Assert.Contains("发货人为必填字段", Said(e, "btn_save"));
 			Type(e, "shipcol", "发货" + no);
 			Type(e, "Mt", "01");
 			Type(e, "Mqtyday", "5");

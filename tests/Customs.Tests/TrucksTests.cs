@@ -127,9 +127,7 @@ namespace Customs.Tests
 			long a = SeedTruck(0), b = SeedTruck(0, "client_no", "D" + Key);
 			FrmTruckList list = TruckList();
 			Tick(list, a, b);
-			Func<string> seen = Ui.Ok();
-			Click(list, "btn_Send");
-			Assert.Contains("只能选择一个报关单的车次进行车次调度", seen());
+			Assert.Contains("只能选择一个报关单的车次进行车次调度", Said(list, "btn_Send"));
 			Assert.Equal("否", Truck(a)["isSend"]);
 		}
 
@@ -233,9 +231,7 @@ namespace Customs.Tests
 			SelectTruck(list, id);
 			Click(list, "Btn_Xiug");
 			FrmTruckEdit edit = Editor<FrmTruckEdit>();
-			Func<string> seen = Ui.Ok();
-			Get<Button>(edit, "btn_save").PerformClick();
-			Assert.Contains("没有填写发货地点", seen());
+			Assert.Contains("没有填写发货地点", Said(edit, "btn_save"));
 		}
 
 		[Fact]
@@ -373,9 +369,7 @@ namespace Customs.Tests
 		{
 			long inBill = SeedBill(0), outBill = SeedBill(0, "BillType", "RoadOut");
 			FrmRoadBillList list = RoadList();
-			Func<string> seen = Ui.Ok();
-			Click(list, "Btn_New");
-			Assert.Contains("请选择打开路单方式", seen());
+			Assert.Contains("请选择打开路单方式", Said(list, "Btn_New"));
 			TreeView tree = Get<TreeView>(list, "TVwList");
 			tree.SelectedNode = tree.Nodes[0].Nodes["RoadOut"];
 			Assert.Equal(new[] { outBill }, RoadTable(list).DefaultView.Cast<DataRowView>().Where(v => v["ApplyNo"].ToString() == Key).Select(v => Convert.ToInt64(v["RoadBillID"])));
@@ -406,9 +400,7 @@ namespace Customs.Tests
 			Click(list, "Btn_New");
 			FrmRoadBillEdit edit = Editor<FrmRoadBillEdit>();
 			long id = Convert.ToInt64(Get<DataSet>(edit, "MySet").Tables[0].Rows[0]["RoadBillID"]);
-			Func<string> seen = Ui.Ok();
-			Get<Button>(edit, "Btn_Save").PerformClick();
-			Assert.Contains("报文不能为空", seen());
+			Assert.Contains("报文不能为空", Said(edit, "Btn_Save"));
 			Assert.Equal("0", BaseOp.GetValue("select count(*) from roadbill where RoadBillID = @id", "@id", id));
 		}
 
@@ -454,9 +446,7 @@ namespace Customs.Tests
 			SeedLine(id, "carriageno", null);
 			FrmRoadBillEdit edit = OpenBill(id);
 			Fill(edit, "memo", "备注" + Key);
-			Func<string> seen = Ui.Ok();
-			Get<Button>(edit, "Btn_Save").PerformClick();
-			Assert.Contains("运输工具编码不能为空", seen());
+			Assert.Contains("运输工具编码不能为空", Said(edit, "Btn_Save"));
 			Assert.Equal("", BaseOp.GetValue("select memo from roadbill where RoadBillID = @id", "@id", id));
 		}
 
@@ -675,9 +665,7 @@ namespace Customs.Tests
 			using (f)
 			{
 				f.Show();
-				Func<string> seen = Ui.Ok();
-				Get<Button>(f, "btn_save").PerformClick();
-				Assert.Contains(message, seen());
+				Assert.Contains(message, Said(f, "btn_save"));
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
 			}
 		}

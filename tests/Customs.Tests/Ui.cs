@@ -448,6 +448,14 @@ namespace Customs.Tests
 			Xunit.Assert.NotSame(old, view.DataSource);
 		}
 
+		/// <summary>Clicks a button or toolbar item of the form (Click), answering every message it shows (OK / Yes): what they said.</summary>
+		public static string Said(Form f, string name)
+		{
+			Func<string> seen = Answers();
+			Click(f, name);
+			return seen();
+		}
+
 		/// <summary>Closes the open forms that have a tag or an owner or match (the last first), each told not to save where it asks.</summary>
 		public static void CloseAll(Func<Form, bool> which)
 		{
