@@ -23,14 +23,8 @@ namespace Customs.Tests
 
 		public void Dispose()
 		{
-			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Tag != null || f.Owner != null || f is FrmTruckEdit || f is FrmRoadBillEdit
-				|| f is FrmRptPrint || f is FrmAppSend || f is FrmAppCarry || f is FrmSelectStore || f is FrmCustomNew || f is FrmErrorXml || f is FrmAccessory).Reverse().ToList())
-			{
-				Func<string> seen = Ui.Answer(m => Button(m, "No").PerformClick());
-				f.Close();
-				seen();
-			}
-			Pump(() => false, 200);
+			CloseAll(f => f is FrmTruckEdit || f is FrmRoadBillEdit || f is FrmRptPrint || f is FrmAppSend || f is FrmAppCarry || f is FrmSelectStore
+				|| f is FrmCustomNew || f is FrmErrorXml || f is FrmAccessory);
 		}
 
 		#region 车辆 FrmTruckList
@@ -133,23 +127,14 @@ namespace Customs.Tests
 			long a = SeedTruck(0), b = SeedTruck(0, "client_no", "D" + Key);
 			FrmTruckList list = TruckList();
 			Tick(list, a, b);
-			Func<string> seen = Ui.Ok();
-			Click(list, "btn_Send");
-			Assert.Contains("只能选择一个报关单的车次进行车次调度", seen());
+			Assert.Contains("只能选择一个报关单的车次进行车次调度", Said(list, "btn_Send"));
 			Assert.Equal("否", Truck(a)["isSend"]);
 		}
 
 		[Fact]
 		public void AppSendWantsASender()
 		{
-			using (FrmAppSend f = new FrmAppSend("C" + Key, "客户", "码头"))
-			{
-				f.Show();
-				Func<string> seen = Ui.Ok();
-				Get<Button>(f, "btn_save").PerformClick();
-				Assert.Contains("没有填写发货地点", seen());
-				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-			}
+			Refuses(new FrmAppSend("C" + Key, "客户", "码头"), "没有填写发货地点");
 		}
 
 		[Fact]
@@ -181,14 +166,7 @@ namespace Customs.Tests
 		[Fact]
 		public void AppCarryWantsACarrier()
 		{
-			using (FrmAppCarry f = new FrmAppCarry("宝安"))
-			{
-				f.Show();
-				Func<string> seen = Ui.Ok();
-				Get<Button>(f, "btn_save").PerformClick();
-				Assert.Contains("请输入运输公司", seen());
-				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-			}
+			Refuses(new FrmAppCarry("宝安"), "请输入运输公司");
 		}
 
 		[Fact]
@@ -253,9 +231,7 @@ namespace Customs.Tests
 			SelectTruck(list, id);
 			Click(list, "Btn_Xiug");
 			FrmTruckEdit edit = Editor<FrmTruckEdit>();
-			Func<string> seen = Ui.Ok();
-			Get<Button>(edit, "btn_save").PerformClick();
-			Assert.Contains("没有填写发货地点", seen());
+			Assert.Contains("没有填写发货地点", Said(edit, "btn_save"));
 		}
 
 		[Fact]
@@ -297,14 +273,7 @@ namespace Customs.Tests
 		public void TruckListExportsToExcel()
 		{
 			SeedTruck(0, "goodsname", "货" + Key);
-			FrmTruckList list = TruckList();
-			string file = Path.Combine(Path.GetTempPath(), Key + ".xls");
-			Func<string> done = null;
-			Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
-			Click(list, "Btn_Out");
-			Pump(() => done != null && done() != null, 3000);
-			Assert.Contains("导出成功", done());
-			Assert.Contains(Cells(file), r => r.Contains("货" + Key));
+			Assert.Contains(Rows(Exported(TruckList(), "Btn_Out")), r => r.Contains("货" + Key));
 		}
 
 		[Fact]
@@ -400,9 +369,7 @@ namespace Customs.Tests
 		{
 			long inBill = SeedBill(0), outBill = SeedBill(0, "BillType", "RoadOut");
 			FrmRoadBillList list = RoadList();
-			Func<string> seen = Ui.Ok();
-			Click(list, "Btn_New");
-			Assert.Contains("请选择打开路单方式", seen());
+			Assert.Contains("请选择打开路单方式", Said(list, "Btn_New"));
 			TreeView tree = Get<TreeView>(list, "TVwList");
 			tree.SelectedNode = tree.Nodes[0].Nodes["RoadOut"];
 			Assert.Equal(new[] { outBill }, RoadTable(list).DefaultView.Cast<DataRowView>().Where(v => v["ApplyNo"].ToString() == Key).Select(v => Convert.ToInt64(v["RoadBillID"])));
@@ -433,9 +400,7 @@ namespace Customs.Tests
 			Click(list, "Btn_New");
 			FrmRoadBillEdit edit = Editor<FrmRoadBillEdit>();
 			long id = Convert.ToInt64(Get<DataSet>(edit, "MySet").Tables[0].Rows[0]["RoadBillID"]);
-			Func<string> seen = Ui.Ok();
-			Get<Button>(edit, "Btn_Save").PerformClick();
-			Assert.Contains("报文不能为空", seen());
+			Assert.Contains("报文不能为空", Said(edit, "Btn_Save"));
 			Assert.Equal("0", BaseOp.GetValue("select count(*) from roadbill where RoadBillID = @id", "@id", id));
 		}
 
@@ -481,9 +446,7 @@ namespace Customs.Tests
 			SeedLine(id, "carriageno", null);
 			FrmRoadBillEdit edit = OpenBill(id);
 			Fill(edit, "memo", "备注" + Key);
-			Func<string> seen = Ui.Ok();
-			Get<Button>(edit, "Btn_Save").PerformClick();
-			Assert.Contains("运输工具编码不能为空", seen());
+			Assert.Contains("运输工具编码不能为空", Said(edit, "Btn_Save"));
 			Assert.Equal("", BaseOp.GetValue("select memo from roadbill where RoadBillID = @id", "@id", id));
 		}
 
@@ -574,14 +537,7 @@ namespace Customs.Tests
 		public void RoadBillListExportsToExcel()
 		{
 			SeedBill(0, "CompanyOrg", "公司" + Key);
-			FrmRoadBillList list = RoadList();
-			string file = Path.Combine(Path.GetTempPath(), Key + "r.xls");
-			Func<string> done = null;
-			Ui.Answer(d => { done = Ui.Ok(); SaveAs(d, file); });
-			Click(list, "Btn_Out");
-			Pump(() => done != null && done() != null, 3000);
-			Assert.Contains("导出成功", done());
-			Assert.Contains(Cells(file), r => r.Contains("公司" + Key));
+			Assert.Contains(Rows(Exported(RoadList(), "Btn_Out")), r => r.Contains("公司" + Key));
 		}
 
 		[Fact]
@@ -703,23 +659,20 @@ namespace Customs.Tests
 			edit.ValidateChildren();
 		}
 
-		/// <summary>Runs a job that reloads the list in the background, and waits for the new rows.</summary>
-		private static void Reload(Form list, Action job)
+		/// <summary>Shows the dialog and saves it unfilled: refused with the message, not closed OK.</summary>
+		private static void Refuses(Form f, string message)
 		{
-			DataGridView grid = Get<DataGridView>(list, "dgvlist");
-			object old = grid.DataSource;
-			job();
-			Pump(() => grid.DataSource != old && !Get<BackgroundWorker>(list, "backgroundWorker1").IsBusy);
-			Assert.NotSame(old, grid.DataSource);
+			using (f)
+			{
+				f.Show();
+				Assert.Contains(message, Said(f, "btn_save"));
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+			}
 		}
 
 		private static void RoadReload(Form list, Action job)
 		{
-			DataGridView grid = Get<DataGridView>(list, "MainList");
-			object old = grid.DataSource;
-			job();
-			Pump(() => grid.DataSource != old && !Get<BackgroundWorker>(list, "MyWork").IsBusy);
-			Assert.NotSame(old, grid.DataSource);
+			Reload(list, job, "MainList", "MyWork");
 		}
 
 		private static void SelectTruck(FrmTruckList list, long id)
@@ -766,16 +719,6 @@ namespace Customs.Tests
 			T edit = Application.OpenForms.OfType<T>().Last();
 			Pump(() => false, 100);
 			return edit;
-		}
-
-		/// <summary>The rows of an Excel file's first sheet, as text.</summary>
-		private static string[][] Cells(string file)
-		{
-			using (FileStream stream = File.OpenRead(file))
-			{
-				NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
-				return Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue).ToArray()).ToArray();
-			}
 		}
 
 		/// <summary>Answers every modal form the job opens with the button its text asks for; returns what they showed.</summary>
