@@ -192,7 +192,7 @@ namespace customs.customsmanage
 			{
 				int count = MainList.CurrentRow == null ? MainList.Rows.Count : MainList.CurrentRow.Index;
 				int num = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
-				DataRow dataRow = BaseOp.AddRow(MainList, MySet.Tables[1], "customs_id", "goodsno", false);
+				DataRow dataRow = BaseOp.AddRow(MainList, MySet.Tables[1], "customs_id", "goodsno", false, true);
 				dataRow["declare_id"] = RuntimeHelpers.GetObjectValue(num);
 				// The new row's sortno starts as the line count after it was added, and SetSortNo
 				// then renumbers all lines as the grid shows them.

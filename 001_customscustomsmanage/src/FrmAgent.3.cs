@@ -120,7 +120,7 @@ namespace customs.customsmanage
             // (AddRow inserts before it; the count where there is none).
             int SelectRow = MainList.CurrentRow == null ? MainList.Rows.Count : MainList.CurrentRow.Index;
             int customsnumberid = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
-            DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "FrmAgent", "MyAutoID", false);
+            DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "FrmAgent", "MyAutoID", false, true);
             r["declare_id"] = customsnumberid;
             // printnum is the count after the add, so the new fourth line gets printnum 4.
             r["printnum"] = MainList.Rows.Count;

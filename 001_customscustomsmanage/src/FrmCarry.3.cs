@@ -478,7 +478,7 @@ namespace customs.customsmanage
         {
             int totalrows = MainList.CurrentRow == null ? MainList.Rows.Count : MainList.CurrentRow.Index;
             int customsid = int.Parse(MySet.Tables[0].Rows[0]["customsid"].ToString());
-            DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "id", "sortno", false);
+            DataRow r = BaseOp.AddRow(MainList, MySet.Tables[1], "id", "sortno", false, true);
             r["declare_id"] = customsid;
             // This is a provisional number equal to the row count. SetSortNo below rewrites it
             // from grid position.

@@ -180,7 +180,7 @@ namespace customs.customsmanage
                 repeatCustoms = MainList[DETREPEATCUSTOMS, MainList.CurrentRow.Index].Value.ToString();
             }
 
-            DataRow DataChildItem = BaseOp.AddRow(MainList, MySet.Tables[1], "emsno", "no", false);
+            DataRow DataChildItem = BaseOp.AddRow(MainList, MySet.Tables[1], "emsno", "no", false, true);
             DataChildItem["declare_id"] = declare_id;
             // The count is read after AddRow, so it already includes the new row; with 3 existing
             // rows the new one gets 4. SetSortNo renumbers the rows afterwards.

@@ -206,7 +206,7 @@ namespace customs.customsmanage
         /// <summary>插入集装箱 before the current one, with the defaults of 新增 (20GP).</summary>
         private void InsertCustomstruck()
         {
-            DataRow row = BaseOp.AddRow(JzxList, MySet.Tables[2], "declare_id", "no", false);
+            DataRow row = BaseOp.AddRow(JzxList, MySet.Tables[2], "declare_id", "no", true, true);
             row["declare_id"] = Customsid;
             row["containertype"] = "1";
             row["containerspec"] = "22G1";
@@ -220,7 +220,7 @@ namespace customs.customsmanage
         /// <summary>插入随附单证 before the current one.</summary>
         private void InsertCustomsbill()
         {
-            DataRow row = BaseOp.AddRow(AssistbillList, MySet.Tables[3], "declare_id", "no", false);
+            DataRow row = BaseOp.AddRow(AssistbillList, MySet.Tables[3], "declare_id", "no", true, true);
             row["declare_id"] = Customsid;
             row["othdoumark"] = 0;
             ActiveControl = Txtassistcodename;

@@ -95,7 +95,7 @@ namespace customs.customsmanage
             // where there is none). It is used later as the index of the new row when moving the cursor.
             int num = this.MainList.CurrentRow == null ? this.MainList.Rows.Count : this.MainList.CurrentRow.Index;
             int num2 = int.Parse(this.MySet.Tables[0].Rows[0]["customsid"].ToString());
-            DataRow row = BaseOp.AddRow(this.MainList, this.MySet.Tables[1], "autoid", "id", false);
+            DataRow row = BaseOp.AddRow(this.MainList, this.MySet.Tables[1], "autoid", "id", false, true);
             row["declare_id"] = num2;
             // autoid is read after the add, so it is the new line count: with 3 existing rows,
             // autoid 4.

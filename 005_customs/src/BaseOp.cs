@@ -483,18 +483,19 @@ namespace customs
 		}
 
 		/// <summary>
-		/// Adds a row to the table a grid shows and makes it the grid's current one: idColumn takes the next id of idTable
-		/// (GetTableId) where the table has it. atEnd (新增, 复制) puts it at the end; without (插入) it goes before the
-		/// grid's current row (at the end where there is none).
+		/// Adds a row to the table a grid shows: idColumn takes the next id of idTable (GetTableId) where the table has it;
+		/// the row goes at the end, or with before (插入) before the grid's current row (at the end where there is none);
+		/// toRow makes the new row the grid's current one.
 		/// </summary>
-		public static DataRow AddRow(DataGridView grid, DataTable dt, string idTable, string idColumn, bool atEnd = true)
+		public static DataRow AddRow(DataGridView grid, DataTable dt, string idTable, string idColumn, bool toRow = true, bool before = false)
 		{
 			DataRowView current = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
 			DataRow row = dt.NewRow();
 			if (idTable != "" && dt.Columns.Contains(idColumn))
 				row[idColumn] = GetTableId(idTable);
-			dt.Rows.InsertAt(row, atEnd || current == null ? dt.Rows.Count : dt.Rows.IndexOf(current.Row));
-			GoToRow(grid, row);
+			dt.Rows.InsertAt(row, !before || current == null ? dt.Rows.Count : dt.Rows.IndexOf(current.Row));
+			if (toRow)
+				GoToRow(grid, row);
 			return row;
 		}
 
