@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using customs;
 using customs.customsmanage;
 using Xunit;
+using static Customs.Tests.DeclarationsTests;
 
 namespace Customs.Tests
 {
@@ -18,17 +19,17 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			Line(id, 1, "8471300000", "电脑");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_InsertPd");
+			Ui.Press(f, "Btn_InsertPd");
 			Type(f, "goodname", "鼠标");
 			f.ActiveControl = Get<DataGridView>(f, "MainList");      // the user picks the line to copy in the grid
 			Get<DataGridView>(f, "MainList").CurrentCell = Get<DataGridView>(f, "MainList")[0, 1];
 			Assert.Equal("鼠标|电脑", string.Join("|", Get<DataSet>(f, "MySet").Tables[1].Rows.Cast<DataRow>().Select(r => r["goodsname"])));    // 插入 goes before the current line
-			Press(f, "Btn_CopyPd");
+			Ui.Press(f, "Btn_CopyPd");
 			Assert.Equal("鼠标|电脑|电脑", string.Join("|", Get<DataSet>(f, "MySet").Tables[1].Rows.Cast<DataRow>().Select(r => r["goodsname"])));
 			Assert.Equal(3, Get<DataGridView>(f, "MainList").Rows.Count);
 			Get<DataGridView>(f, "MainList").CurrentCell = Get<DataGridView>(f, "MainList")[0, 0];
 			Func<string> seen = Ui.Ok();
-			Press(f, "Btn_DelPd");
+			Ui.Press(f, "Btn_DelPd");
 			seen();
 			Save(f);
 			DataTable lines = BaseOp.GetDt("select goodsname, sortno from customs_detail where declare_id = @id order by sortno", "@id", id);
@@ -42,15 +43,15 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			FrmCustomNew f = Open(id);
 			Func<string> seen = Ui.Answer(d => { Get<CheckBox>(d, "Chk_sdwzh").Checked = true; Get<CheckBox>(d, "Chk_dbfx").Checked = true; Get<Button>(d, "Btn_Ok").PerformClick(); });
-			Press(f, "Btn_cusRemark");
+			Ui.Press(f, "Btn_cusRemark");
 			seen();
 			seen = Ui.Answer(d => { Get<TextBox>(d, "UseOrgPersonCode").Text = "U01"; Get<TextBox>(d, "UseOrgPersonTel").Text = "13800000000"; Get<Button>(d, "Btn_Ok").PerformClick(); });
-			Press(f, "Btn_userInfo");
+			Ui.Press(f, "Btn_userInfo");
 			seen();
-			Press(f, "Btn_docReq");
+			Ui.Press(f, "Btn_docReq");
 			Form spec = Application.OpenForms.OfType<FrmCheckSpec>().Single();
 			Find(spec, "DomesticConsigneeEname").Text = "ACME TRADING";
-			Press(spec, "Btn_Ok");
+			Ui.Press(spec, "Btn_Ok");
 			Save(f);
 			DataRow head = BaseOp.GetDt("select cusremark, useorgpersoncode, useorgpersontel from customs where customsid = @id", "@id", id).Rows[0];
 			Assert.Equal("1;0;0;1;0;0;0", head["cusremark"]);
@@ -69,9 +70,9 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into customsfee (feeid, customsid, feetype) values (@f, @id, 'H5')", "@f", BaseOp.GetTableId("customsfee"), "@id", id);
 			FrmCustomNew f = Open(id);
 			Func<string> seen = Ui.Ok(true);
-			Press(f, "Btn_TruckDel");
+			Ui.Press(f, "Btn_TruckDel");
 			Assert.Contains("已经计算账单", seen());
-			Press(f, "Btn_TruckAdd");
+			Ui.Press(f, "Btn_TruckAdd");
 			Type(f, "Txttruckno", "TGHU1234567");
 			Save(f);
 			DataTable trucks = BaseOp.GetDt("select truckno, containerspec from customs_truck where declare_id = @id order by no", "@id", id);
@@ -86,9 +87,9 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into customs_bill (no, declare_id, assistbillcode) values (@no, @id, 'Y')", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
 			FrmCustomNew f = Open(id);
 			Func<string> seen = Ui.Ok();
-			Press(f, "Btn_CodeDel");
+			Ui.Press(f, "Btn_CodeDel");
 			seen();
-			Press(f, "Btn_CodeAdd");
+			Ui.Press(f, "Btn_CodeAdd");
 			Get<DataSet>(f, "MySet").Tables[3].Rows.Cast<DataRow>().Last(r => r.RowState != DataRowState.Deleted)["assistbillcode"] = "a";
 			Save(f);
 			Assert.Equal("a", BaseOp.GetValue("select group_concat(assistbillcode) from customs_bill where declare_id = @id", "@id", id));
@@ -145,7 +146,7 @@ namespace Customs.Tests
 			Line(id, 1, "8471300000", "电脑");
 			Line(id, 2, "8471607100", "键盘");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_MoveDown");
+			Ui.Press(f, "Btn_MoveDown");
 			Save(f);
 			DataTable lines = BaseOp.GetDt("select goodsname from customs_detail where declare_id = @id order by sortno", "@id", id);
 			Assert.Equal(new[] { "键盘", "电脑" }, lines.Rows.Cast<DataRow>().Select(r => r["goodsname"].ToString()).ToArray());
@@ -196,7 +197,7 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			Line(id, 1, "3824999999", "化工品");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_danger");
+			Ui.Press(f, "Btn_danger");
 			Form d = Application.OpenForms.OfType<FrmDangPackSpec>().Single();
 			Type(d, "Uncode", "1993");
 			Type(d, "DangName", "易燃液体");
@@ -215,7 +216,7 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into customs_codebill (no, declare_id) values (@no, @id)", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
 			FrmCustomNew f = Open(id);
 			Func<string> seen = Ui.Ok();
-			Press(f, "Btn_DelYouhui");
+			Ui.Press(f, "Btn_DelYouhui");
 			Assert.Contains("确定删除所有优惠", seen());
 			DataSet set = Get<DataSet>(f, "MySet");
 			Assert.Equal("del|del", set.Tables[6].Rows[0]["operationname"] + "|" + set.Tables[7].Rows[0]["operationname"]);
@@ -236,7 +237,7 @@ namespace Customs.Tests
 				grid.Rows.Cast<DataGridViewRow>().Last().Cells["selec"].Value = 1;    // ticks line 2
 				Get<Button>(d, "Btn_Ok").PerformClick();
 			});
-			Press(f, "Btn_GoodsNo");
+			Ui.Press(f, "Btn_GoodsNo");
 			seen();
 			Save(f);
 			Assert.Equal("2", BaseOp.GetValue("select goods_no from customs_truck where declare_id = @id", "@id", id));
@@ -250,7 +251,7 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into customs_bill (no, declare_id, assistbillcode, assistbillno) values (@no, @id, 'DOC', 'D100')", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
 			FrmCustomNew f = Open(id);
 			Func<string> seen = Ui.Answer(d => { Get<Button>(d, "Btn_Add").PerformClick(); Get<Button>(d, "Btn_Close").PerformClick(); });
-			Press(f, "Btn_Yuancd");
+			Ui.Press(f, "Btn_Yuancd");
 			seen();
 			Save(f);
 			DataRow eco = BaseOp.GetDt("select CertCode, CertType, CustomsID from customs_ecorelation where declare_id = @id", "@id", id).Rows.Cast<DataRow>().Single();
@@ -264,7 +265,7 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			Line(id, 1, "8471300000", "电脑");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_Youhui");
+			Ui.Press(f, "Btn_Youhui");
 			Form d = Application.OpenForms.OfType<FrmYouHui>().Single();
 			Func<string> seen = Ui.Ok();
 			((Button)Find(d, "Btn_Ok")).PerformClick();
@@ -293,7 +294,7 @@ namespace Customs.Tests
 				grid.Rows[0].Cells["EntQualifNo"].Value = "Q-77";
 				Get<Button>(d, "Btn_Ok").PerformClick();
 			});
-			Press(f, "Btn_EntQualifTypeCode");
+			Ui.Press(f, "Btn_EntQualifTypeCode");
 			seen();
 			Save(f);
 			Assert.Equal("101|Q-77", BaseOp.GetValue("select concat(ent_qualif_type_code, '|', ent_qualif_no) from customs where customsid = @id", "@id", id));
@@ -307,7 +308,7 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			Line(id, 1, "8703230000", "轿车");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_Vin");
+			Ui.Press(f, "Btn_Vin");
 			Form d = Application.OpenForms.OfType<FrmCarInfo>().Single();
 			((Button)Find(d, "Btn_Add")).PerformClick();
 			Get<DataGridView>(d, "VinList").Rows[0].Cells["VinNo"].Value = "LVIN0000000000001";
@@ -323,15 +324,15 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			Line(id, 1, "8703230000", "轿车");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_goodsLicence");
+			Ui.Press(f, "Btn_goodsLicence");
 			Form d = Application.OpenForms.OfType<FrmGoodsLicence>().Single();
-			Press(d, "Btn_TruckAdd");
+			Ui.Press(d, "Btn_TruckAdd");
 			Func<string> seen = Ui.Ok();
-			Press(d, "Btn_Save");
+			Ui.Press(d, "Btn_Save");
 			Assert.Contains("不能为空", seen());
 			Type(d, "LicTypeName", "自动进口许可证");
 			Type(d, "LicenceNo", "L-2026-1");
-			Press(d, "Btn_Save");
+			Ui.Press(d, "Btn_Save");
 			Save(f);
 			Assert.Equal("自动进口许可证|L-2026-1", BaseOp.GetValue("select concat(l.licence_name, '|', l.Licence_no) from customs_goodslimit l join customs_detail d on d.no = l.customsdetailid where d.declare_id = @id", "@id", id));
 			f.Close();
@@ -343,14 +344,14 @@ namespace Customs.Tests
 			long def = BaseOp.GetTableId("CusDef") + 1000000;
 			BaseOp.ExcStr("insert into CusDef (id, Stype) values (@id, @t)", "@id", def, "@t", "H5" + def);
 			FrmCustomNew f = Open(Seed(Unique()));
-			Press(f, "Btn_Default");
+			Ui.Press(f, "Btn_Default");
 			Form d = Application.OpenForms.OfType<FrmDefaultData>().Single();
 			DataGridView grid = Get<DataGridView>(d, "MainList");
 			d.ActiveControl = grid;
 			grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["id"].ToString() == def.ToString()).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 			Type(d, "MarkNo", "N/M");
 			Func<string> seen = Ui.Ok(true);
-			Press(d, "Btn_Ok");
+			Ui.Press(d, "Btn_Ok");
 			seen();
 			Assert.Equal("N/M", BaseOp.GetValue("select MarkNo from CusDef where id = @id", "@id", def));
 			d.Close();
@@ -364,7 +365,7 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into customs_bill (no, declare_id, assistbillcode) values (@no, @id, 'Y')", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
 			FrmCustomNew f = Open(id);
 			Func<string> seen = Ui.Ok();
-			Press(f, "Btn_Yuancd");
+			Ui.Press(f, "Btn_Yuancd");
 			Assert.Contains("CYD，DIM，DOC", seen());
 			Assert.Empty(Application.OpenForms.OfType<FrmChandz>());
 			f.Close();
@@ -391,8 +392,8 @@ namespace Customs.Tests
 		{
 			long id = Seed(Unique());
 			FrmCustomNew f = Open(id);
-			Func<string> seen = Ui.Answer(d => { Find(d, "Txt0").Text = "C:已批"; Find(d, "Txt1").Text = "E:已报文"; Press(d, "Btn_Ok"); });
-			Press(f, "Btn_PromiseItmes");
+			Func<string> seen = Ui.Answer(d => { Find(d, "Txt0").Text = "C:已批"; Find(d, "Txt1").Text = "E:已报文"; Ui.Press(d, "Btn_Ok"); });
+			Ui.Press(f, "Btn_PromiseItmes");
 			seen();
 			Save(f);
 			Assert.Equal("212", BaseOp.GetValue("select PromiseItmes from customs where customsid = @id", "@id", id));
@@ -405,7 +406,7 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			BaseOp.ExcStr("insert into serverfile (folder, filename, content, uptime) values (@f, 'mark.png', 'x', now())", "@f", "DecMarkLob/" + id);
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_UpMarkNoPic");
+			Ui.Press(f, "Btn_UpMarkNoPic");
 			Form d = Application.OpenForms.OfType<FrmDecMarkLob>().Single();
 			Assert.Equal("mark.png", Get<DataGridView>(d, "FileList").Rows[0].Cells["filename"].Value);
 			d.Close();
@@ -418,8 +419,8 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			FrmCustomNew f = Open(id);
 			Clipboard.SetText("TGHU0000001\r\nTGHU0000002");
-			Press(f, "Btn_CopyTruckno");
-			Press(f, "Btn_CopyBill");
+			Ui.Press(f, "Btn_CopyTruckno");
+			Ui.Press(f, "Btn_CopyBill");
 			Save(f);
 			Assert.Equal("TGHU0000001,TGHU0000002", BaseOp.GetValue("select group_concat(truckno order by sortno) from customs_truck where declare_id = @id", "@id", id));
 			Assert.Equal("TGHU0000001,TGHU0000002", BaseOp.GetValue("select group_concat(billno order by no) from customs_bill where declare_id = @id", "@id", id));
@@ -438,9 +439,9 @@ namespace Customs.Tests
 				DataGridView grid = Get<DataGridView>(d, "GridList");
 				grid.EndEdit();
 				grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["goodscode"].ToString() == code).Cells["selec"].Value = true;
-				Press(d, "Btn_Ok");
+				Ui.Press(d, "Btn_Ok");
 			});
-			Press(f, "Btn_SelectPd");
+			Ui.Press(f, "Btn_SelectPd");
 			seen();
 			Save(f);
 			Assert.Equal(code + "|显示器", BaseOp.GetValue("select concat(goodsno, '|', goodsname) from customs_detail where declare_id = @id", "@id", id));
@@ -454,9 +455,9 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into customs_bill (no, declare_id, assistbillcode) values (@no, @id, 'Y')", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
 			BaseOp.ExcStr("insert into customs_truck (no, declare_id, truckno, sortno) values (@no, @id, 'CSQU3054383', 1)", "@no", BaseOp.GetTableId("declare_id"), "@id", id);
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_CodeInsert");
+			Ui.Press(f, "Btn_CodeInsert");
 			Get<DataGridView>(f, "AssistbillList").CurrentRow.Cells["assistbillcode"].Value = "a";
-			Press(f, "Btn_TruckInser");
+			Ui.Press(f, "Btn_TruckInser");
 			Type(f, "Txttruckno", "TGHU1234567");
 			Assert.Equal("a", Get<DataGridView>(f, "AssistbillList").Rows[0].Cells["assistbillcode"].Value);
 			Save(f);
@@ -472,12 +473,12 @@ namespace Customs.Tests
 			Line(id, 1, "8471300000", "电脑");
 			Line(id, 2, "8471607100", "键盘");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_DownRow");
+			Ui.Press(f, "Btn_DownRow");
 			Assert.Equal("键盘", Find(f, "goodname").Text);
-			Press(f, "Btn_UpRow");
+			Ui.Press(f, "Btn_UpRow");
 			Assert.Equal("电脑", Find(f, "goodname").Text);
-			Press(f, "Btn_DownRow");
-			Press(f, "Btn_MoveUp");
+			Ui.Press(f, "Btn_DownRow");
+			Ui.Press(f, "Btn_MoveUp");
 			Save(f);
 			DataTable rows = BaseOp.GetDt("select goodsname from customs_detail where declare_id = @id order by sortno", "@id", id);
 			Assert.Equal(new[] { "键盘", "电脑" }, rows.Rows.Cast<DataRow>().Select(r => r["goodsname"].ToString()).ToArray());
@@ -489,11 +490,11 @@ namespace Customs.Tests
 		{
 			long id = Seed(Unique());
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_JyMian");     // the inspection panel holds the dispatch date
+			Ui.Press(f, "Btn_JyMian");     // the inspection panel holds the dispatch date
 			foreach (string[] date in new[] { new[] { "Btn_exportdate", "exportdate", "2026-03-01" }, new[] { "Btn_declarationdate", "declarationdate", "2026-03-02" },
 				new[] { "Btn_subscribedate", "subscribedate", "2026-03-03" }, new[] { "btn_DespDate", "DespDate", "2026-03-04" } })
 			{
-				Press(f, date[0]);
+				Ui.Press(f, date[0]);
 				MonthCalendar calendar = Application.OpenForms.Cast<Form>().SelectMany(p => p.Controls.OfType<MonthCalendar>()).Single();
 				calendar.SetDate(DateTime.Parse(date[2]));
 				typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { new DateRangeEventArgs(calendar.SelectionStart, calendar.SelectionEnd) });
@@ -519,7 +520,7 @@ namespace Customs.Tests
 				DataGridView keys = Get<DataGridView>(d, "KeyList");
 				keys.Rows[0].Cells["keyvalue"].Value = "ACME";
 				keys.Rows[1].Cells["keyvalue"].Value = "X1";
-				Press(d, "Btn_Ok");
+				Ui.Press(d, "Btn_Ok");
 			});
 			DoubleClick(Find(f, "spec"));
 			seen();
@@ -540,9 +541,9 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into customs_l_itemproduct (subtype, goodscode, gname, unit) values ('', @c, '显示器', '台')", "@c", code);
 			BaseOp.ExcStr("update customs_detail set gname = goodsname where declare_id = @id", "@id", id);
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_JyDetail");
+			Ui.Press(f, "Btn_JyDetail");
 			Assert.True(Find(f, "Panel_JyDetail").Visible);
-			Press(f, "Btn_docReq");
+			Ui.Press(f, "Btn_docReq");
 			Form spec = Application.OpenForms.OfType<FrmCheckSpec>().Single();
 			DataGridView grid = Get<DataGridView>(spec, "dgvlist");
 			grid.EndEdit();
@@ -552,11 +553,11 @@ namespace Customs.Tests
 				DataGridView names = Get<DataGridView>(d, "CheckList");
 				names.EndEdit();
 				names.Rows[0].Cells["Dgvgoodname_en"].Value = "COMPUTER";
-				Press(d, "Btn_Ok");
+				Ui.Press(d, "Btn_Ok");
 			});
-			Press(spec, "Btn_goodsTarget");
+			Ui.Press(spec, "Btn_goodsTarget");
 			seen();
-			Press(spec, "Btn_Ok");
+			Ui.Press(spec, "Btn_Ok");
 			Save(f);
 			Assert.Equal(code + "|显示器|电脑:COMPUTER", BaseOp.GetValue("select concat(goodscode, '|', gname, '|', pdename) from customs where customsid = @id", "@id", id));
 			f.Close();
@@ -574,9 +575,9 @@ namespace Customs.Tests
 				DataGridView grid = Get<DataGridView>(d, "dgvlist");
 				grid.EndEdit();
 				grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["syscodeno"].ToString() == code).Cells["selec"].Value = 1;
-				Press(d, "Btn_Ok");
+				Ui.Press(d, "Btn_Ok");
 			});
-			Press(f, "Btn_packageInfo");
+			Ui.Press(f, "Btn_packageInfo");
 			seen();
 			Save(f);
 			Assert.Equal(code + "|木箱", BaseOp.GetValue("select concat(otherpactype, '|', otherpacname) from customs where customsid = @id", "@id", id));
@@ -591,14 +592,14 @@ namespace Customs.Tests
 			string code = "H5" + (id % 100000000);
 			BaseOp.ExcStr("insert into syscode (syscodeno, syscodename, flagno) values (@c, '保质期', 'hs_quality_seal_feature')", "@c", code);
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_showBussinessPosDiv");
+			Ui.Press(f, "Btn_showBussinessPosDiv");
 			Form d = Application.OpenForms.OfType<FrmGoodShux>().Single();
 			DataGridView grid = Get<DataGridView>(d, "dgvlist");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["syscodeno"].ToString() == code);
 			grid.EndEdit();
 			row.Cells["selec"].Value = 1;           // the user's click on the tick box
 			typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(row.Cells["selec"].ColumnIndex, row.Index) });
-			Press(d, "Btn_Ok");
+			Ui.Press(d, "Btn_Ok");
 			Save(f);
 			Assert.Equal(code + "|保质期", BaseOp.GetValue("select concat(goodsattr, '|', goodsattrshow) from customs_detail where declare_id = @id", "@id", id));
 			f.Close();
@@ -610,11 +611,11 @@ namespace Customs.Tests
 			long id = Seed(Unique());
 			Line(id, 1, "8471300000", "电脑");
 			FrmCustomNew f = Open(id);
-			Press(f, "Btn_goodsTarget");
+			Ui.Press(f, "Btn_goodsTarget");
 			Form d = Application.OpenForms.OfType<FrmGoodSpecList>().Single();
 			Type(d, "stuff", "铝合金");
 			Type(d, "goodsbrand", "ACME");
-			Press(d, "Btn_Ok");
+			Ui.Press(d, "Btn_Ok");
 			Save(f);
 			Assert.Equal("铝合金\r\nACME", BaseOp.GetValue("select goodsspeclist from customs_detail where declare_id = @id", "@id", id));
 			f.Close();
@@ -659,26 +660,12 @@ namespace Customs.Tests
 			Form d = Application.OpenForms.OfType<FrmEdocRealation>().Single();
 			Assert.Equal("发票", Get<DataGridView>(d, "MainList").Rows[0].Cells["DgvEdocCodeName"].Value);
 			Func<string> seen = Ui.Ok(true);
-			Press(d, "Btn_TruckDel");
-			Press(d, "Btn_Save");
+			Ui.Press(d, "Btn_TruckDel");
+			Ui.Press(d, "Btn_Save");
 			seen();
 			Assert.Equal("0", BaseOp.GetValue("select count(*) from EdocRelationDetail where Customsid = @id", "@id", id));
 			d.Close();
 			f.Close();
-		}
-
-		private static string Unique()
-		{
-			return "H5" + Guid.NewGuid().ToString("N").Substring(0, 10);
-		}
-
-		private static long Seed(string no)
-		{
-			long id = BaseOp.GetTableId("customs");
-			BaseOp.ExcStr("insert ignore into client (client_no, client_name, client_type) values ('H5C', '报关客户', 'CUSTOMS_TYPE')");
-			BaseOp.ExcStr("insert into customs (customsid, customsno, client_no, client_name, customstype, declarationdate, isAuditing, deleted) values (@id, @no, 'H5C', '报关客户', '进口', @day, 'N', 'N')",
-				"@id", id, "@no", no, "@day", DateTime.Today.ToString("yyyy-MM-dd"));
-			return id;
 		}
 
 		/// <summary>A goods line; its no is far above the editor's own numbering (emsno) and other tests' seeds.</summary>
@@ -699,21 +686,6 @@ namespace Customs.Tests
 		private static void Save(FrmCustomNew f)
 		{
 			Get<ToolStripButton>(f, "Btn_OnlySave").PerformClick();
-			Application.DoEvents();
-		}
-
-		private static void Type(Form f, string name, string text)
-		{
-			Control box = Find(f, name);
-			f.ActiveControl = box;
-			box.Text = text;
-			foreach (Binding b in box.DataBindings)
-				b.WriteValue();
-		}
-
-		private static void Press(Form f, string name)
-		{
-			((Button)Find(f, name)).PerformClick();
 			Application.DoEvents();
 		}
 

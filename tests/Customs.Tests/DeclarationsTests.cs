@@ -143,13 +143,13 @@ namespace Customs.Tests
 			f.Close();
 		}
 
-		private static string Unique()
+		internal static string Unique()
 		{
 			return "H5" + Guid.NewGuid().ToString("N").Substring(0, 10);
 		}
 
 		/// <summary>An unread declaration of a customs client, its number no.</summary>
-		private static long Seed(string no)
+		internal static long Seed(string no)
 		{
 			long id = BaseOp.GetTableId("customs");
 			BaseOp.ExcStr("insert ignore into client (client_no, client_name, client_type) values ('H5C', '报关客户', 'CUSTOMS_TYPE')");
@@ -179,10 +179,10 @@ namespace Customs.Tests
 			return form;
 		}
 
-		/// <summary>Types into a field and leaves it: the text goes into the row it is bound to.</summary>
-		private static void Type(Form f, string name, string text)
+		/// <summary>Types into a field (a field of the form, else a control of that name) and leaves it: the text goes into the row it is bound to.</summary>
+		internal static void Type(Form f, string name, string text)
 		{
-			Control box = Find(f, name);
+			Control box = Get<Control>(f, name);
 			f.ActiveControl = box;
 			box.Text = text;
 			foreach (Binding b in box.DataBindings)
