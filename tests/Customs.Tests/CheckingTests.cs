@@ -291,8 +291,7 @@ namespace Customs.Tests
 			long id = BaseOp.GetTableId("customs");
 			BaseOp.ExcStr("insert into customs (customsid, numerical_no, consigner, client_name, customstypeid, deleted, declarationdate) values (@id, @no, @no, @cn, @k, 'N', @d)",
 				"@id", id, "@no", no, "@cn", "客户" + no, "@k", kind, "@d", DateTime.Today.ToString("yyyy-MM-dd"));
-			for (int i = 0; i < columns.Length; i += 2)
-				BaseOp.ExcStr("update customs set " + columns[i] + " = @v where customsid = @id", "@v", columns[i + 1], "@id", id);
+			Update("customs", "customsid", id, columns);
 			return id;
 		}
 

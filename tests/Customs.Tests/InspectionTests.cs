@@ -573,8 +573,7 @@ namespace Customs.Tests
 		{
 			long id = BaseOp.GetTableId("customs");
 			BaseOp.ExcStr("insert into customs (customsid, customstypeid, isAuditing, numerical_no, client_name) values (@id, 'FrmAirCheckList', @a, @no, '客户')", "@id", id, "@a", audit, "@no", Key);
-			for (int i = 0; i < more.Length; i += 2)
-				BaseOp.ExcStr("update customs set " + more[i] + " = @v where customsid = @id", "@v", more[i + 1], "@id", id);
+			Update("customs", "customsid", id, more);
 			return id;
 		}
 
@@ -583,8 +582,7 @@ namespace Customs.Tests
 		{
 			long id = BaseOp.GetTableId("customstruck");
 			BaseOp.ExcStr("insert into customstruck (CustomstruckID, numerical_no, client_name, send_time, declarationdate) values (@id, @no, '客户', @t, now())", "@id", id, "@no", Key, "@t", DateTime.Now.AddDays(days));
-			for (int i = 0; i < more.Length; i += 2)
-				BaseOp.ExcStr("update customstruck set " + more[i] + " = @v where CustomstruckID = @id", "@v", more[i + 1], "@id", id);
+			Update("customstruck", "CustomstruckID", id, more);
 			return id;
 		}
 

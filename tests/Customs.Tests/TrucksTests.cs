@@ -572,8 +572,7 @@ namespace Customs.Tests
 			long id = BaseOp.GetTableId("customstruck");
 			BaseOp.ExcStr("insert into customstruck (CustomstruckID, customsid, client_no, client_name, numerical_no, Mt, declarationdate) values (@id, 0, @c, @n, @no, '码头', @d)",
 				"@id", id, "@c", "C" + Key, "@n", "客户" + Key, "@no", Key, "@d", DateTime.Now.AddDays(days));
-			for (int i = 0; i < more.Length; i += 2)
-				BaseOp.ExcStr("update customstruck set " + more[i] + " = @v where CustomstruckID = @id", "@v", more[i + 1], "@id", id);
+			Update("customstruck", "CustomstruckID", id, more);
 			return id;
 		}
 
@@ -583,8 +582,7 @@ namespace Customs.Tests
 			long id = BaseOp.GetTableId("roadbill");
 			BaseOp.ExcStr("insert into roadbill (RoadBillID, BillType, actiontag, ApplyNo, conveyancetype, port, unloaddate, unloadport, declareciq, CompanyOrgCode, CompanyOrg, memo, createDate)"
 				+ " values (@id, 'RoadIn', 'add', @no, '4', '5320', '2026-01-05', '深圳', '2218', '4403', '公司', '', @d)", "@id", id, "@no", Key, "@d", DateTime.Now.AddDays(days));
-			for (int i = 0; i < more.Length; i += 2)
-				BaseOp.ExcStr("update roadbill set " + more[i] + " = @v where RoadBillID = @id", "@v", more[i + 1], "@id", id);
+			Update("roadbill", "RoadBillID", id, more);
 			return id;
 		}
 
@@ -594,8 +592,7 @@ namespace Customs.Tests
 			long id = BaseOp.GetTableId("roadbill_cus");
 			BaseOp.ExcStr("insert into roadbill_cus (RoadCusID, BILLID, BillNo, VoyageNo, carriageno, paytype, cuscode, sumfeeqty, feepacktype, sumgrossweight, Sumcost, billcur, consignee, consigner)"
 				+ " values (@id, @b, @no, 'V1', 'C1', '1', 'HKG', '2', '22', '10', '100', 'HKD', '收', '发')", "@id", id, "@b", bill, "@no", Key);
-			for (int i = 0; i < more.Length; i += 2)
-				BaseOp.ExcStr("update roadbill_cus set " + more[i] + " = @v where RoadCusID = @id", "@v", more[i + 1], "@id", id);
+			Update("roadbill_cus", "RoadCusID", id, more);
 			return id;
 		}
 

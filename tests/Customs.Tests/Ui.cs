@@ -467,5 +467,12 @@ namespace Customs.Tests
 			}
 			Pump(() => false, 200);
 		}
+
+		/// <summary>Sets a seeded row's columns: pairs of column name and value, the row found by its key column.</summary>
+		public static void Update(string table, string key, long id, object[] pairs)
+		{
+			for (int i = 0; i < pairs.Length; i += 2)
+				BaseOp.ExcStr("update " + table + " set " + pairs[i] + " = @v where " + key + " = @id", "@v", pairs[i + 1], "@id", id);
+		}
 	}
 }
