@@ -16,6 +16,8 @@ insert ignore into codecollect (codetype, code, name) values ('关区代码-关�
 -- Settings: FrmImport's header/body field codes (GlobaVariable.Global.GS_CD_FIELDS), FrmSetAudit's auditors (the program's user).
 insert ignore into codecollect (codetype, code, name) values ('GS_CD_FIELDS', '1', '表头'), ('GS_CD_FIELDS', '2', '表体');
 insert into uportal_userinfo (id, name, code, invalid) values (1, 'admin', 'admin', 't');
+-- Shared dialogs: FrmEdocRealation 随附单证's document types (EDOC_CODE).
+insert ignore into codecollect (codetype, code, name) values ('EDOC_CODE', '00000001', '发票'), ('EDOC_CODE', '00000002', '装箱单'), ('EDOC_CODE', '00000004', '合同');
 -- Shared dialogs: FrmPromiseItmes 承诺事项 (000007: 1 declared, 2 approved, shown as its boxes show them).
 insert ignore into codecollect (codetype, code, name) values ('000007', '1', 'E:已报文'), ('000007', '2', 'C:已批');
 -- Shared dialogs: FrmHandImportExcel's 报关单类型 (GoodsFlag).

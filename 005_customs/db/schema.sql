@@ -66,7 +66,9 @@ create table customs (customsid bigint primary key, numerical_no varchar(50), cl
   declareflag text, username text, billdate text, waybillno text, shipname text,
   -- 报关单报文收发 FrmInCustomsXmlList: the message status, numbers, file and times of a declaration, its code and kind from an imported file
   status varchar(100), orderNo varchar(50), seqno varchar(100), outputfilename varchar(500), DCanDate datetime, applydate datetime, pass_port varchar(100),
-  customs_code varchar(50), customs_stype varchar(50), bondinvtdate varchar(20));
+  customs_code varchar(50), customs_stype varchar(50), bondinvtdate varchar(20),
+  -- 随附单证 FrmEdocRealation: the declaration that a bill's documents are filed under, its entry number, id and kind (I/E)
+  StockCustomsid varchar(50), StockCode varchar(50), StockEntryNo varchar(50), StockEntryId varchar(50), StockIEType varchar(10));
 create table customs_detail (no bigint primary key, declare_id bigint, sortno int, goodsno varchar(50), goodsname varchar(200), spec varchar(500), caseno varchar(50), qty decimal(18,5), qty1 decimal(18,5), qty2 decimal(18,5), prc decimal(18,5), amt decimal(18,5),
   unit varchar(50), unit1 varchar(50), unit2 varchar(50), curr varchar(50), currency varchar(50), origcountry varchar(50), detorigincountry varchar(50), detrepeatcustoms varchar(50), dest_country varchar(50), destinationcountry varchar(50), editionno varchar(50), cargono varchar(50),
   tarifftax varchar(50), dutypaytypecode varchar(50), ciq_name varchar(200), ciq_code varchar(50), importtaxratetype varchar(50), dest_code varchar(50), orig_place_code varchar(50), goods_spec_list varchar(500), goods_attr_show varchar(500), use_to varchar(50),

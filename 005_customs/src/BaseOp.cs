@@ -398,11 +398,13 @@ namespace customs
 		}
 
 		/// <summary>
-		/// Writes a report's data as the PDF file dir\name(.pdf): no report template; the data is listed under the file's
-		/// name, with the report's arguments (where given) on the line below (ReportPdf).
+		/// Writes a report's data as the PDF file dir\name(.pdf), also where name starts with a \ (FrmEdocRealation's without an
+		/// entry number): no report template; the data is listed under the file's name, with the report's arguments (where
+		/// given) on the line below (ReportPdf).
 		/// </summary>
 		public static void ExportToPdf(string dir, DataSet ds, string report, string name, string arg1, string arg2, string arg3)
 		{
+			name = name.TrimStart('\\');
 			string file = Path.Combine(dir, name.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase) ? name : name + ".pdf").Replace('\\', Path.DirectorySeparatorChar);
 			ReportPdf.Write(file, Path.GetFileNameWithoutExtension(file), string.Join("  ", new[] { arg1, arg2, arg3 }.Where(a => a != "")), ds);
 		}

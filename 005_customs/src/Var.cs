@@ -11,8 +11,8 @@ namespace GlobaVariable
 		public static string Username = ConfigurationManager.AppSettings["Username"];
 		public static string Userid = ConfigurationManager.AppSettings["Userid"];
 		public static string Orgid = ConfigurationManager.AppSettings["Orgid"];
-		/// <summary>The code table: codetype, code, name, also as CodeValue and CodeName (BaseOp.CodeView filters it).</summary>
-		public static DataTable SysCodeTable = customs.BaseOp.GetDt("select *, code as CodeValue, name as CodeName from codecollect");
+		/// <summary>The code table: codetype, code, name, also as CodeValue and CodeName, and as EDOC_CODE and EDOC_NOTE (随附单证's types) (BaseOp.CodeView filters it).</summary>
+		public static DataTable SysCodeTable = customs.BaseOp.GetDt("select *, code as CodeValue, name as CodeName, code as EDOC_CODE, name as EDOC_NOTE from codecollect");
 		/// <summary>The fee items (feename), for the fee selectors.</summary>
 		public static DataTable Feetable = customs.BaseOp.GetDt("select * from feecode");
 		/// <summary>The currencies (Currency).</summary>

@@ -171,20 +171,25 @@ namespace Customs.Tests
 		[Fact]
 		public void EdocRealationMakesAndUploadsTheDeclarationPdfs()
 		{
-			BaseOp.ExcStr("insert into EntryDeclarationMaster (Customsid) values (@c)", "@c", Key);
-			DataTable bill = new DataTable();
-			foreach (string column in new[] { "Customsid", "StockCustomsid", "StockCode", "StockEntryNo", "StockEntryId", "StockIEType" })
-				bill.Columns.Add(column);
-			bill.Rows.Add(Key, "S1", "SC", "C" + Key, "E1", "I");
-			// as FrmCustomsList's 随附单证 opens it
-			using (FrmEdocRealation frm = new FrmEdocRealation(bill.Rows[0], false))
-			{
-				frm.Show();
-				Ui.Controls(frm).OfType<Button>().First(b => b.Name == "Btn_Auto").PerformClick();
-			}
-			DataTable rows = BaseOp.GetDt("select EdocCodeName, EdocCopId from EdocRelationDetail where Customsid = @c order by EdocCodeName", "@c", Key);
+			long id = DeclarationsTests.Seed(Key);
+			Update("customs", "customsid", id, new object[] { "StockCustomsid", "S1", "StockCode", "SC" });    // no entry number yet
+			BaseOp.ExcStr("insert into EntryDeclarationMaster (Customsid) values (@c)", "@c", id);
+			// as the declaration editor's 随附单据 opens it, with the declaration's head row
+			FrmCustomNew editor = new FrmCustomNew(id, (DataTable)null, false);
+			editor.Show();
+			Tool(editor, "Btn_Topdf");
+			FrmEdocRealation frm = Editor<FrmEdocRealation>();
+			Ui.Controls(frm).OfType<Button>().First(b => b.Name == "Btn_TruckAdd").PerformClick();
+			Assert.Equal("S1", Get<DataTable>(frm, "Mytable").Rows[0]["StockCustomsid"]);
+			Func<string> told = Ui.Ok();
+			Ui.Controls(frm).OfType<Button>().First(b => b.Name == "Btn_Auto").PerformClick();    // in place of the one added
+			Assert.Null(told());
+			frm.Close();
+			editor.Close();
+			DataTable rows = BaseOp.GetDt("select EdocCodeName, StockCustomsid from EdocRelationDetail where Customsid = @c order by EdocCodeName", "@c", id);
 			Assert.Equal(new object[] { "DECLARE", "EXIT", "PASS" }, rows.Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
-			DataTable files = BaseOp.GetDt("select s.content from EdocRelationDetail e join serverfile s on s.folder = 'GeneralAttachment' and s.filename = e.EdocCopId where e.Customsid = @c", "@c", Key);
+			Assert.Equal("S1", rows.Rows[0]["StockCustomsid"]);
+			DataTable files = BaseOp.GetDt("select s.content from EdocRelationDetail e join serverfile s on s.folder = 'GeneralAttachment' and s.filename = e.EdocCopId where e.Customsid = @c", "@c", id);
 			Assert.Equal(3, files.Rows.Count);
 			foreach (DataRow file in files.Rows)
 				Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString((byte[])file[0], 0, 4));
