@@ -9,11 +9,12 @@ namespace customs.customsmanage
 {
     public partial class FrmCustomNew : FrmBase
     {
-        /// <summary>A new declaration of the kind arg_type, titled CusTitle; print, confirm and report wait for its first save.</summary>
+        /// <summary>A new declaration of the list arg_type (customstypeid), titled CusTitle; print, confirm and report wait for its first save.</summary>
         private void Insertrow(string arg_type)
         {
             MySet = Logic.InsertRow(arg_type);
             MySet.Tables[0].Rows[0]["customstype"] = CusTitle;
+            MySet.Tables[0].Rows[0]["isRead"] = "0";    // unread, as the lists count it
             MySet.Tables[0].Rows[0]["declarationdate"] = DateTime.Now.ToString("yyyy-MM-dd");
             ShowData();
             BtnEnbled(false);

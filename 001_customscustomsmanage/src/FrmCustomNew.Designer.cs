@@ -32,15 +32,15 @@ namespace customs.customsmanage
         private const string DETREPEATCUSTOMS = "detrepeatcustoms";
 
         /// <summary>
-        /// 新建 from a list: arg_Stype is the list's code, arg_type the kind of declaration picked there (customstypeid) and
-        /// arg_typetext its title; arg_approve shows the confirm button.
+        /// 新建 from a list: arg_Stype is the list's code, under which the declaration is saved (customstypeid), arg_type the
+        /// kind of declaration picked there and arg_typetext its title (customstype); arg_approve shows the confirm button.
         /// </summary>
         public FrmCustomNew(string arg_Stype, string arg_type, string arg_typetext, System.Data.DataTable arg_table, bool arg_approve)
         {
             InitializeComponent();
             TableList = arg_table;
             CusTitle = arg_typetext;
-            Insertrow(arg_type);
+            Insertrow(arg_Stype);
             Btn_Approve.Visible = arg_approve;
         }
 
@@ -272,7 +272,13 @@ namespace customs.customsmanage
             this.btn_saveas.Click += delegate { Logic.SaveAs(MySet); Btn_OnlySave_Click(null, null); };
             this.btn_newgon.Name = "btn_newgon";
             this.btn_newgon.Text = "新建";
-            this.btn_newgon.Click += delegate { Insertrow(System.Convert.ToString(MySet.Tables[0].Rows[0]["customstypeid"])); };
+            // 新建 opens a new editor of the same kind in this one's place: under Mono a bound decimal box cannot be emptied (it
+            // parses "" as a number), so the boxes are not bound anew here.
+            this.btn_newgon.Click += delegate
+            {
+                new FrmCustomNew(System.Convert.ToString(MySet.Tables[0].Rows[0]["customstypeid"]), "", CusTitle, TableList, Btn_Approve.Visible) { Owner = Owner }.Show();
+                Close();
+            };
             this.Btn_Approve.Name = "Btn_Approve";
             this.Btn_Approve.Text = "确认";
             this.Btn_Approve.Click += new System.EventHandler(this.Btn_Approve_Click);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using NPOI.HSSF.UserModel;
+using NPOI.SS;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
@@ -65,19 +66,24 @@ namespace customs
 			book.Close();
 		}
 
-		/// <summary>Writes the header in the first row and the rows below it; returns the rows written.</summary>
+		/// <summary>
+		/// Writes the header in the first row and the rows below it, as many columns and rows as a sheet of the workbook's
+		/// format holds (an .xls sheet 256 columns and 65536 rows); returns the rows written.
+		/// </summary>
 		internal static int WriteSheet(ISheet sheet, IList<string> header, IList<object[]> rows)
 		{
+			SpreadsheetVersion version = sheet.Workbook.SpreadsheetVersion;
+			int columns = Math.Min(header.Count, version.MaxColumns), count = Math.Min(rows.Count, version.MaxRows - 1);
 			IRow head = sheet.GetRow(0) ?? sheet.CreateRow(0);
-			for (int c = 0; c < header.Count; c++)
+			for (int c = 0; c < columns; c++)
 				(head.GetCell(c) ?? head.CreateCell(c)).SetCellValue(header[c]);
-			for (int r = 0; r < rows.Count; r++)
+			for (int r = 0; r < count; r++)
 			{
 				IRow line = sheet.GetRow(r + 1) ?? sheet.CreateRow(r + 1);
-				for (int c = 0; c < rows[r].Length; c++)
+				for (int c = 0; c < columns; c++)
 					SetCell(line.GetCell(c) ?? line.CreateCell(c), rows[r][c]);
 			}
-			return rows.Count;
+			return count;
 		}
 
 		private static void SetCell(ICell cell, object value)

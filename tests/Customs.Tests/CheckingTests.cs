@@ -194,14 +194,20 @@ namespace Customs.Tests
 			TreeView tree = Get<TreeView>(f, "TVwList");
 			tree.SelectedNode = tree.Nodes[0].Nodes[0];
 			Get<ToolStripSplitButton>(f, "btn_new").PerformButtonClick();
-			Assert.Single(Application.OpenForms.OfType<FrmCustomNew>());
-			Close(Editor<FrmCustomNew>());
+			FrmCustomNew made = Application.OpenForms.OfType<FrmCustomNew>().Single();
+			Type(made, "customsno", no + "N");
+			Tool(made, "btn_save");
+			long contract = Convert.ToInt64(Get<DataSet>(made, "MySet").Tables[0].Rows[0]["customsid"]);
+			Close(made);
 			Tool(f, "Btn_ImportQp");
 			Editor<FrmAccessory>().Close();
 			Get<ToolStripMenuItem>(f, "Btn_SendProce").PerformClick();
 			Editor<FrmCusStatus>().Close();
 			Get<ToolStripMenuItem>(f, "Btn_SendFail").PerformClick();
 			Editor<FrmErrorXml>().Close();
+			f.Close();
+			f = OpenList("FrmHzCustoms");     // the new contract stays listed
+			Assert.Contains(contract, Listed(f));
 			f.Close();
 		}
 
@@ -330,11 +336,11 @@ namespace Customs.Tests
 			row.EndEdit();
 		}
 
-		/// <summary>An empty Excel workbook as a server file (the export templates; xlsx: a bill's head has more columns than xls holds).</summary>
+		/// <summary>An empty .xls workbook as a server file (the export templates; a bill's head has more columns than an .xls sheet holds).</summary>
 		private static void Template(string folder, string name)
 		{
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			NPOI.XSSF.UserModel.XSSFWorkbook book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+			NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
 			book.CreateSheet("Sheet1");
 			book.Write(stream);
 			BaseOp.ExcStr("delete from serverfile where folder = @f and filename = @n", "@f", folder, "@n", name);

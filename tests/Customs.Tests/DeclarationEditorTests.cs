@@ -171,7 +171,7 @@ namespace Customs.Tests
 			string no = Unique();
 			long id = Seed(no);
 			Line(id, 1, "8471300000", "电脑");
-			BaseOp.ExcStr("update customs set customstypeid = 'FrmHzCustoms' where customsid = @id", "@id", id);
+			BaseOp.ExcStr("update customs set customstypeid = 'FrmHzCustoms', packages = 5, carryfee = 12 where customsid = @id", "@id", id);
 			DataTable list = new customs_bll.CustomsLogic().RetrieveRowList("FrmHzCustoms", "");     // 报关合同's list, where the editor shows its saves
 			FrmCustomNew f = new FrmCustomNew(id, list, false);
 			f.Show();
@@ -184,7 +184,10 @@ namespace Customs.Tests
 			Assert.Contains(copy.ToString(), list.Rows.Cast<DataRow>().Select(r => r["id"].ToString()));
 			Assert.Equal("B" + no + "|电脑", BaseOp.GetValue("select concat(c.carrybillno, '|', d.goodsname) from customs c join customs_detail d on d.declare_id = c.customsid where c.customsid = @id", "@id", copy));
 			Get<ToolStripButton>(f, "btn_newgon").PerformClick();
+			Assert.False(f.Visible);
+			f = Ui.Editor<FrmCustomNew>();
 			Assert.Equal("", Find(f, "carrybillno").Text);
+			Assert.Equal("", Find(f, "packages").Text);
 			Type(f, "customsno", no + "N");
 			Get<ToolStripButton>(f, "btn_save").PerformClick();
 			Assert.Equal("进口", BaseOp.GetValue("select customstype from customs where customsno = @no", "@no", no + "N"));
