@@ -176,6 +176,7 @@ namespace Customs.Tests
 			DataTable data = Data();
 			data.Rows.Add("502", 1, DBNull.Value);
 			MyDataGridView grid = Grid(data);
+			grid.Columns["code"].HeaderText = "编号";       // a Chinese name, as the screens' columns have
 			using (Screen(grid))
 			{
 				ToolStripItem item = grid.ContextMenuStrip.Items["ItemSort"];
@@ -184,13 +185,16 @@ namespace Customs.Tests
 				grid.IsSort = true;
 				Call(grid.ContextMenuStrip, "OnOpening", new CancelEventArgs());
 				Assert.True(item.Available);
+				int ink = 0;
 				Assert.Null(Dialog(() => item.PerformClick(), t =>
 				{
+					ink = Ink(Application.OpenForms.OfType<FrmSetSort>().Single(), "text");
 					// The dialog opens on the first row (code): a tick there must count too.
 					DataRow code = t.Select("ColumeName='code'")[0], qty = t.Select("ColumeName='qty'")[0];
 					code["IsSel"] = 1; code["BackState"] = 1;  // 降序
 					qty["IsSel"] = 1; qty["BackState"] = 0;
 				}));
+				Assert.True(ink > 0);                         // the column names are drawn
 				Assert.Equal("code DESC ,qty ASC ", data.DefaultView.Sort);
 				Assert.Equal("1,10,9,3", string.Join(",", data.DefaultView.Cast<DataRowView>().Select(r => r["qty"])));
 			}
@@ -200,18 +204,22 @@ namespace Customs.Tests
 		public void ColumnSettingHidesTheColumnHereAndOnTheNextScreen()
 		{
 			MyDataGridView grid = Grid(Data());
+			grid.Columns["code"].HeaderText = "编号";
 			using (Screen(grid))
 			{
 				object[] ticks = null;
+				int ink = 0;
 				string message = Dialog(() => Item(grid, "ItemDel"), t =>
 				{
 					ticks = Application.OpenForms.OfType<FrmSetCol>().Single().MainList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["visible"].FormattedValue).ToArray();
+					ink = Ink(Application.OpenForms.OfType<FrmSetCol>().Single(), "text");
 					t.Select("name='qty'")[0]["visible"] = 0;
 					foreach (var o in new[] { ("day", 0), ("code", 1), ("qty", 2) })
 						t.Select("name='" + o.Item1 + "'")[0]["order"] = o.Item2;
 				});
 				Assert.NotNull(message);                      // the saved-message box was shown and closed
 				Assert.Equal(new object[] { true, true, true }, ticks);
+				Assert.True(ink > 0);                         // the column names are drawn
 				Assert.False(grid.Columns["qty"].Visible);
 				Assert.Equal("day,code,qty", string.Join(",", grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name)));
 			}
@@ -298,6 +306,24 @@ namespace Customs.Tests
 			open();
 			Assert.NotNull(seen());
 			return message == null ? null : message();
+		}
+
+		/// <summary>The dark pixels that a dialog's MainList paints in the first row's cell of the column.</summary>
+		private static int Ink(Form dialog, string column)
+		{
+			DataGridView list = (DataGridView)Find(dialog, "MainList");
+			Rectangle cell = list.GetCellDisplayRectangle(list.Columns[column].Index, 0, false);
+			int dark = 0;
+			using (Bitmap bitmap = new Bitmap(list.Width, list.Height))
+			{
+				using (Graphics g = Graphics.FromImage(bitmap))
+					Call(list, "OnPaint", new PaintEventArgs(g, list.ClientRectangle));
+				for (int x = cell.Left; x < cell.Right; x++)
+					for (int y = cell.Top + 1; y < cell.Bottom - 1; y++)
+						if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f)
+							dark++;
+			}
+			return dark;
 		}
 
 		private static void Item(DataGridView grid, string name)
