@@ -11,15 +11,15 @@ namespace customs
 		/// <summary>The kind of bill the screen works on.</summary>
 		public string Billtype { get; set; }
 
-		// The frame parts that list screens place and fill (their content's group box, the title label and
-		// picture); made, and added to the form, only when a screen uses them.
+		// The frame parts that list screens place and fill (their content's group box, under the list's toolbar
+		// as the lists place it, the title label and picture); made, and added to the form, only when a screen uses them.
 		private GroupBox frameBox;
 		private Label frameTitle;
 		private PictureBox framePicture;
 
 		protected GroupBox groupBox1
 		{
-			get { return frameBox ?? (frameBox = AddFrame(new GroupBox { Name = "groupBox1", Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right })); }
+			get { return frameBox ?? (frameBox = AddFrame(new GroupBox { Name = "groupBox1", Location = new Point(0, 23), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right })); }
 		}
 
 		protected Label lbl_Title

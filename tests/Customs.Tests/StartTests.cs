@@ -27,7 +27,16 @@ namespace Customs.Tests
 						Application.DoEvents();    // the screen's first loading ends before it closes
 					Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => item.Name.Equals(f.Tag));
 					if (form != null)
+					{
+						// a click on a tool reaches it: no other part of the screen lies over it (Mono stacks the parts' windows as made)
+						foreach (ToolStrip tools in form.Controls.OfType<ToolStrip>().Where(t => t.Visible))
+							foreach (ToolStripItem tool in tools.Items.Cast<ToolStripItem>().Where(t => t.Visible))
+							{
+								System.Drawing.Point at = tools.Location + new System.Drawing.Size(tool.Bounds.X + tool.Width / 2, tool.Bounds.Y + tool.Height / 2);
+								Assert.True(form.Controls.Cast<Control>().All(c => c == tools || !c.Visible || !c.Bounds.Contains(at)), item.Name + " " + tool.Name);
+							}
 						form.Close();
+					}
 					string message = seen();
 					if (Hidden.Contains(item.Name))
 						Assert.Contains("hidden string", message);
