@@ -49,11 +49,16 @@ namespace MyControls
         [Browsable(true), Description("列表宽度是否随内容，否则与组合框同宽"), DefaultValue(true)]
         public bool PopAutosize { get { return sel.PopAutosize; } set { sel.PopAutosize = value; } }
 
-        /// <summary>没有数据源时（各项是 ComboItem）为选中项的文字，设置时选中文字相同的项，供绑定读写。</summary>
+        /// <summary>没有数据源时（各项是 ComboItem）为选中项（未选中时为文本所指的项）的文字，设置时选中文字相同的项，供绑定读写。</summary>
         [Bindable(true), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public new object SelectedValue
         {
-            get { return this.DataSource != null ? base.SelectedValue : this.SelectedIndex < 0 ? null : this.GetItemText(this.SelectedItem); }
+            get
+            {
+                if (this.DataSource != null) return base.SelectedValue;
+                int index = this.SelectedIndex < 0 ? this.FindStringExact(this.Text) : this.SelectedIndex;
+                return index < 0 ? null : this.GetItemText(this.Items[index]);
+            }
             set { if (this.DataSource != null) base.SelectedValue = value; else this.SelectedIndex = this.FindStringExact(Convert.ToString(value)); }
         }
 

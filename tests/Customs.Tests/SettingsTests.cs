@@ -63,7 +63,7 @@ namespace Customs.Tests
 			FrmImportList list = ImportList();
 			Click(list, "Btn_Add");
 			FrmImport edit = Editor<FrmImport>();
-			Fill(edit, "storetype", "Excel");
+			Typed(edit, "storetype", "XML");
 			Fill(edit, "impType", "加载原型文件");
 			Func<string> seen = Ui.Ok();
 			Click(edit, "Btn_Save");
@@ -75,7 +75,7 @@ namespace Customs.Tests
 			DataTable saved = BaseOp.GetDt("select * from T_IM_AsIs where sname = @n", "@n", "新模版" + Key);
 			Assert.Equal(1, saved.Rows.Count);
 			Assert.Equal("备注" + Key, saved.Rows[0]["Memo"]);
-			Assert.Equal(new object[] { "Excel", "加载原型文件" }, new[] { saved.Rows[0]["storetype"], saved.Rows[0]["impType"] });
+			Assert.Equal(new object[] { "XML", "加载原型文件" }, new[] { saved.Rows[0]["storetype"], saved.Rows[0]["impType"] });
 			Assert.Equal(saved.Rows[0]["FPlanID"], saved.Rows[0]["ImportID"]);
 			Assert.Contains(list.Mytable.Rows.Cast<DataRow>(), r => r["sname"].ToString() == "新模版" + Key);
 		}
@@ -216,6 +216,13 @@ namespace Customs.Tests
 			Pump(() => list.MainList.DataSource != null);
 			Assert.NotNull(list.MainList.DataSource);
 			return list;
+		}
+
+		/// <summary>Types the text into a code box as a user does, into its own text box (Mono's ComboBox keeps it in textbox_ctrl), and leaves it.</summary>
+		private static void Typed(Form form, string name, string text)
+		{
+			((TextBox)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Get<ComboBox>(form, name))).Text = text;
+			form.ValidateChildren();
 		}
 
 		/// <summary>Opens a template from the list (Btn_Modify), as the user does.</summary>
