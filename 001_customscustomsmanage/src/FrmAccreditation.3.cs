@@ -440,7 +440,7 @@ namespace customs.customsmanage
 						if (Logic.SetAuditing(text, "Y") > 0)
 						{
 							ComputeCustomsFee computeCustomsFee = new ComputeCustomsFee();
-							computeCustomsFee.ComputeFee(long.Parse(text), text2);
+							computeCustomsFee.ComputeFee(long.Parse(text), text2, "IN", "OUT");
 							dataRow["isAuditing"] = "Y";
 							isAuditing();
 							if (TableList != null)

@@ -79,6 +79,16 @@ namespace Customs.Tests
 		public void AccreditationAuditsTicked()
 		{
 			AuditsTicked("FrmAccreditationList", "", "selec", "请先勾选要审核的客户", "Y", "150.00");
+			string no = Unique();       // the editor's own 审核 books what the list's books
+			long id = Seed("FrmAccreditationList", no, "N");
+			Standard(no);
+			FrmAccreditation e = new FrmAccreditation(id);
+			e.Show();
+			Application.DoEvents();
+			Tool(e, "Btn_Approve");
+			Assert.Equal("Y", Audit(id));
+			Assert.Equal("150.00", BaseOp.GetValue("select group_concat(amount) from customsfee where customsid = @id", "@id", id));
+			Close(e);
 		}
 
 		[Fact]
@@ -420,12 +430,18 @@ namespace Customs.Tests
 			f.Close();
 		}
 
+		/// <summary>The client's standard fees of three kinds (IN, 1, DD).</summary>
+		private static void Standard(string no)
+		{
+			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'IN', '报关费', 150, 'RMB'), (@c, '1', '代理费', 60, 'RMB'), (@c, 'DD', '运费', 20, 'RMB')", "@c", "C" + no);
+		}
+
 		/// <summary>The list's audit wants a ticked bill; it audits the ticked one (mark), booking the standard fee of the list's kind, and takes it back.</summary>
 		private static void AuditsTicked(string list, string prefix, string column, string asks, string mark, string fee)
 		{
 			string no = Unique();
 			long id = Seed(list, no, "N");
-			BaseOp.ExcStr("insert into feestandard (client_no, feetype, feename, amount, currency) values (@c, 'IN', '报关费', 150, 'RMB'), (@c, '1', '代理费', 60, 'RMB'), (@c, 'DD', '运费', 20, 'RMB')", "@c", "C" + no);
+			Standard(no);
 			Form f = OpenList(list);
 			Search(f, prefix + no);
 			Func<string> seen = Ui.Ok();
