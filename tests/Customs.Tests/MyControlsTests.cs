@@ -45,6 +45,7 @@ namespace Customs.Tests
 				{
 					box.Text = "美";          // matches the Name of 502 only
 					Key(box, Keys.F4);
+					Assert.True(Ink(Get<DataGridView>(Get<object>(box, "sel"), "MyList"), "Name") > 0);     // 美国 is drawn
 					Key(box, Keys.Enter);
 				}
 				f.ValidateChildren();       // IsExists keeps a code that is in Dt
@@ -188,7 +189,7 @@ namespace Customs.Tests
 				int ink = 0;
 				Assert.Null(Dialog(() => item.PerformClick(), t =>
 				{
-					ink = Ink(Application.OpenForms.OfType<FrmSetSort>().Single(), "text");
+					ink = Ink((DataGridView)Find(Application.OpenForms.OfType<FrmSetSort>().Single(), "MainList"), "text");
 					// The dialog opens on the first row (code): a tick there must count too.
 					DataRow code = t.Select("ColumeName='code'")[0], qty = t.Select("ColumeName='qty'")[0];
 					code["IsSel"] = 1; code["BackState"] = 1;  // 降序
@@ -212,7 +213,7 @@ namespace Customs.Tests
 				string message = Dialog(() => Item(grid, "ItemDel"), t =>
 				{
 					ticks = Application.OpenForms.OfType<FrmSetCol>().Single().MainList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["visible"].FormattedValue).ToArray();
-					ink = Ink(Application.OpenForms.OfType<FrmSetCol>().Single(), "text");
+					ink = Ink(Application.OpenForms.OfType<FrmSetCol>().Single().MainList, "text");
 					t.Select("name='qty'")[0]["visible"] = 0;
 					foreach (var o in new[] { ("day", 0), ("code", 1), ("qty", 2) })
 						t.Select("name='" + o.Item1 + "'")[0]["order"] = o.Item2;
@@ -308,22 +309,22 @@ namespace Customs.Tests
 			return message == null ? null : message();
 		}
 
-		/// <summary>The dark pixels that a dialog's MainList paints in the first row's cell of the column.</summary>
-		private static int Ink(Form dialog, string column)
+		/// <summary>The pixels other than its background that a grid paints in the first row's cell of the column.</summary>
+		private static int Ink(DataGridView list, string column)
 		{
-			DataGridView list = (DataGridView)Find(dialog, "MainList");
 			Rectangle cell = list.GetCellDisplayRectangle(list.Columns[column].Index, 0, false);
-			int dark = 0;
+			int ink = 0;
 			using (Bitmap bitmap = new Bitmap(list.Width, list.Height))
 			{
 				using (Graphics g = Graphics.FromImage(bitmap))
 					Call(list, "OnPaint", new PaintEventArgs(g, list.ClientRectangle));
-				for (int x = cell.Left; x < cell.Right; x++)
+				Color back = bitmap.GetPixel(cell.Left + 2, cell.Top + 2);
+				for (int x = cell.Left + 1; x < cell.Right - 1; x++)
 					for (int y = cell.Top + 1; y < cell.Bottom - 1; y++)
-						if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f)
-							dark++;
+						if (bitmap.GetPixel(x, y) != back)
+							ink++;
 			}
-			return dark;
+			return ink;
 		}
 
 		private static void Item(DataGridView grid, string name)
