@@ -120,7 +120,7 @@ namespace MyControls
             dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
             dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.Black;
             this.MainList.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            this.MainList.RowTemplate.Height = 23;    // under Mono a text cell draws no line that it cannot hold whole, and a 21-pixel row cannot hold a line of Chinese
+            this.MainList.RowTemplate.Height = 21;
             this.MainList.SelectColName = "";
             this.MainList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.MainList.Size = new System.Drawing.Size(629, 307);

@@ -335,7 +335,7 @@ namespace MyControls
             dataGridViewCellStyle4.SelectionBackColor = Color.FromArgb(255, 213, 141);
             dataGridViewCellStyle4.SelectionForeColor = Color.Black;
             MainList.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            MainList.RowTemplate.Height = 23;    // as FrmSetCol
+            MainList.RowTemplate.Height = 21;
             MainList.SelectColName = "";
             MainList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             MainList.Size = new Size(585, 300);

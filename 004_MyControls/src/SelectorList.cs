@@ -38,7 +38,7 @@ namespace MyControls
             this.GridColor = Color.Silver;
             this.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.ColumnHeadersHeight = 22;
-            this.RowTemplate.Height = 23;    // under Mono a 20-pixel row draws no line of Chinese (see FrmSetCol)
+            this.RowTemplate.Height = 20;
             this.AutoGenerateColumns = true;
             this.Leave += new EventHandler(SelectorList_Leave);
         }
