@@ -429,6 +429,10 @@ namespace customs.customsmanage
                 if (Msg == DialogResult.Yes)
                 {
                     btn_save_Click(null, null);
+                    if (DataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
 
                 if (Msg == DialogResult.Cancel)
@@ -451,8 +455,9 @@ namespace customs.customsmanage
 
             BtnEnbled(false);
 
-            // Handlers are attached again here; if they were still attached from load, each change
-            // runs them more than once.
+            // Handlers are detached and attached again here, so each change runs them only once.
+            MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(MainColumnChanged);
+            MySet.Tables[1].ColumnChanged -= new DataColumnChangeEventHandler(DetailColumnChanged);
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(MainColumnChanged);
             MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(DetailColumnChanged);
 
