@@ -274,6 +274,11 @@ namespace customs.customsmanage
             {
                 frmPrntmessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg("获取报表数据错误：" + e.Error.Message);
+                return;
+            }
             FrmRptPrint frmrptprint = new FrmRptPrint(ReportDataset, "委托报关单", strReportFile, signet);
             frmrptprint.Owner = this.Owner;
             frmrptprint.Show();
