@@ -546,19 +546,19 @@ namespace customs.customsmanage
             // The trade unit combo displays the code column, so its text is matched against
             // b.code. The client is matched the same way against c.code.
             if (this.tradeunit.Text.Length > 0) { this.ls_where = this.ls_where + " and b.code like '" + SqlText(this.tradeunit.Text) + "%'"; }
-            if (this.numerical_no.Text.Length > 0) { this.ls_where = this.ls_where + " and a.numerical_no='" + SqlText(this.numerical_no.Text) + "%'"; }
+            if (this.numerical_no.Text.Length > 0) { this.ls_where = this.ls_where + " and a.numerical_no like '" + SqlText(this.numerical_no.Text) + "%'"; }
             if (this.client_name.Text.Length > 0) { this.ls_where = this.ls_where + " and c.code like '" + SqlText(this.client_name.Text) + "%'"; }
             if (this.carryno.Text.Length > 0) { this.ls_where = this.ls_where + " and a.carryno like '" + SqlText(this.carryno.Text) + "%'"; }
-            if (this.customstype.Text.Length > 0) { this.ls_where = this.ls_where + " and a.customstype ='" + SqlText(this.customstype.Text) + "%'"; }
+            if (this.customstype.Text.Length > 0) { this.ls_where = this.ls_where + " and a.customstype ='" + SqlText(this.customstype.Text) + "'"; }
 
             // Matches either a substring of the declaration's own goods name or a prefix of a name
             // in il_s_diffcommodity for the same cgoodsno. The parentheses keep the OR from
             // splitting the and-chain.
             if (this.goodsname.Text.Length > 0) { this.ls_where = this.ls_where + " and (a.cgoodsname like '%" + SqlText(this.goodsname.Text) + "%' or exists (select * from il_s_diffcommodity p where p.cgoodsno=a.cgoodsno and p.cgoodsname like '" + SqlText(this.goodsname.Text) + "%'))"; }
-            if (this.customstype.Text.Length > 0) { this.ls_where = this.ls_where + " and a.customstype ='" + SqlText(this.customstype.Text) + "%'"; }
+            if (this.customstype.Text.Length > 0) { this.ls_where = this.ls_where + " and a.customstype ='" + SqlText(this.customstype.Text) + "'"; }
             // Contract number is a contains match, not a prefix match.
             if (this.contractno.Text.Length > 0) { this.ls_where = this.ls_where + " and a.contractno like '%" + SqlText(this.contractno.Text) + "%'"; }
-            if (this.trademethod.Text.Length > 0) { this.ls_where = this.ls_where + " and a.trademethod = '" + SqlText(this.trademethod.Text) + "%'"; }
+            if (this.trademethod.Text.Length > 0) { this.ls_where = this.ls_where + " and a.trademethod = '" + SqlText(this.trademethod.Text) + "'"; }
             if (this.consigno.Text.Length > 0) { this.ls_where = this.ls_where + " and a.consigno like '" + SqlText(this.consigno.Text) + "%'"; }
 
             #endregion
