@@ -1109,6 +1109,11 @@ namespace customs.customsmanage
 		private void BackWorkPrint_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
             if (frmPrntmessage != null) frmPrntmessage.Close();
+            if (e.Error != null)
+            {
+                BaseOp.Msg("打印出错,错误信息:" + e.Error.Message);
+                return;
+            }
 			// The viewer is owned by this form's owner, so it can stay open after this list
 			// closes.
 			FrmRptPrint Frm=new FrmRptPrint(ReportDataset,"客户资料清单",strReportFile,signet);
