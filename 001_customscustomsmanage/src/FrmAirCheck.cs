@@ -364,14 +364,19 @@ namespace customs.customsmanage
             // Commit the current edit first so that HasChanges also sees text typed into the
             // focused field.
             this.CustomsBind.EndCurrentEdit();
-            // The prompt appears only when the form was opened with a list table. Yes saves,
-            // Cancel keeps the form open, and No closes without saving.
+            // The prompt appears only when the form was opened with a list table. Yes saves and
+            // keeps the form open if nothing was saved, Cancel keeps the form open, and No closes
+            // without saving.
             if (this.MySet.Tables[0].DataSet.HasChanges() && (this.TableList != null))
             {
                 DialogResult result = BaseOp.Msg("数据已改变,是否要保存？",3);
                 if (result == DialogResult.Yes)
                 {
                     this.SaveRow();
+                    if (this.MySet.Tables[0].GetChanges() != null)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
