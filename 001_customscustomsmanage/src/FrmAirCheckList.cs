@@ -206,6 +206,15 @@ namespace customs.customsmanage
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             dgvlist.DataSource = Mytable;
             BaseOp.ShowSum(dgvlist, "a" + GlobaVariable.Var.Sum_Col, 1);
             if (frmmessage != null)
@@ -824,7 +833,10 @@ namespace customs.customsmanage
                         Logic.DeleAll(ls_ID);
                         dgvlist.Rows.RemoveAt(dgvlist.CurrentRow.Index);
                         dgvlist.Focus();
-                        dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
+                        if (dgvlist.CurrentRow != null)
+                        {
+                            dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
+                        }
 
                         BaseOp.InsertLog("删除本次业务资料，提单号或柜号为" + ls_blno);
 
