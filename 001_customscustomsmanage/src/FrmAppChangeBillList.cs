@@ -196,6 +196,13 @@ namespace customs.customsmanage
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                    frmmessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             dgvlist.DataSource = Mytable;
             BaseOp.ShowSum(dgvlist, "totalamount", 1);
             if (frmmessage != null)
