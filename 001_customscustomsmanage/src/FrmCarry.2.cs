@@ -552,7 +552,7 @@ namespace customs.customsmanage {
                 BaseOp.Msg("保存失败");
             }
             btn_save.Enabled = true;
-            Btn_Approve.Enabled = true;
+            Btn_Approve.Enabled = count >= 0;
         }
         #endregion
 
