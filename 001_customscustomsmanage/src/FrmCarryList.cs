@@ -256,7 +256,7 @@ namespace customs.customsmanage
                         Logic.DeleAll(customsid);
                         dgvlist.Rows.RemoveAt(dgvlist.CurrentRow.Index);
                         dgvlist.Focus();
-                        dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
+                        if (dgvlist.CurrentRow != null) dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
                         //输入日志
                         BaseOp.InsertLog("删除报关单号:" + clientno);
                     }
