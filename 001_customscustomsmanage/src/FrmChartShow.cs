@@ -23,6 +23,8 @@ namespace customs.customsmanage
 
 		private DataTable Mytable;
 
+		private string WorkBilltype;
+
 		private string ColName;
 
 		private IContainer components;
@@ -83,6 +85,7 @@ namespace customs.customsmanage
 				this.FrmMessage = new FrmMessage();
 				this.FrmMessage.Show();
 				this.FrmMessage.Owner = this;
+				this.WorkBilltype = base.Billtype;
 				this.MyWork.RunWorkerAsync(year.ToString());
 				this.MyWork.WorkerReportsProgress = true;
 			}
@@ -94,7 +97,7 @@ namespace customs.customsmanage
 		/// </summary>
 		private void MyWork_DoWork(object sender, DoWorkEventArgs e)
 		{
-			string billtype = base.Billtype;
+			string billtype = this.WorkBilltype;
 			int value;
 			// A null or unknown Billtype does nothing, and the completed handler then binds
 			// whatever Mytable already holds.
@@ -148,15 +151,15 @@ namespace customs.customsmanage
 
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (this.FrmMessage != null)
+			{
+				this.FrmMessage.Close();
+			}
 			// The root node has no query, so selecting it leaves the current chart as it is.
 			if (base.Billtype != fSxStKlmqHyEdGRUYu.m4bpguG5abU260W8Ln.iAGT7PZUW(6234))
 			{
-				this.Chartlet.ChartTitle.Text = base.Billtype;
+				this.Chartlet.ChartTitle.Text = this.WorkBilltype;
 				this.Chartlet.BindChartData(this.Mytable);
-				if (this.FrmMessage != null)
-				{
-					this.FrmMessage.Close();
-				}
 				base.Refresh();
 			}
 		}
