@@ -81,9 +81,11 @@ namespace customs.customsmanage
             }
             if (this.jobdate_ed.Text.Length > 0)
             {
-                // The end date is compared with a strict "<", so records stamped on that day
-                // itself are excluded unless note_s sorts below the day string.
-                builder.Append(" and a.note_s < '" + this.jobdate_ed.Text.Replace("'", "''") + "' ");
+                // The end date is compared with a strict "<" against the following day, so
+                // records stamped at any time on the end day itself are included.
+                DateTime endDay;
+                string endText = DateTime.TryParse(this.jobdate_ed.Text, out endDay) ? endDay.Date.AddDays(1.0).ToString("yyyy-MM-dd") : this.jobdate_ed.Text;
+                builder.Append(" and a.note_s < '" + endText.Replace("'", "''") + "' ");
             }
             if (this.BondinvttypeCd.Text.Length > 0)
             {

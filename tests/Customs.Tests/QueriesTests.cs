@@ -45,11 +45,11 @@ namespace Customs.Tests
 			Press(f, "Btn_OK");
 			Assert.Equal(DialogResult.OK, f.DialogResult);
 			Assert.Contains("a.cop_name like 'O''Neil" + no + "'", f.StrWhere);
-			// The job date range defaults to the last 30 days (its end day itself left out).
-			string yesterday = BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd");
+			// The job date range defaults to the last 30 days, today's records with it.
+			string now = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd HH:mm:ss");
 			DataTable found = BaseOp.GetDt("select * from (select @name as cop_name, @day as note_s union all select @name, '2000-01-01') a"
-				+ " join (select @no as numerical_no) b on 1=1 where 1=1" + f.StrWhere, "@name", "O'Neil" + no, "@day", yesterday, "@no", no);
-			Assert.Equal(yesterday, found.Rows.Cast<DataRow>().Single()["note_s"]);
+				+ " join (select @no as numerical_no) b on 1=1 where 1=1" + f.StrWhere, "@name", "O'Neil" + no, "@day", now, "@no", no);
+			Assert.Equal(now, found.Rows.Cast<DataRow>().Single()["note_s"]);
 		}
 
 		[Fact]
