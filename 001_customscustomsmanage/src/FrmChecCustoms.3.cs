@@ -351,8 +351,9 @@ namespace customs.customsmanage {
             else
             {
                 BaseOp.Msg("保存时出错");
+                return;
             }
-            // These lines run after both a successful and a failed save.
+            // These lines run only after a successful save.
             DataChanged = false;
             btn_newgon.Enabled = true;
             btn_save.Enabled = true;
@@ -375,6 +376,7 @@ namespace customs.customsmanage {
 			// server time.
 			MySet.Tables[0].Rows[0]["infNoid"]=opid;
 			MySet.Tables[0].Rows[0]["infNo"]="";
+			MySet.Tables[0].Rows[0]["bl_num"]="";
 			MySet.Tables[0].Rows[0]["ex_id"]=0;
 			MySet.Tables[0].Rows[0]["op_id"]=GlobaVariable.Var.Username;
 			MySet.Tables[0].Rows[0]["usrId"]=GlobaVariable.Var.Userid;
