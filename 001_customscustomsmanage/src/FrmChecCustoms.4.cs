@@ -325,13 +325,17 @@ namespace customs.customsmanage
 
         }
 
+        private bool cellUpdating = false;
+
         private void MainList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (cellUpdating)
+                return;
             string colname = this.MainList.Columns[e.ColumnIndex].Name.ToLower();
             decimal count, price, fi, qty, rate;
             // Recalculates the dependent cells when a rate, price or total cell changes. Any
             // conversion or arithmetic error stops the update silently.
-            if (colname == "FiUsdRate")
+            if (colname == "fiusdrate")
             {
                 count = this.MainList.Rows[e.RowIndex].Cells["totalprice"].Value == DBNull.Value ? 0 : Convert.ToDecimal(this.MainList.Rows[e.RowIndex].Cells["totalprice"].Value);
                 fi = this.MainList.Rows[e.RowIndex].Cells["FiUsdRate"].Value == DBNull.Value ? 0 : Convert.ToDecimal(this.MainList.Rows[e.RowIndex].Cells["FiUsdRate"].Value);
@@ -340,6 +344,7 @@ namespace customs.customsmanage
                 rate = this.MainList.Rows[e.RowIndex].Cells["price"].Value == DBNull.Value ? 0 : Convert.ToDecimal(this.MainList.Rows[e.RowIndex].Cells["price"].Value);
                 try
                 {
+                    cellUpdating = true;
                     this.MainList.Rows[e.RowIndex].Cells["price"].Value = count * fi;
                     this.MainList.Rows[e.RowIndex].Cells["TotalForeignValue"].Value = count * qty;
                     this.MainList.Rows[e.RowIndex].Cells["FiUsdPrice"].Value = count * price;
@@ -349,6 +354,10 @@ namespace customs.customsmanage
                 {
                     return;
                 }
+                finally
+                {
+                    cellUpdating = false;
+                }
 
             }
             if (colname == "price")
@@ -357,17 +366,22 @@ namespace customs.customsmanage
                 qty = this.MainList.Rows[e.RowIndex].Cells["TotalForeignValue"].Value == DBNull.Value ? 0 : Convert.ToDecimal(this.MainList.Rows[e.RowIndex].Cells["TotalForeignValue"].Value);
                 try
                 {
+                    cellUpdating = true;
                     this.MainList.Rows[e.RowIndex].Cells["FiUsdPrice"].Value = count * qty;
                 }
                 catch (Exception)
                 {
                     return;
                 }
+                finally
+                {
+                    cellUpdating = false;
+                }
             }
 
             // Divides the per-line values by the total price cell. A zero count throws and is
             // swallowed by the catch.
-            if (colname == "FiUsdPrice" || colname == "TotalForeignValue" || colname == "price")
+            if (colname == "fiusdprice" || colname == "totalforeignvalue" || colname == "price")
             {
                 count = this.MainList.Rows[e.RowIndex].Cells["totalprice"].Value == DBNull.Value ? 0 : Convert.ToDecimal(this.MainList.Rows[e.RowIndex].Cells["totalprice"].Value);
                 decimal fius = this.MainList.Rows[e.RowIndex].Cells["FiUsdPrice"].Value == DBNull.Value ? 0 : Convert.ToDecimal(this.MainList.Rows[e.RowIndex].Cells["FiUsdPrice"].Value);
@@ -375,6 +389,7 @@ namespace customs.customsmanage
                 decimal pr = this.MainList.Rows[e.RowIndex].Cells["price"].Value == DBNull.Value ? 0 : Convert.ToDecimal(this.MainList.Rows[e.RowIndex].Cells["price"].Value);
                 try
                 {
+                    cellUpdating = true;
                     this.MainList.Rows[e.RowIndex].Cells["FiUsdRate"].Value = fius / count;
                     this.MainList.Rows[e.RowIndex].Cells["TotalForeignValue"].Value = TotalForeignValue / count;
                     this.MainList.Rows[e.RowIndex].Cells["price"].Value = pr / count;
@@ -382,6 +397,10 @@ namespace customs.customsmanage
                 catch (Exception)
                 {
                     return;
+                }
+                finally
+                {
+                    cellUpdating = false;
                 }
             }
         }
