@@ -212,7 +212,8 @@ namespace customs.customsmanage
                     dgvlist.Rows.RemoveAt(dgvlist.CurrentRow.Index);
                     dgvlist.Focus();
                     // Reselects whatever row became current after the removal.
-                    dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
+                    if (dgvlist.CurrentRow != null)
+                        dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
                     BaseOp.InsertLog("删除核放单作业单号:" + ls_billno);
                 }
 			}
