@@ -50,7 +50,7 @@ namespace customs.customsmanage
                             // A non-null table is assumed to hold at least one row. An empty table
                             // throws here and ends in the catch below.
                             DataRow webrow = webdt.Rows[0];
-                            row["gcountry"] = webrow["goodname"].ToString();
+                            row["goodname"] = webrow["goodname"].ToString();
                             string gunit = webrow["goodunit"].ToString();
                             // The literal "无" from the online source becomes an empty unit instead
                             // of being stored as a unit name.
@@ -203,7 +203,7 @@ namespace customs.customsmanage
                 if (mycolName == "unitprice9")
                 {
                     DataRow row = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
-                    if (row["goodunit"].ToString() == "502")
+                    if (row["gcountry"].ToString() == "502")
                     {
                         row["gstax"] = row["unitprice9"];
                     }
