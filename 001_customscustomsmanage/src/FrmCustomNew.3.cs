@@ -371,8 +371,8 @@ namespace customs.customsmanage
                         base.ActiveControl = this.DestCode;
                         return false;
                     }
-                    MainList["IeFlag", i].Value.ToString();
-                    if (district == "")
+                    string ieFlag = MainList["IeFlag", i].Value.ToString();
+                    if (ieFlag == "")
                     {
                         BaseOp.Msg("征免性质不能为空!");
                         this.MainList.CurrentCell = this.MainList["GoodsNo", i];
