@@ -647,7 +647,7 @@ namespace customs.customsmanage
         private void CiqCode_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             // Fills both the code box and the goods name box from the chosen row.
-            CiqCode.Text = e.Row["CIQNAME_C"].ToString();
+            CiqCode.Text = e.Row["CIQCODE"].ToString();
             CiqName.Text = e.Row["GOODSNAME_C"].ToString();
         }
         #endregion
