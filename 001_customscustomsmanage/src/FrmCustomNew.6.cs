@@ -13,9 +13,10 @@ namespace customs.customsmanage
         private void currency_AfterSelector(object sender, MyControls.MyComTextBox.AfterSelectorEventArgs e)
         {
             string str = e.Row["codets"].ToString();
-            // Rows in the Deleted state are not skipped here.
+            // Rows in the Deleted state are skipped here.
             foreach (DataRow dr in MySet.Tables[1].Rows)
             {
+                if (dr.RowState == DataRowState.Deleted) continue;
                 dr["curr"] = str;
             }
             CustomsDetailBinding.EndCurrentEdit();
@@ -25,6 +26,7 @@ namespace customs.customsmanage
             string str = e.Row["codets"].ToString();
             foreach (DataRow dr in MySet.Tables[1].Rows)
             {
+                if (dr.RowState == DataRowState.Deleted) continue;
                 dr["destinationcountry"] = str;
             }
             CustomsDetailBinding.EndCurrentEdit();
@@ -34,6 +36,7 @@ namespace customs.customsmanage
             string str = e.Row["codets"].ToString();
             foreach (DataRow dr in MySet.Tables[1].Rows)
             {
+                if (dr.RowState == DataRowState.Deleted) continue;
                 dr["dutypaytypecode"] = str;
             }
             CustomsDetailBinding.EndCurrentEdit();
@@ -401,7 +404,7 @@ namespace customs.customsmanage
             {
                 DataRow drc = ((DataRowView)AssistbillList.Rows[AssistbillList.CurrentRow.Index].DataBoundItem).Row;
                 string fw = drc["assistbillcode"].ToString();
-                if (fw != "CYD" && fw != "DIM" && fw != "DOC" && fw != "FUM" && fw != "ITC" && fw != "PDC" && fw != "PPT")
+                if (fw != "CYD" && fw != "DIM" && fw != "DOC" && fw != "FUM" && fw != "ITC" && fw != "PDC" && fw != "PPT" && fw != "TRS" && fw != "VGM")
                 {
                     BaseOp.Msg("请选择随附单据代码为CYD，DIM，DOC，FUM，ITC，PDC，PPT，TRS，VGM之一后再操作！");
                     return;
