@@ -220,29 +220,39 @@ namespace customs.customsmanage
             }
 
             int rowCount = MainList.Rows.Count;
-            MyProgress.Progressbar(rowCount, true);
-            for (int i = 0; i < rowCount; i++)
+            Btn_Down.Enabled = false;
+            Btn_Past.Enabled = false;
+            try
             {
-             
-                // Hyphens are stripped before the number becomes both the URL parameter and the
-                // file name, so "12-345" is requested and saved as "12345.xls". Null or blank
-                // cells are skipped.
-                string strty = MainList.Rows[i].Cells["tybh"].Value == null ? "" : MainList.Rows[i].Cells["tybh"].Value.ToString().Replace("-", "");
-                if (strty != "")
+                MyProgress.Progressbar(rowCount, true);
+                for (int i = 0; i < rowCount; i++)
                 {
-                    DownExcel(dir, strty);
-                    System.Threading.Thread.Sleep(200);
+                 
+                    // Hyphens are stripped before the number becomes both the URL parameter and the
+                    // file name, so "12-345" is requested and saved as "12345.xls". Null or blank
+                    // cells are skipped.
+                    string strty = MainList.Rows[i].Cells["tybh"].Value == null ? "" : MainList.Rows[i].Cells["tybh"].Value.ToString().Replace("-", "");
+                    if (strty != "")
+                    {
+                        DownExcel(dir, strty);
+                        System.Threading.Thread.Sleep(200);
 
-                    // Position is the row index plus one, not a count of downloads, so skipped
-                    // blank rows leave gaps instead of shifting later steps.
-                    MyProgress.Position(i + 1);
-                    // The loop runs on the UI thread, so this lets the form repaint the progress
-                    // bar and handle input between downloads.
-                    Application.DoEvents();
+                        // Position is the row index plus one, not a count of downloads, so skipped
+                        // blank rows leave gaps instead of shifting later steps.
+                        MyProgress.Position(i + 1);
+                        // The loop runs on the UI thread, so this lets the form repaint the progress
+                        // bar and handle input between downloads.
+                        Application.DoEvents();
 
+                    }
                 }
+                MyProgress.Progressbar(0, false); 
             }
-            MyProgress.Progressbar(0, false); 
+            finally
+            {
+                Btn_Down.Enabled = true;
+                Btn_Past.Enabled = true;
+            }
         }
 
         private void MyPanel_DoubleClick(object sender, EventArgs e)
