@@ -16,6 +16,7 @@ namespace customs.customsmanage
         {
             InitializeComponent();
             Mytable = arg_dt;
+            this.FormClosed += delegate { Mytable.ColumnChanged -= CustomsDetailChanged; };
             CheckList.AutoGenerateColumns = false;
             CheckList.DataSource = Mytable;
 
