@@ -93,6 +93,7 @@ namespace customs.customsmanage
                 LicenceNo.ReadOnly = true;
                 LicWrtofDetailNo.ReadOnly = true;
                 LicWrtofQty.ReadOnly = true;
+                LicWrtofQtyUnit.ReadOnly = true;
             }
         }
 
