@@ -178,6 +178,7 @@ namespace customs.customsmanage
             string Excelname = "";
             CustomsLogic op = new CustomsLogic();
             int sysok = 0;
+            int result = 1;
             foreach (string fff in Fielnames)
             {
                 try
@@ -261,10 +262,7 @@ namespace customs.customsmanage
                         if (TableList != null && sysok >0)
                         {
                             BaseOp.ShareData(TableList, masterds.Tables[0].Rows[0], "billno");
-                            // File.Move throws if a file of the same name already exists in the
-                            // success folder. The catch then counts this file as failed, even
-                            // though its data was already saved.
-                            System.IO.File.Move(Filename, FilepathSucc + @"\" + Excelname);
+                            MoveToSucc(Filename, Excelname);
                             SuccessCount++;
                         }
                         else
@@ -273,21 +271,21 @@ namespace customs.customsmanage
                         }
 
                     }
-                    // Every file that reaches this line without throwing resets sysok to 1,
-                    // including files that were not imported or saved. Only an exception sets it
-                    // to -1, so the method's return reflects the last file in the list.
-                    sysok = 1;
+                    // A file that was not imported or saved marks the whole batch as failed.
+                    if (sysok <= 0)
+                    {
+                        result = -1;
+                    }
                 }
                 catch (Exception ex)
                 {
                     FailCount++;
-                    sysok = -1;
+                    sysok = result = -1;
                     LogTool.WriteEduAppLog(Excelname + "导入出现异常" + ex.Message, ex.StackTrace);
                 }
             }
-            // The caller closes the form when this value is at least 0. A failure on an earlier
-            // file is therefore hidden when a later file finishes without an exception.
-            return sysok;
+            // The caller closes the form when this value is at least 0, so any failed file keeps it open.
+            return result;
         }
 
         private int MulImport()
@@ -296,6 +294,7 @@ namespace customs.customsmanage
             string Excelname = "";
             CustomsLogic op = new CustomsLogic();
             int sysok = 0;
+            int result = 1;
             foreach (string fff in Fielnames)
             {
                 try
@@ -321,21 +320,38 @@ namespace customs.customsmanage
                     if (sysok > 0)
                     {
 
-                        System.IO.File.Move(Filename, FilepathSucc + @"\" + Excelname);
+                        MoveToSucc(Filename, Excelname);
                         SuccessCount++;
                     }
-                    // This has the same reset as the single-declaration path: a file whose import
-                    // returns 0 or less is left in place, is not counted, and still yields 1.
-                    sysok = 1;
+                    // As in the single-declaration path, a file whose import returns 0 or less
+                    // is left in place and marks the whole batch as failed.
+                    if (sysok <= 0)
+                    {
+                        result = -1;
+                    }
                 }
                 catch (Exception ex)
                 {
                     FailCount++;
-                    sysok = -1;
+                    sysok = result = -1;
                     LogTool.WriteEduAppLog(Excelname + "导入出现异常" + ex.Message, ex.StackTrace);
                 }
             }
-            return sysok;
+            return result;
+        }
+
+        /// <summary>
+        /// A file of the same name already in the success folder is kept, and this file is moved
+        /// there under a time-stamped name.
+        /// </summary>
+        private void MoveToSucc(string Filename, string Excelname)
+        {
+            string succFile = FilepathSucc + @"\" + Excelname;
+            if (System.IO.File.Exists(succFile))
+            {
+                succFile = FilepathSucc + @"\" + System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "_" + Excelname;
+            }
+            System.IO.File.Move(Filename, succFile);
         }
 
         private void FileName_AfterSelector(object sender, MyComBox.AfterSelectorEventArgs e)

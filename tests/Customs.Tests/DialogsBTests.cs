@@ -123,7 +123,8 @@ namespace Customs.Tests
 				BaseOp.ExcStr("insert into T_IM_Beinform (FBeID, FPlanID, ImportID, stype, isimp, tableID, Excelcol, Excelrow, isdel) values (@b, @p, @i, @s, '1', @t, @c, @r, 0)",
 					"@b", BaseOp.GetTableId("T_IM_Beinform"), "@p", plan, "@i", import, "@s", fields[i, 0], "@t", fields[i, 1], "@c", fields[i, 2], "@r", fields[i, 3]);
 			string dir = Path.Combine(Path.GetTempPath(), Key);
-			Directory.CreateDirectory(dir);
+			Directory.CreateDirectory(Path.Combine(dir, "导入成功"));
+			File.WriteAllText(Path.Combine(dir, "导入成功", "goods.xlsx"), "");    // a file of that name imported before
 			string file = Path.Combine(dir, "goods.xlsx");
 			XSSFWorkbook book = new XSSFWorkbook();
 			ISheet sheet = book.CreateSheet("报关单");
@@ -164,7 +165,8 @@ namespace Customs.Tests
 			DataTable goods = BaseOp.GetDt("select goodsname, qty from customs_detail where declare_id = @d order by no", "@d", head.Rows[0]["customsid"]);
 			Assert.Equal(new object[] { "螺丝", 10m, "螺母", 20m }, goods.Rows.Cast<DataRow>().SelectMany(r => new[] { r[0], r[1] }).ToArray());
 			Assert.Equal(1, list.Rows.Count);
-			Assert.True(File.Exists(Path.Combine(dir, "导入成功", "goods.xlsx")));
+			Assert.False(File.Exists(file));
+			Assert.Equal(2, Directory.GetFiles(Path.Combine(dir, "导入成功")).Length);
 			Directory.Delete(dir, true);
 		}
 
