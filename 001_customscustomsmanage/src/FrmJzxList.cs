@@ -164,6 +164,10 @@ namespace customs.customsmanage
 
         private void RunMul(string arg_type)
         {
+            if (backgroundWorker1.IsBusy)
+            {
+                return;
+            }
             this.is_oparetetype = arg_type;
             frmmessage = new FrmMessage();
             frmmessage.Owner = this;
@@ -200,6 +204,15 @@ namespace customs.customsmanage
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.dgvlist.DataSource = Mytable;
             if (frmmessage != null)
             {
