@@ -158,6 +158,7 @@ namespace customs.customsmanage
 
             // The checks read the first row of the bound table rather than the text boxes. The
             // table must hold at least one row, because Rows[0] throws on an empty table.
+            MyBinding.EndCurrentEdit();
             if (Orgtable.Rows[0][Dynamic_Class.COPCode].ToString() == "")
             {
                 MessageBox.Show("请输入企业内部编码(账册备案4位海关关区代码编码)!", Dynamic_Class.AppName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
