@@ -26,6 +26,11 @@ namespace customs.customsmanage
                 {
                     // Saving runs before the close goes ahead.
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        // The save did not complete, so the form stays open.
+                        e.Cancel = true;
+                    }
                 }
                 if (Mmessage == DialogResult.Cancel)
                 {
