@@ -78,6 +78,9 @@ namespace customs.customsmanage
                 StrWhere += "itnessconal.indate <='" + declarationdate_ed.Text.Replace("'", "''") + " 23:59:59'";
             }
 
+            if (StrWhere.EndsWith(" and "))
+                StrWhere = StrWhere.Substring(0, StrWhere.Length - 5);
+
             // An OK result tells the caller to read StrWhere.
             this.DialogResult = DialogResult.OK;
             this.Close();

@@ -332,11 +332,20 @@ namespace Customs.Tests
 			SeedBill(-5);
 			SeedLine(id, "consignee", "收货人" + Key);
 			FrmRoadBillList list = RoadList();
+			Func<string> error = null;
 			RoadReload(list, () =>
 			{
-				Ui.Answer(q => { Get<Control>(q, "consignee").Text = "收货人" + Key; Get<Control>(q, "contractno").Text = "HT" + Key; Get<Button>(q, "Btn_OK").PerformClick(); });
+				Ui.Answer(q =>
+				{
+					Get<Control>(q, "consignee").Text = "收货人" + Key;
+					Get<Control>(q, "contractno").Text = "HT" + Key;
+					Get<Control>(q, "declarationdate_ed").Text = "";    // no end date
+					Get<Button>(q, "Btn_OK").PerformClick();
+					error = Ui.Ok();
+				});
 				Get<ToolStripSplitButton>(list, "Btn_Qry").PerformButtonClick();
 			});
+			Assert.Null(error());
 			Assert.Equal(new[] { id }, BillRows(list).Select(r => Convert.ToInt64(r["RoadBillID"])));
 		}
 
