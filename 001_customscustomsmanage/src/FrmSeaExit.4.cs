@@ -128,9 +128,10 @@ namespace customs.customsmanage
 					System.Windows.Forms.DialogResult Result = BaseOp.Msg("是否保存对数据库的修改？", Msg.Yes_No_Cancel);
 					if( Result == System.Windows.Forms.DialogResult.Yes)
 					{
-						// After Yes the form closes even if saving fails, because e.Cancel is only
-						// set for Cancel.
+						// After Yes the form stays open if saving did not succeed, because
+						// DataChanged is only cleared by a successful save.
 						this.btn_save_Click(null, null);
+						e.Cancel = this.DataChanged;
 					}
 					if( Result == System.Windows.Forms.DialogResult.Cancel)
 					{
