@@ -180,11 +180,11 @@ namespace customs.customsmanage
 		}
 		private void BeginWork(string arg_where)
 		{
-			frmmessage = new FrmMessage();
-			frmmessage.Owner = this;
-			frmmessage.Show();
 			if (!backgroundWorker1.IsBusy)
 			{
+				frmmessage = new FrmMessage();
+				frmmessage.Owner = this;
+				frmmessage.Show();
 				backgroundWorker1.RunWorkerAsync(arg_where);
 			}
 		}
@@ -368,6 +368,11 @@ namespace customs.customsmanage
 			if (this.frmPrntmessage != null)
 			{
 				this.frmPrntmessage.Close();
+			}
+			if (e.Error != null)
+			{
+				BaseOp.Msg(e.Error.Message);
+				return;
 			}
 			// The print preview is owned by this form's owner, not by the list itself.
 			FrmRptPrint childForm = new FrmRptPrint(this.ReportDataset, "Object_List", this.strReportFile, signet);
