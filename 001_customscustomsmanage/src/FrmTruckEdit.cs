@@ -394,13 +394,17 @@ namespace customs.customsmanage
             CustomsBind.EndCurrentEdit();
             // Ask about unsaved changes only when a list table is attached, because without one
             // the caller owns the row. Answering No closes without saving, and Cancel keeps the
-            // form open. If Yes is chosen and SaveRow fails validation, the form still closes.
+            // form open. If Yes is chosen and the save does not go through, the form stays open.
             if (Mytable.DataSet.HasChanges() && TableList != null)
             {
                 DialogResult Dr = BaseOp.Msg("数据已修改，需要先保存吗?", MessageBoxButtons.YesNoCancel);
                 if (Dr == DialogResult.Yes)
                 {
                     SaveRow();
+                    if (Mytable.DataSet.HasChanges())
+                    {
+                        e.Cancel = true;
+                    }
                 }
 
                 if (Dr == DialogResult.Cancel)
@@ -539,8 +543,8 @@ namespace customs.customsmanage
             // The driver list is reloaded on each entry, filtered by the current carrier text
             // through the driver's outlet unit.
             DataTable dt = GetDriver(TruckCol.Text);
-            driver.DisplayField = "driver";
-            driver.SetColName = "driver";
+            driver.DisplayField = "driver_name";
+            driver.SetColName = "driver_name";
             driver.SetFilterCol = "driver_name,driver_linker,driver_car";
             driver.Dt = dt;
         }
