@@ -85,7 +85,7 @@ namespace customs.customsmanage
                         
                     }
                 }
-                if (Logic.SaveTruckData(Mytable) > 0)
+                if (aa != "" && Logic.SaveTruckData(Mytable) > 0)
                 {
                     ComputeCustomsFee customsfee = new ComputeCustomsFee();
                     string[] tempaa = aa.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
@@ -105,7 +105,7 @@ namespace customs.customsmanage
         {
             this.TxtSearch.Focus();
             this.BindingContext[Mytable].EndCurrentEdit();
-            DataRow[] rows = Mytable.Select("isZt='否'"); 
+            DataRow[] rows = Mytable.Select("selec_cw=1 and isZt='否'"); 
             if (rows.Length > 0)
             {
                 string aa = "";
@@ -122,6 +122,7 @@ namespace customs.customsmanage
                             aa += ";" + strkeyid;
                     }
                 }
+                bool carried = false;
                 using (FrmAppCarry frmloadin = new FrmAppCarry(aa))
                 {
                     if (frmloadin.ShowDialog() == DialogResult.OK)
@@ -130,9 +131,10 @@ namespace customs.customsmanage
                         {
                             SetCarryItem(row, frmloadin.Mytable);
                         }
+                        carried = true;
                     }
                 }
-                if (Logic.SaveTruckData(Mytable) > 0)
+                if (carried && Logic.SaveTruckData(Mytable) > 0)
                 {
                     FeeLogic feeLogic = new FeeLogic();
                     foreach (DataRow row in rows )

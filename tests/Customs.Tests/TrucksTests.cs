@@ -138,13 +138,14 @@ namespace Customs.Tests
 		}
 
 		[Fact]
-		public void AssignCarrierFillsTheOpenTrucksAndBooksTheFreight()
+		public void AssignCarrierFillsTheTickedOpenTrucksAndBooksTheFreight()
 		{
 			BaseOp.ExcStr("update customstruck set isZt = '是'");
-			long id = SeedTruck(0, "area", "宝安" + Key);
+			long id = SeedTruck(0, "area", "宝安" + Key), other = SeedTruck(0, "area", "宝安" + Key);
 			BaseOp.ExcStr("insert into customs_structure (custructid, tra_coname, bgflag, usable) values (@id, @n, 'frombi', 'true')", "@id", BaseOp.GetTableId("customs_structure"), "@n", "运" + Key);
 			BaseOp.ExcStr("insert into dbcarryfee (area, TruckCol, TruckLinker, TruckTel, SendType, Carry_Fee, Chetype, Shtype) values (@a, @t, '李四', '138', '1', 350, '1', '1')", "@a", "宝安" + Key, "@t", "运" + Key);
 			FrmTruckList list = TruckList();
+			Tick(list, id);
 			string area = null;
 			Ui.Answer(f =>
 			{
@@ -161,6 +162,7 @@ namespace Customs.Tests
 				Cols(Truck(id), "TruckCol", "TruckLinker", "TruckTel", "SendType", "Carry_Fee", "CarryFee_Bj", "Chetype", "Shtype"));
 			DataTable fees = BaseOp.GetDt("select feetype, feename, amount, client_no from customsfee where customsid = @id and remarks = @r", "@id", Truck(id)["customsid"], "@r", "运费" + id);
 			Assert.Equal(new object[] { "0", "运费", 350m, "运" + Key }, fees.Rows[0].ItemArray);
+			Assert.Equal(DBNull.Value, Truck(other)["TruckCol"]);
 		}
 
 		[Fact]
