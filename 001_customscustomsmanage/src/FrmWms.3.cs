@@ -491,7 +491,7 @@ namespace customs.customsmanage
 
         private void TradeCoScc_AfterSelector(object sender, MyComTextBox.AfterSelectorEventArgs e)
         {
-            this.MySet.Tables[0].Rows[0]["product_co_name"] = e.Row["ccode"];
+            this.MySet.Tables[0].Rows[0]["product_co_name"] = e.Row["cname"];
             this.MySet.Tables[0].Rows[0]["product_co_scc"] = e.Row["ccode1"];
             this.MySet.Tables[0].Rows[0]["sender_zip"] = e.Row["czip"];
             this.MySet.Tables[0].Rows[0]["sender_country"] = e.Row["cnum"];
