@@ -143,9 +143,13 @@ namespace customs.setsystem
                 DialogResult v1 = BaseOp.Msg("数据尚未保存，退出将丢失数据，是否保存？", 3);
                 if (v1 == DialogResult.Yes)
                 {
-                    // If the save fails validation or returns -1, the close still goes ahead and
-                    // the changes are lost. Only Cancel keeps the form open.
+                    // If the save fails validation or returns -1, the form stays open so the
+                    // changes are kept.
                     this.Btn_Save_Click(sender, e);
+                    if (BaseOp.HasChanged(MySet))
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (v1 == DialogResult.Cancel)
                 {
@@ -328,7 +332,7 @@ namespace customs.setsystem
         //checkbox修改后同步ft
         private void MainList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (MainList.Columns[e.ColumnIndex].Name == "Flag")
+            if (e.RowIndex >= 0 && MainList.Columns[e.ColumnIndex].Name == "Flag")
             {
                 // Ending the edit commits the checkbox toggle, so the value read below is the new
                 // one rather than the old one.

@@ -170,6 +170,13 @@ namespace Customs.Tests
 			Fill(edit, "storetype", "Excel");
 			Fill(edit, "impType", "加载原型文件");
 			Fill(edit, "memo", "关前" + Key);
+			Fill(edit, "sname", "");
+			Func<string> refused = null;
+			Ui.Answer(m => { Button(m, "Yes").PerformClick(); refused = Ui.Ok(); });
+			Click(edit, "Btn_Close");
+			Assert.Contains("方案名称不能为空", refused());
+			Assert.True(edit.Visible);    // a save that did not go through keeps the editor open
+			Fill(edit, "sname", "关闭" + Key);
 			Func<string> seen = Ui.Answer(m => Button(m, "Yes").PerformClick());
 			Click(edit, "Btn_Close");
 			Assert.Contains("数据尚未保存", seen());
