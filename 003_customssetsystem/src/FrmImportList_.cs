@@ -68,10 +68,17 @@ namespace customs.setsystem
 		private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 
-			MainList.DataSource = Mytable;
+			if (e.Error == null)
+			{
+				MainList.DataSource = Mytable;
+			}
 			if (FrmMessage != null)
 			{
 				FrmMessage.Close();
+			}
+			if (e.Error != null)
+			{
+				BaseOp.Msg(e.Error.Message);
 			}
 		}
 
@@ -125,10 +132,15 @@ namespace customs.setsystem
 						Logic.DelBill(mRid);
 						MainList.Rows.RemoveAt(MainList.CurrentRow.Index);
 						MainList.Focus();
-						MainList.Rows[MainList.CurrentRow.Index].Selected = true;
+						if (MainList.CurrentRow != null)
+						{
+							MainList.Rows[MainList.CurrentRow.Index].Selected = true;
+						}
 					}
-					catch (Exception)
-					{ }
+					catch (Exception ex)
+					{
+						BaseOp.Msg(ex.Message);
+					}
 				}
 			}
 		}
