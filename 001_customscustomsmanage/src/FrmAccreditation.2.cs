@@ -383,8 +383,8 @@ namespace customs.customsmanage
             }
             MySet.Tables[0].Rows[0]["goodsmount"] = MainList.Rows.Count;
 
-            // Save is disabled during the call to stop a second click, and both save and approve
-            // are re-enabled afterwards whatever the result.
+            // Save is disabled during the call to stop a second click and re-enabled afterwards
+            // whatever the result; approve only after a successful save.
             btn_save.Enabled = false;
             // Line numbers are renumbered 1..n in grid order just before saving, so moves and
             // deletes leave no gaps.
@@ -407,7 +407,7 @@ namespace customs.customsmanage
                 BaseOp.Msg("数据库保存数据失败！");
             }
             btn_save.Enabled = true;
-            Btn_Approve.Enabled = true;
+            Btn_Approve.Enabled = Msg >= 0;
         }
 
         private void MainList_DataError(object sender, DataGridViewDataErrorEventArgs e)

@@ -317,7 +317,7 @@ namespace customs.customsmanage
             }
             // The save button is enabled again whether the save succeeded or failed.
             this.btn_save.Enabled = true;
-            this.Btn_Approve.Enabled = true;
+            this.Btn_Approve.Enabled = res >= 0;
         }
         #endregion
         #region 数据网格

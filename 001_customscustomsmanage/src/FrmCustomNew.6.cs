@@ -548,7 +548,7 @@ namespace customs.customsmanage
             }
             btn_save.Enabled = true;
             Btn_OnlySave.Enabled = true;
-            Btn_Approve.Enabled = true;
+            Btn_Approve.Enabled = result >= 0;
             Btn_Report.Enabled = true;
             Btn_Topdf.Enabled = true;
         }

@@ -102,7 +102,7 @@ namespace customs.customsmanage
                 BaseOp.Msg("保存失败！");
 			}
 			this.btn_save.Enabled = true;
-			Btn_Approve.Enabled = true;
+			Btn_Approve.Enabled = state >= 0;
 			
 		}
 		#region 表格事件

@@ -608,7 +608,7 @@ namespace customs.customsmanage
                 BaseOp.Msg("保存失败!");
             }
             this.btn_save.Enabled = true;
-            this.Btn_Approve.Enabled = true;
+            this.Btn_Approve.Enabled = resule >= 0;
 
         }
 
