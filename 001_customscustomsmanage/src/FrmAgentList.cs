@@ -987,10 +987,8 @@ namespace customs.customsmanage
 		
                     dgvlist.Rows.RemoveAt(dgvlist.CurrentRow.Index);
                     dgvlist.Focus();
-                    // After removing the row CurrentRow may be null; the exception is swallowed
-                    // after the delete has already happened, and then the log entry is not
-                    // written.
-                    dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
+                    if (dgvlist.CurrentRow != null)
+                        dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
                     BaseOp.InsertLog("删除报关单:" + dw);
 				}
 			}

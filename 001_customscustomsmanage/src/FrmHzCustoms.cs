@@ -173,10 +173,8 @@ namespace customs.customsmanage
                         // the catch keeps the row shown.
                         dgvlist.Rows.RemoveAt(dgvlist.CurrentRow.Index);
                         dgvlist.Focus();
-                        // After removing the last row CurrentRow can be null; the empty catch
-                        // swallows that after the log line is skipped, so the delete is not logged
-                        // in that case.
-                        dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
+                        if (dgvlist.CurrentRow != null)
+                            dgvlist.Rows[dgvlist.CurrentRow.Index].Selected = true;
                         BaseOp.InsertLog("删除合同" + clientname);
                     }
                 }
