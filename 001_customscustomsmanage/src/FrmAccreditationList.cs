@@ -118,11 +118,11 @@ namespace customs.customsmanage
         private void BeginWork(string arg_where)
         {
             //进度条框及后台线程
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (!this.backgroundWorker1.IsBusy)
             {
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 this.backgroundWorker1.RunWorkerAsync(arg_where);
             }
         }

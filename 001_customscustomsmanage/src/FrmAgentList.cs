@@ -941,14 +941,14 @@ namespace customs.customsmanage
 		/// <param name="arg_where">查询条件</param>
         private void BeginWork(string arg_where)
 		{
-			frmmessage=new FrmMessage();
-			frmmessage.Owner=this;
-			frmmessage.Show();
-			// If a load is already running, the new query is dropped but a second FrmMessage is
-			// still shown; frmmessage then points to the new one and only it is closed on
-			// completion.
+			// If a load is already running, the new query is dropped.
 			if(!this.backgroundWorker1.IsBusy)
+			{
+				frmmessage=new FrmMessage();
+				frmmessage.Owner=this;
+				frmmessage.Show();
 				this.backgroundWorker1.RunWorkerAsync(arg_where);
+			}
 		}
 		//删除当前主单
 		private void btn_del_Click(object sender, EventArgs e)

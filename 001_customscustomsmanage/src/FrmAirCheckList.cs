@@ -177,23 +177,23 @@ namespace customs.customsmanage
 
         private void RunMul(string arg_type)
         {
-            is_oparetetype = arg_type;
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (!this.backgroundWorker1.IsBusy)
             {
+                is_oparetetype = arg_type;
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 this.backgroundWorker1.RunWorkerAsync(is_where);
             }
         }
 
         private void BeginWork(string arg_where)
         {
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (!this.backgroundWorker1.IsBusy)
             {
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 this.backgroundWorker1.RunWorkerAsync(arg_where);
             }
         }

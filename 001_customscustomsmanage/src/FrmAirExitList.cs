@@ -177,10 +177,10 @@ namespace customs.customsmanage
      
         private void BeginWork(string arg_where)
         {
-            frmmessage = new FrmMessage(); 
-            frmmessage.Owner = this; frmmessage.Show();
             if (!backgroundWorker1.IsBusy)
             {
+                frmmessage = new FrmMessage(); 
+                frmmessage.Owner = this; frmmessage.Show();
                 backgroundWorker1.RunWorkerAsync(arg_where);
             }
         }

@@ -135,11 +135,13 @@ namespace customs.customsmanage
         /// <param name="arg_where"></param>
         private void BeginWork(string arg_where)
         {
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (!backgroundWorker1.IsBusy)
+            {
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 backgroundWorker1.RunWorkerAsync(arg_where);
+            }
         }
 
         private void btn_del_Click(object sender, EventArgs e)

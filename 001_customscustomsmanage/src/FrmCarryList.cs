@@ -213,11 +213,11 @@ namespace customs.customsmanage
         /// </summary>
         private void BeginWork(string arg_where)
         {
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (!backgroundWorker1.IsBusy)
             {
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 backgroundWorker1.RunWorkerAsync(arg_where);
             }
         }

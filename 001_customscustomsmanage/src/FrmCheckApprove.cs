@@ -166,11 +166,13 @@ namespace customs.customsmanage
 		private void BeginWork(string arg_where)
 		{
 			//启动线程
-			frmmessage=new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
 			if(!backgroundWorker1.IsBusy)
+			{
+				frmmessage=new FrmMessage();
+				frmmessage.Owner = this;
+				frmmessage.Show();
 				backgroundWorker1.RunWorkerAsync(arg_where);
+			}
 		}
 
 		/// <summary>

@@ -105,11 +105,11 @@ namespace customs.customsmanage
 
         private void BeginWork(string arg_where)
         {
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (backgroundWorker1.IsBusy == false)
             {
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 backgroundWorker1.RunWorkerAsync(arg_where);
             }
         }

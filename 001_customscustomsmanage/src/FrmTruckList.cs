@@ -343,12 +343,12 @@ namespace customs.customsmanage
 
         private void RunMul(string arg_type)
         {
-            is_oparetetype = arg_type;
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (!backgroundWorker1.IsBusy)
             {
+                is_oparetetype = arg_type;
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 backgroundWorker1.RunWorkerAsync();
             }
         }

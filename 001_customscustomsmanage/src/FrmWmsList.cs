@@ -204,11 +204,11 @@ namespace customs.customsmanage
         /// </summary>
         private void BeginWork(string arg_where)
         {
-            this.frmmessage = new FrmMessage();
-            this.frmmessage.Owner = this;
-            this.frmmessage.Show();
             if (!this.backgroundWorker1.IsBusy)
             {
+                this.frmmessage = new FrmMessage();
+                this.frmmessage.Owner = this;
+                this.frmmessage.Show();
                 this.backgroundWorker1.RunWorkerAsync(arg_where);
             }
         }
