@@ -179,6 +179,15 @@ namespace customs.customsmanage
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             //绑定数据
             dgvlist.DataSource = Mytable;
             BaseOp.ShowSum(dgvlist, "clientname", 1);

@@ -1011,6 +1011,15 @@ namespace customs.customsmanage
 
 		private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if (frmmessage != null)
+				{
+					frmmessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			dgvlist.DataSource=Mytable;
             // Shows totals of the sumcount and amount columns for the loaded rows.
             BaseOp.ShowSum(dgvlist, "sumcount,amount", 1);

@@ -280,6 +280,11 @@ namespace customs.customsmanage
             {
                 frmPrntmessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             FrmRptPrint rpt = new FrmRptPrint(ReportDataset, GlobaVariable.Var.RptDataName, strReportFile, signet);
             rpt.Owner = this.Owner;//父类窗口
             rpt.Show();

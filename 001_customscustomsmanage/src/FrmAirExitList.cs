@@ -236,6 +236,15 @@ namespace customs.customsmanage
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.dgvlist.DataSource = Mytable;
             BaseOp.ShowSum(dgvlist, "amount", 1);
             if (frmmessage != null)
@@ -329,6 +338,11 @@ namespace customs.customsmanage
         {
             if (frmPrntmessage != null)
             { frmPrntmessage.Close(); }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             FrmRptPrint newForm = new FrmRptPrint(ReportDataset, "print", strReportFile, signet);
             newForm.Owner = this.Owner;
             newForm.Show();

@@ -315,6 +315,11 @@ namespace customs.customsmanage
         {
             if (frmPrntmessage != null)
                 frmPrntmessage.Close();
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             var f = new FrmRptPrint(ReportDataset, "取消打印预览", strReportFile, signet);
             f.Owner = Owner;
             f.Show();

@@ -290,6 +290,15 @@ namespace customs.customsmanage
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             dgvlist.DataSource = Mytable;
             BaseOp.ShowSum(dgvlist, "sumcount", 1);
             if (frmmessage != null) frmmessage.Close();
@@ -393,6 +402,11 @@ namespace customs.customsmanage
         private void BackWorkPrint_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (frmPrntmessage != null) frmPrntmessage.Close();
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             FrmRptPrint frm = new FrmRptPrint(ReportDataset, "pts_custom", strReportFile, signet);
             frm.Owner = Owner;
             frm.Show();

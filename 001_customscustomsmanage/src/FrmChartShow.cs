@@ -155,6 +155,11 @@ namespace customs.customsmanage
 			{
 				this.FrmMessage.Close();
 			}
+			if (e.Error != null)
+			{
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			// The root node has no query, so selecting it leaves the current chart as it is.
 			if (base.Billtype != fSxStKlmqHyEdGRUYu.m4bpguG5abU260W8Ln.iAGT7PZUW(6234))
 			{

@@ -246,6 +246,15 @@ namespace customs.customsmanage
 		/// </summary>
 		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if (frmmessage != null)
+				{
+					frmmessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			dgvlist.DataSource=Mytable;
             if (frmmessage != null)
             {
@@ -363,6 +372,11 @@ namespace customs.customsmanage
             if (frmPrntmessage != null)
             {
                 frmPrntmessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             FrmRptPrint frm = new FrmRptPrint(ReportDataset, "", strReportFile, signet);
             frm.Owner = this.Owner;

@@ -179,6 +179,15 @@ namespace customs.customsmanage
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.frmmessage != null)
+                {
+                    this.frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.dgvlist.DataSource = this.Mytable;
             BaseOp.ShowSum(this.dgvlist, "obj_count", 1);
 

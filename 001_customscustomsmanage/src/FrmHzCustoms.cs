@@ -201,6 +201,15 @@ namespace customs.customsmanage
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the whole grid source, so any filter set earlier from the tree is
             // lost unless the node is selected again.
             dgvlist.DataSource = Mytable;
@@ -323,6 +332,11 @@ namespace customs.customsmanage
             if (frmPrntmessage != null)
             {
                 frmPrntmessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             // The preview is owned by this form's owner, not by this form, so it stays open after
             // this tab closes.

@@ -167,6 +167,15 @@ namespace customs.customsmanage
         }
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = this.Mytable;
             // The sort is applied to the view already bound to the grid, so the newest records
             // (highest customsid) come first.

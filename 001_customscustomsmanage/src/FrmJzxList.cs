@@ -274,6 +274,11 @@ namespace customs.customsmanage
             {
                 frmPrntmessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             FrmRptPrint frm = new FrmRptPrint(ReportDataset, "568", strReportFile, signet);
             frm.Owner = this.Owner;

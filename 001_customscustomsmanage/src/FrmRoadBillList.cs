@@ -69,6 +69,15 @@ namespace customs.customsmanage
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the table, so any ticks and row filter on the old view are not
             // carried over.
             MainList.DataSource = Mytable;

@@ -255,6 +255,15 @@ namespace customs.customsmanage
 
 		private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if (frmmessage != null)
+				{
+					frmmessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			// Rebinding replaces the whole grid. Row selections and checkbox ticks from the
 			// previous query are lost.
 			dgvlist.DataSource = this.Mytable;

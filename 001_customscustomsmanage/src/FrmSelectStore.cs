@@ -74,6 +74,15 @@ namespace customs.customsmanage
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Mytable is replaced on every search, so earlier ticks are lost.
             GridList.DataSource = Mytable;
             if (FrmMessage != null)

@@ -383,6 +383,15 @@ namespace customs.customsmanage
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             dgvlist.DataSource = Mytable;
             if (frmmessage != null)
             {
@@ -473,6 +482,11 @@ namespace customs.customsmanage
             if (frmPrntmessage != null)
             {
                 frmPrntmessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             FrmRptPrint frmrptregister = new FrmRptPrint(ReportDataset, "",strReportFile,signet);
             frmrptregister.Owner = this.Owner  ;

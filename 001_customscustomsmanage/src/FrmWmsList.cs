@@ -287,6 +287,15 @@ namespace customs.customsmanage
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.frmmessage != null)
+                {
+                    this.frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.dgvlist.DataSource = this.Mytable;
             BaseOp.ShowSum(this.dgvlist, "pkgs", 1);
             if (this.frmmessage != null)
@@ -403,6 +412,11 @@ namespace customs.customsmanage
             if (this.frmPrntmessage != null)
             {
                 this.frmPrntmessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             FrmRptPrint frm = new FrmRptPrint(ReportDataset, "@@@38", this.strReportFile, signet);
             frm.Owner = this.Owner;

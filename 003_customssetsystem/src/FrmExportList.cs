@@ -76,6 +76,15 @@ namespace customs.setsystem
         #region 线程执行完成 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Runs back on the UI thread, where binding the grid is allowed. The wait form is
             // closed here in every case.
             MainList.DataSource = Mytable;

@@ -121,6 +121,15 @@ namespace customs.setsystem
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.frmmessage != null)
+                {
+                    this.frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             // Only rows whose Billtype is two characters starting with "1" show after a load; the
             // tree is then reset to its first category, whose AfterSelect replaces this filter
