@@ -340,9 +340,10 @@ namespace customs.customsmanage
                 DialogResult res = BaseOp.Msg("申报单内容已改变\n保存更改吗?", MessageBoxButtons.YesNoCancel);
                 if (res == DialogResult.Yes)
                 {
-                    // If the user answers Yes, the form saves and then closes even when the save
-                    // fails validation. Only Cancel keeps the form open.
+                    // If the user answers Yes, the form saves and stays open when the save did not
+                    // go through.
                     btn_save_Click(null, null);
+                    e.Cancel = DataChanged;
                 }
                 if (res == DialogResult.Cancel)
                 {

@@ -292,6 +292,7 @@ namespace customs.customsmanage
                 if (result == DialogResult.Yes)
                 {
                     this.SaveRow();
+                    e.Cancel = Mytable.DataSet.HasChanges();
                 }
                 if (result == DialogResult.Cancel)
                 {

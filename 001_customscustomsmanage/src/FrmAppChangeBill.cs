@@ -207,10 +207,11 @@ namespace customs.customsmanage
                 if (res == DialogResult.Yes)
                 {
                     SaveRow();
+                    e.Cancel = BaseOp.HasChanged(Mytable.DataSet);
                 }
 
-                // Only Cancel keeps the form open; No closes and discards, and Yes closes even
-                // when SaveRow fails and shows its error.
+                // Cancel keeps the form open; No closes and discards, and Yes closes unless
+                // SaveRow failed and showed its error.
                 if (res == DialogResult.Cancel)
                 {
                     e.Cancel = true;

@@ -24,9 +24,10 @@ namespace customs.customsmanage
               DialogResult result =  BaseOp.Msg( "数据发生改变,是否保存?",3);
               if (result == DialogResult.Yes)
               {
-                  // The save runs with null sender and args. Closing then goes on whether or not
-                  // the save succeeded.
+                  // The save runs with null sender and args. The form stays open when the save did
+                  // not go through.
                   btn_save_Click(null,null);
+                  e.Cancel = DataChanged;
               }
               // Cancel keeps the form open. No closes it and drops the changes.
               if (result == DialogResult.Cancel)

@@ -267,7 +267,10 @@ namespace customs.customsmanage
             {
                 DialogResult dr = BaseOp.Msg("数据已被改变，是否需要保存", MessageBoxButtons.YesNoCancel);
                 if (dr == DialogResult.Yes)
+                {
                     Btn_Save_Click(sender, e);
+                    e.Cancel = DataChanged;
+                }
                 if (dr == DialogResult.Cancel)
                     e.Cancel = true;
 

@@ -327,8 +327,8 @@ namespace customs.customsmanage
         private void FrmWms_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Pending edits are committed first so that DataChanged reflects them. Yes saves and
-            // then closes, No closes without saving, and Cancel keeps the form open. The prompt
-            // only appears while saving is possible.
+            // then closes (stays open if the save did not go through), No closes without saving,
+            // and Cancel keeps the form open. The prompt only appears while saving is possible.
             this.CustomsBinding.EndCurrentEdit();
             this.CustomsDetailBinding.EndCurrentEdit();
             if (this.DataChanged && this.btn_save.Enabled)
@@ -337,6 +337,7 @@ namespace customs.customsmanage
                 if (result == DialogResult.Yes)
                 {
                     this.btn_save_Click(null, null);
+                    e.Cancel = this.DataChanged;
                 }
                 if (result == DialogResult.Cancel)
                 {

@@ -240,6 +240,7 @@ namespace customs.feemanage
                 if (result == System.Windows.Forms.DialogResult.Yes)
                 {
                     Btn_Save_Click(null, null);
+                    e.Cancel = isDataChanged;
                 }
                 if (result == System.Windows.Forms.DialogResult.Cancel)
                 {

@@ -204,8 +204,8 @@ namespace customs.setsystem
         private void FrmExport_FormClosing(object sender, FormClosingEventArgs e)
         {
             MyBinding.EndCurrentEdit();
-            // Yes saves and then closes. Cancel keeps the form open. Any other answer closes the
-            // form without saving.
+            // Yes saves and then closes, or stays open if the save did not go through. Cancel keeps
+            // the form open. Any other answer closes the form without saving.
             if (BaseOp.HasChanged(MySet))
             {
                 var r = BaseOp.Msg("系统检测到数据发生变化，还没有保存，如果你现在关闭窗体，\r\n变化的数据将自动保存；" +
@@ -213,6 +213,7 @@ namespace customs.setsystem
                 if (r == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    e.Cancel = BaseOp.HasChanged(MySet);
                 }
                 if (r == DialogResult.Cancel)
                 {
