@@ -256,8 +256,8 @@ namespace customs.customsmanage
         }
 
         /// <summary>
-        /// Offers to save unsaved changes. Yes saves and closes, No closes without saving, Cancel
-        /// keeps the form open.
+        /// Offers to save unsaved changes. Yes saves and closes (stays open when the save did not
+        /// go through), No closes without saving, Cancel keeps the form open.
         /// </summary>
         private void Frm_FormClosing(object sender, FormClosingEventArgs e)
         {

@@ -280,7 +280,7 @@ namespace customs.customsmanage
                 catch (Exception ex)
                 {
                     FailCount++;
-                    sysok = result = -1;
+                    result = -1;
                     LogTool.WriteEduAppLog(Excelname + "导入出现异常" + ex.Message, ex.StackTrace);
                 }
             }
@@ -333,7 +333,7 @@ namespace customs.customsmanage
                 catch (Exception ex)
                 {
                     FailCount++;
-                    sysok = result = -1;
+                    result = -1;
                     LogTool.WriteEduAppLog(Excelname + "导入出现异常" + ex.Message, ex.StackTrace);
                 }
             }

@@ -164,16 +164,12 @@ namespace customs.customsmanage
 
         private void RunMul(string arg_type)
         {
-            if (backgroundWorker1.IsBusy)
-            {
-                return;
-            }
-            this.is_oparetetype = arg_type;
-            frmmessage = new FrmMessage();
-            frmmessage.Owner = this;
-            frmmessage.Show();
             if (backgroundWorker1.IsBusy != true)
             {
+                this.is_oparetetype = arg_type;
+                frmmessage = new FrmMessage();
+                frmmessage.Owner = this;
+                frmmessage.Show();
                 // Start the asynchronous operation.
                 backgroundWorker1.RunWorkerAsync();
             }
