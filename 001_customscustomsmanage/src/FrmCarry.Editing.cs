@@ -231,7 +231,7 @@ namespace customs.customsmanage {
                 case "currency":
                     if (this.currency.Dt == null) {
                         //编码
-                        dtTem = BaseOp.CodeView("B06").ToTable();
+                        dtTem = BaseOp.CodeView(CodeAlias.CustomsFirmCurrency).ToTable();
                         this.currency.PopAutosize = false;
                         this.currency.Dt = dtTem;
                     }

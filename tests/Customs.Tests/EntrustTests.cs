@@ -368,6 +368,12 @@ namespace Customs.Tests
 			Assert.Equal("仓" + no, Bill("customsid", id.ToString())["WHSNAME"]);
 			Assert.Equal(2, Lines(id).Rows.Count);
 			Assert.Equal("2", BaseOp.GetValue("select count(distinct m.code) from customs c join customs_more m on m.more_id = c.customsid where c.consigno = @n", "@n", no));
+			Pick(f, id);
+			Tool(f, "btn_modify");
+			FrmCarry e = Editor<FrmCarry>();
+			e.ActiveControl = Find(e, "currency");    // its list is the currencies
+			Assert.Contains(((MyControls.MyComTextBox)Find(e, "currency")).Dt.Rows.Cast<DataRow>(), r => r["code"].ToString() == "USD");
+			Close(e);
 			Delete(f, audited, "单据正在审核中");
 			Delete(f, id);
 			f.Close();
