@@ -71,17 +71,15 @@ namespace customs.customsmanage
             foreach (string item in citem)
             {
                 // The three stored lists are parallel: the i-th barcode pair belongs to the i-th
-                // stored code that still exists in the catalogue. Codes no longer found are
-                // skipped without advancing i, so pairs can shift onto the wrong product, and
-                // fewer barcode entries than matching codes throws.
+                // stored code. A code no longer in the catalogue is skipped, and its pair with it.
                 DataRow[] row = Mytable.Select("syscodeno='" + item.Replace("'", "''") + "'");
                 if (row.Length > 0)
                 {
                     row[0]["selec"] = 1;
                     row[0]["zbcount"] = citem1[i];
                     row[0]["fbcount"] = citem2[i];
-                    i++;
                 }
+                i++;
             }
             DomesticConsigneeEname.Text = Myrow["domesticconsigneeename"].ToString();
             OverseasConsignorCname.Text = Myrow["overseasconsignorcname"].ToString();

@@ -430,6 +430,13 @@ namespace customs.customsmanage
                         UseTo.Dt = myDt;
                     }
                     break;
+                case "GoodsAttr":
+                    if (GoodsAttr.Dt == null)
+                    {
+                        myDt = BaseOp.CodeView("GoodsAttr").ToTable();
+                        GoodsAttr.Dt = myDt;
+                    }
+                    break;
             }
 
         }

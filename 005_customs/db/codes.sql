@@ -50,7 +50,8 @@ insert ignore into codecollect (codetype, code, name) values ('成交方式代�
  ('自贸协定证明类型', '1', '原产地证书'), ('自贸协定证明类型', '2', '原产地声明'), ('cuscodelicence', '1', '进口许可证'), ('cuscodelicence', '2', '两用物项进口许可证'),
  ('cuscodecurrency', '007', '个'), ('cuscodecurrency', '035', '千克'), ('informationdanger', '1', '非危险化学品'), ('informationdanger', '2', '危险化学品'),
  ('containercode', '1', '包装容器'), ('containercode', '2', '散装'), ('Port', '5301', '皇岗海关'), ('Country', 'CHN', '中国'), ('Country', 'HKG', '中国香港'),
- ('Goodsuseto', '11', '自用'), ('Org', '470000', '深圳局'), ('Duty', '1', '照章征税'), ('Trade', '0110', '一般贸易'), ('Traf', '4', '公路运输');
+ ('Goodsuseto', '11', '自用'), ('Org', '470000', '深圳局'), ('Duty', '1', '照章征税'), ('Trade', '0110', '一般贸易'), ('Traf', '4', '公路运输'),
+ ('GoodsAttr', '11', '3C目录内'), ('GoodsAttr', '12', '3C目录外'), ('GoodsAttr', '19', '正常');
 insert ignore into CusDef (id, Stype) values (1, '1'), (2, '0');
 insert ignore into syscode (syscodeno, syscodename, flagno) values ('1', '3C目录内', 'hs_batchno_batch_feature'), ('2', '3C目录外', 'hs_quality_seal_feature'), ('3', '无需办理3C认证', 'hs_True_Weight_Feature');
 insert ignore into cus_systemtype (id, codename, syscodeno, syscodename) values (1, 'otherdocpacktype', '22', '纸制或纤维板制盒/箱'), (2, 'otherdocpacktype', '23', '木制或竹藤等植物性材料制盒/箱');

@@ -48,8 +48,15 @@ namespace Customs.Tests
 			seen = Ui.Answer(d => { Get<TextBox>(d, "UseOrgPersonCode").Text = "U01"; Get<TextBox>(d, "UseOrgPersonTel").Text = "13800000000"; Get<Button>(d, "Btn_Ok").PerformClick(); });
 			Ui.Press(f, "Btn_userInfo");
 			seen();
+			string code = "H5" + id;
+			BaseOp.ExcStr("insert into customs_l_itemproduct (subtype, goodscode, gname) values ('', @c, '显示器')", "@c", code);
+			Get<DataSet>(f, "MySet").Tables[0].Rows[0]["goodscode"] = "H5GONE;" + code;    // a stored code no longer in the catalogue, then one that is
+			Get<DataSet>(f, "MySet").Tables[0].Rows[0]["zbcount"] = "9;2";
+			Get<DataSet>(f, "MySet").Tables[0].Rows[0]["fbcount"] = "8;3";
 			Ui.Press(f, "Btn_docReq");
 			Form spec = Application.OpenForms.OfType<FrmCheckSpec>().Single();
+			DataRow kept = Get<DataTable>(spec, "Mytable").Rows.Cast<DataRow>().Single(r => r["syscodeno"].ToString() == code);
+			Assert.Equal("1|2|3", kept["selec"] + "|" + kept["zbcount"] + "|" + kept["fbcount"]);
 			Find(spec, "DomesticConsigneeEname").Text = "ACME TRADING";
 			Ui.Press(spec, "Btn_Ok");
 			Save(f);
@@ -353,6 +360,8 @@ namespace Customs.Tests
 			d.ActiveControl = grid;
 			grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["id"].ToString() == def.ToString()).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 			Type(d, "MarkNo", "N/M");
+			d.ActiveControl = Find(d, "GoodsAttr");    // its list is the goods attributes
+			Assert.Contains(((MyControls.MyComBox)Find(d, "GoodsAttr")).Dt.Rows.Cast<DataRow>(), r => r["code"].ToString() == "19");
 			Func<string> seen = Ui.Ok(true);
 			Ui.Press(d, "Btn_Ok");
 			seen();
