@@ -1442,7 +1442,7 @@ namespace customs.customsmanage
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SeconedLegalUnit", DataPropertyName = "unit1", HeaderText = "第二单位", Width = 60, ReadOnly = true });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "OriginCountryCode", DataPropertyName = "origcountry", HeaderText = "原产国", Width = 60, ReadOnly = true });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "DestinationCountryCode", DataPropertyName = "dest_country", HeaderText = "最终目的国", Width = 70, ReadOnly = true });
-            this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "DistrictCode", DataPropertyName = "dest_code", HeaderText = "境内目的地", Width = 70, ReadOnly = true });
+            this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "DistrictCode", DataPropertyName = "importtaxratetype", HeaderText = "境内目的地", Width = 70, ReadOnly = true });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "IeFlag", DataPropertyName = "tarifftax", HeaderText = "征免方式", Width = 60, ReadOnly = true });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "nweight", DataPropertyName = "goodsnetweight", HeaderText = "净重", Width = 70, ReadOnly = true });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "qty", DataPropertyName = "qty", HeaderText = "数量", Width = 60, ReadOnly = true, Visible = false });
@@ -1451,6 +1451,7 @@ namespace customs.customsmanage
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "tradetotal", DataPropertyName = "amt", HeaderText = "总价", Width = 60, ReadOnly = true, Visible = false });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "exgversion", DataPropertyName = "dutypaytypecode", HeaderText = "征免", Width = 60, ReadOnly = true, Visible = false });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "tradeamount", DataPropertyName = "curr", HeaderText = "币制", Width = 60, ReadOnly = true, Visible = false });
+            this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "DestCode", DataPropertyName = "dest_code", HeaderText = "目的地", Width = 60, ReadOnly = true, Visible = false });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "detorigincountry", DataPropertyName = "detorigincountry", HeaderText = "原产国", Width = 60, ReadOnly = true, Visible = false });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "detrepeatcustoms", DataPropertyName = "detrepeatcustoms", HeaderText = "重复报关", Width = 60, ReadOnly = true, Visible = false });
             this.MainList.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "ItemNo", DataPropertyName = "customsdetailid", HeaderText = "ItemNo", Width = 60, ReadOnly = true, Visible = false });

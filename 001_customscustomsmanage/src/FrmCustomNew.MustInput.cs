@@ -363,7 +363,7 @@ namespace customs.customsmanage
                         base.ActiveControl = this.aimport;
                         return false;
                     }
-                    string destDistrict = this.MainList["DistrictCode", i].Value.ToString();
+                    string destDistrict = this.MainList["DestCode", i].Value.ToString();
                     if (destDistrict == "" && this.isInOut == "0")
                     {
                         BaseOp.Msg("目的地不能为空!");
