@@ -114,7 +114,7 @@ namespace customs.customsmanage
                             // Only the first returned row is used. A non-null table is taken to
                             // hold at least one row.
                             DataRow basketrow = mybasktable.Rows[0];
-                            row["goodsname"] = basketrow["pd_name"].ToString();
+                            row["goodname"] = basketrow["pd_name"].ToString();
                             string hscode = basketrow["hscode"].ToString();
                             // An empty hscode from the web source leaves the row's existing hscode
                             // in place instead of blanking it.
