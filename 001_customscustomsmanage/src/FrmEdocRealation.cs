@@ -31,8 +31,8 @@ namespace customs.customsmanage
             CurRow = arg_row;
             Customsid = arg_row["Customsid"].ToString();
 
-            // In read-only mode every editing and generating button is disabled; opening
-            // attachments still works.
+            // In read-only mode every editing, uploading and generating button is disabled;
+            // opening attachments still works.
             if (arg_bool)
             {
                 MainList.ReadOnly = true;
@@ -40,6 +40,7 @@ namespace customs.customsmanage
                 Btn_Save.Enabled = false;
                 Btn_TruckDel.Enabled = false;
                 Btn_Auto.Enabled = false;
+                Btn_Select.Enabled = false;
             }
         }
 
@@ -201,8 +202,8 @@ namespace customs.customsmanage
                     str_type = "进口放行凭证";
                     break;
             }
-            MyRow["EdocCode"] = str_type;
-            MyRow["EdocCodeName"] = arg_type;
+            MyRow["EdocCode"] = arg_type;
+            MyRow["EdocCodeName"] = str_type;
             string str_pre = BaseOp.CodeView("ShaseInfo", CurRow["StockCustomsid"].ToString());
             // The same four-digit padding as on selection: 12 becomes "0012", giving prefix + type
             // label + "-0012". EdocID must still be numeric when this runs.

@@ -188,8 +188,8 @@ namespace Customs.Tests
 			Assert.Null(told());
 			frm.Close();
 			editor.Close();
-			DataTable rows = BaseOp.GetDt("select EdocCodeName, StockCustomsid from EdocRelationDetail where Customsid = @c order by EdocCodeName", "@c", id);
-			Assert.Equal(new object[] { "DECLARE", "EXIT", "PASS" }, rows.Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+			DataTable rows = BaseOp.GetDt("select EdocCode, EdocCodeName, StockCustomsid from EdocRelationDetail where Customsid = @c order by EdocCode", "@c", id);
+			Assert.Equal(new[] { "DECLARE|进口整单凭证", "EXIT|出口整单凭证", "PASS|进口放行凭证" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());    // the code and its name, as a picked type stores them
 			Assert.Equal("S1", rows.Rows[0]["StockCustomsid"]);
 			DataTable files = BaseOp.GetDt("select s.content from EdocRelationDetail e join serverfile s on s.folder = 'GeneralAttachment' and s.filename = e.EdocCopId where e.Customsid = @c", "@c", id);
 			Assert.Equal(3, files.Rows.Count);
