@@ -583,9 +583,7 @@ namespace customs.customsmanage
                                 BaseOp.Msg("选择的合同，表体数据不完整不允许报关，禁止生成报关数据！");
                                 continue;
                             }
-                            // ret keeps its value from the previous row; if the user declines
-                            // regeneration, the previous row's result decides the success or error
-                            // message for this row.
+                            // A row whose regeneration the user declines is left as it is.
                             if (isRead == "0")
                             {
                                 ret = Logic.ReadyXml(customid.ToString());
@@ -593,6 +591,10 @@ namespace customs.customsmanage
                             else if (BaseOp.Msg("该合同已生成报文，是否重新生成报文数据？", 2) == DialogResult.Yes)
                             {
                                 ret = Logic.ReReadyXml(customid.ToString());
+                            }
+                            else
+                            {
+                                continue;
                             }
                             // Only a positive result marks the row as generated locally, so the
                             // isRead colouring updates without a reload.

@@ -151,13 +151,21 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			long audited = Seed("FrmHzCustoms", no + "A", "isRead", "0", "isAuditing", "1", "isdeclare", "yes"), ready = Seed("FrmHzCustoms", no + "R", "isRead", "0", "isAuditing", "0", "isdeclare", "yes");
+			long made = Seed("FrmHzCustoms", no + "S", "isRead", "1", "isAuditing", "0", "isdeclare", "yes");
 			Form f = OpenList("FrmHzCustoms");
 			Search(f, no);
 			Tick(f, audited, "selec");
 			Tick(f, ready, "selec");
-			Assert.Contains("已经审核过，不能生成", Told(f, "Btn_Xml"));
+			Tick(f, made, "selec");
+			// 否 to making the made one's data again; OK to the rest
+			Func<string> seen = Ui.Answer(m => Ui.Button(m, Convert.ToString(m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m)).Contains("重新生成") ? "No" : "").PerformClick(), true);
+			Tool(f, "Btn_Xml");
+			string told = seen();
+			Assert.Contains("已经审核过，不能生成", told);
+			Assert.DoesNotContain("生成合同报文数据错误", told);
 			Assert.Equal("1", Bill(ready)["isRead"]);
 			Assert.Equal("0", Bill(audited)["isRead"]);
+			Assert.Equal("0", BaseOp.GetValue("select count(*) from sys_log where content = @c", "@c", "生成报关数据：" + no + "S"));    // the declined one is not logged as made
 			f.Close();
 		}
 
