@@ -328,7 +328,7 @@ namespace customs.customsmanage
         
             int.Parse(tempstr[1]);
             string ownerview= tempstr[2];                   //原样打印标志	
-            signet = int.Parse(tempstr[3]);  
+            signet = int.Parse(tempstr[1]);  
             //得到打印数据
             ReportDataset = Op.CustomReport(ll_customid, ownerview);
 

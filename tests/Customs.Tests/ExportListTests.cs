@@ -97,7 +97,7 @@ namespace Customs.Tests
 		{
 			string no = Unique();
 			long id = Seed("FrmAirExitList", no, "1");
-			BaseOp.ExcStr("insert into billreport (type, cak_index, cak_name, cak_reportfile, cak_signet, cak_no, reporttype) values ('SeaForeign', @i, @n, 'air.frx', 0, 'AirData', '1')",
+			BaseOp.ExcStr("insert into billreport (type, cak_index, cak_name, cak_reportfile, cak_signet, cak_no, reporttype) values ('SeaForeign', @i, @n, 'air.frx', 0, 'AirData', 'AIR')",
 				"@i", new Random().Next(100000, 999999), "@n", "空运单" + no);
 			GlobaVariable.Var.BillReport = BaseOp.GetDt("select * from billreport");
 			Form f = OpenList("FrmAirExitList");
