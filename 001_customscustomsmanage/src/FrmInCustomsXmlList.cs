@@ -1833,8 +1833,8 @@ namespace customs.customsmanage
         {
 
             // Imports new declarations from inspection files. This step is skipped when no folder
-            // is configured.
-            if (CustomsRepotPath == "")
+            // is configured or the folder cannot be found.
+            if (CustomsRepotPath == "" || !Directory.Exists(CustomsRepotPath))
             {
                 return;
             }

@@ -233,6 +233,7 @@ namespace Customs.Tests
 			Ini("ZGZHPathSet", "SCustomPath", Folder("错误"));
 			Ini("ZGZHPathSet", "Eportal01", checklists);
 			Ini("ZGZHPathSet", "RevCdFilesPath", roads);
+			Ini("ZGZHPathSet", "CustomsRepot", Path.Combine(done, "无此目录"));    // a declarations folder that is not there is passed over
 			File.WriteAllText(Path.Combine(checklists, "Rtn_Mawb_Success_" + approvedNo + ".xml"),
 				"<Rtn_Mawb_Success><FileName>860090110_Rtn_Mawb_Success.xml</FileName><ListGUID>HZ-" + approved + "</ListGUID></Rtn_Mawb_Success>");
 			File.WriteAllText(Path.Combine(checklists, "MAWB_" + listedNo + ".xml"), "<ceb:Receipt xmlns:ceb=\"" + Ceb + "\"><ceb:FileName>个体回执.MAWB.xml</ceb:FileName>"
