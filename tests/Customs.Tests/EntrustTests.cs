@@ -209,6 +209,11 @@ namespace Customs.Tests
 			Assert.Contains("没有输入客户名称", Told(e, "btn_save"));
 			Type(e, "client_name", "代理" + no);
 			Assert.Contains("没有输入贸易方式", Told(e, "btn_save"));
+			Press(e, "Btn_AddPd");
+			Func<string> asked = Ui.Ok();    // 是
+			Press(e, "Btn_DelPd");
+			Assert.Contains("确信删除", asked());
+			Assert.Equal(0, Get<DataGridView>(e, "MainList").Rows.Count);
 			DataRow head = Added(f, e, "customsno", no, "鼠标", 4m, "unit", "007");
 			Assert.StartsWith("GX-CS", head["customno"].ToString());
 			Assert.Equal("007", head["tra_mode"]);
