@@ -158,7 +158,7 @@ namespace Customs.Tests
 			Tick(f, ready, "selec");
 			Tick(f, made, "selec");
 			// 否 to making the made one's data again; OK to the rest
-			Func<string> seen = Ui.Answer(m => Ui.Button(m, Convert.ToString(m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m)).Contains("重新生成") ? "No" : "").PerformClick(), true);
+			Func<string> seen = Ui.Answer(m => Ui.Button(m, Ui.Texts(m).Any(t => t.Contains("重新生成")) ? "No" : "").PerformClick(), true);
 			Tool(f, "Btn_Xml");
 			string told = seen();
 			Assert.Contains("已经审核过，不能生成", told);

@@ -47,7 +47,7 @@ namespace Customs.Tests
 			}
 		}
 
-		private static System.Collections.Generic.IEnumerable<string> Texts(Form f)
+		public static System.Collections.Generic.IEnumerable<string> Texts(Form f)
 		{
 			// Mono's message box draws its text instead of showing it in a control.
 			System.Reflection.FieldInfo message = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
