@@ -112,14 +112,13 @@ namespace customs.setsystem
             // Rebinding after the key change makes the controls show the new header values.
             this.DataBinds();
             // Each detail row gets its own id from T_IM_Beinform and is repointed to the new
-            // MainID. FImpType is forced to "表头" on every row, whatever it held before.
+            // MainID; its FImpType is copied as it is.
             foreach (DataRow rr in MySet.Tables[1].Rows)
             {
                 Int64 DetailID = BaseOp.GetTableId("T_IM_Beinform");
                 rr.SetAdded();
                 rr["FBeID"] = DetailID;
                 rr["FPlanID"] = MainID;
-                rr["FImpType"] = "表头";
             }
             MyBinding.EndCurrentEdit();
             this.ActiveControl = sname;

@@ -101,7 +101,7 @@ namespace Customs.Tests
 			Assert.Equal("Excel", copies.Rows[0]["storetype"]);
 			DataTable items = BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", copies.Rows[0]["FPlanID"]);
 			Assert.Equal("品名", items.Rows.Cast<DataRow>().Single()["FInName"]);
-			Assert.Equal("表头", items.Rows[0]["FImpType"]);
+			Assert.Equal("表体", items.Rows[0]["FImpType"]);    // copied as it is
 			Assert.Equal(1, BaseOp.GetDt("select * from T_IM_Beinform where FPlanID = @id", "@id", id).Rows.Count);
 			Assert.Null(Closed(edit));
 		}
