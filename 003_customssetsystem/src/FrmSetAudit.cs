@@ -236,6 +236,17 @@ namespace customs.setsystem
             // Moving focus off the grid commits the cell being edited before the values are
             // checked.
             this.TxtSearch.Focus();
+            // The whole table is saved: a row of another category without its auditors is shown
+            // first, so that the check below stops there.
+            foreach (DataRow row in this.Mytable.Select("AuditID is null or NextAuditId is null"))
+            {
+                TreeNode[] nodes = this.TVwList.Nodes.Find(row["Billtype"].ToString(), true);
+                if (nodes.Length > 0)
+                {
+                    this.TVwList.SelectedNode = nodes[0];
+                    break;
+                }
+            }
             for (int i = 0; i < this.MainList.Rows.Count; i++)
             {
                 // A row with no auditor id counts as -1; validation stops at the first such row

@@ -476,6 +476,11 @@ namespace Customs.Tests
 			seen = Ui.Ok();
 			Click(audit, "btn_save");
 			Assert.Contains("审核员不能为空", seen());
+			tree.SelectedNode = tree.Nodes[0].Nodes["安化海关"];    // the row without auditors is out of sight
+			seen = Ui.Ok();
+			Click(audit, "btn_save");
+			Assert.Contains("审核员不能为空", seen());
+			Assert.Equal("沅陵海关", tree.SelectedNode.Name);
 
 			Pick(grid, at, "Auditer", "甲" + Key);
 			Pick(grid, at, "NextAuditer", "乙" + Key);
