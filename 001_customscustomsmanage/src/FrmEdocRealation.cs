@@ -174,10 +174,11 @@ namespace customs.customsmanage
                 MyRow["EdocCodeName"] = e.Row["EDOC_NOTE"];
 
                 string str_pre = BaseOp.CodeView("ShaseInfo", CurRow["StockCustomsid"].ToString());
-                // EdocID must still hold a plain integer here, or int.Parse throws. It is
+                // The number is EdocID's part after its last "-" (all of it on a new row). It is
                 // zero-padded to four digits, so 7 becomes "0007" and the ID becomes prefix +
                 // EDOC_CODE + "-0007".
-                string str_row = int.Parse(MyRow["EdocID"].ToString()).ToString("0000");
+                string str_id = MyRow["EdocID"].ToString();
+                string str_row = int.Parse(str_id.Substring(str_id.LastIndexOf('-') + 1)).ToString("0000");
                 string str_EdocId = str_pre + e.Row["EDOC_CODE"].ToString() + "-" + str_row;
                 MyRow["EdocID"] = str_EdocId;
 

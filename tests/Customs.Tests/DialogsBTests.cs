@@ -182,7 +182,18 @@ namespace Customs.Tests
 			Tool(editor, "Btn_Topdf");
 			FrmEdocRealation frm = Editor<FrmEdocRealation>();
 			Ui.Controls(frm).OfType<Button>().First(b => b.Name == "Btn_TruckAdd").PerformClick();
-			Assert.Equal("S1", Get<DataTable>(frm, "Mytable").Rows[0]["StockCustomsid"]);
+			DataRow added = Get<DataTable>(frm, "Mytable").Rows[0];
+			Assert.Equal("S1", added["StockCustomsid"]);
+			string number = int.Parse(added["EdocID"].ToString()).ToString("0000");
+			MyControls.MyComTextBox type = Get<MyControls.MyComTextBox>(frm, "EdocCodeName");
+			Call(frm, "LicTypeName_Enter", type, EventArgs.Empty);    // entering the box loads its types
+			foreach (string code in new[] { "00000001", "00000002" })    // a type picked twice on the row: 发票, then 装箱单
+			{
+				type.Text = code;
+				Press(type, Keys.F4);
+				Press(type, Keys.Enter);
+			}
+			Assert.EndsWith("00000002-" + number, added["EdocID"].ToString());
 			Func<string> told = Ui.Ok();
 			Ui.Controls(frm).OfType<Button>().First(b => b.Name == "Btn_Auto").PerformClick();    // in place of the one added
 			Assert.Null(told());
