@@ -707,9 +707,12 @@ namespace customs.customsmanage
             {
                 Type = "";
                 TypeText = "";
-                // Mytable is null until the first query finishes; selecting a node before that
-                // throws here.
-                Mytable.DefaultView.RowFilter = "";
+                // Mytable is null until the first query finishes; before that there is no filter
+                // to clear.
+                if (Mytable != null)
+                {
+                    Mytable.DefaultView.RowFilter = "";
+                }
             }
             else
             {

@@ -289,15 +289,21 @@ namespace customs.customsmanage
             if (e.Node.Level == 0)
             {
                 Type = "";
-                Mytable.DefaultView.RowFilter = "";
+                if (Mytable != null)
+                {
+                    Mytable.DefaultView.RowFilter = "";
+                }
                 return;
             }
             // The node names (RoadIn, RoadOut) are used as the BillType value both for filtering
             // and for creating a new bill.
             Type = e.Node.Name;
             // The filter runs on the table's default view, so only the rows already loaded are
-            // narrowed and nothing is queried again.
-            Mytable.DefaultView.RowFilter = "BillType='" + Type + "'";
+            // narrowed and nothing is queried again; before the first rows there is none.
+            if (Mytable != null)
+            {
+                Mytable.DefaultView.RowFilter = "BillType='" + Type + "'";
+            }
         }
 
         //行选择

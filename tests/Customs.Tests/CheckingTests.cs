@@ -111,7 +111,8 @@ namespace Customs.Tests
 			string no = Unique();
 			long unread = Seed("FrmHzCustoms", no + "A", "isRead", "0", "billdate", "2024-03-01"), answered = Seed("FrmHzCustoms", no + "B", "isRead", "4");
 			More(unread, "declarationno", "D" + no);
-			Form f = OpenList("FrmHzCustoms");
+			Form f = OpenWhileHeld("FrmHzCustoms", "customs");    // the tree's root picked before the first rows are there
+			Wait(f);
 			Assert.Contains(unread, Listed(f));
 			Assert.DoesNotContain(answered, Listed(f));
 			Get<ToolStripSplitButton>(f, "Btn_refesh").PerformButtonClick();

@@ -379,7 +379,8 @@ namespace Customs.Tests
 		public void RoadBillTypeTreeFiltersAndNewWantsAType()
 		{
 			long inBill = SeedBill(0), outBill = SeedBill(0, "BillType", "RoadOut");
-			FrmRoadBillList list = RoadList();
+			FrmRoadBillList list = (FrmRoadBillList)OpenWhileHeld("FrmRoadBillList", "roadbill");    // the tree's root picked before the first rows are there
+			Pump(() => Get<DataGridView>(list, "MainList").DataSource != null);
 			Assert.Contains("请选择打开路单方式", Said(list, "Btn_New"));
 			TreeView tree = Get<TreeView>(list, "TVwList");
 			tree.SelectedNode = tree.Nodes[0].Nodes["RoadOut"];

@@ -295,6 +295,22 @@ namespace Customs.Tests
 			return f;
 		}
 
+		/// <summary>Opens a list from FrmMain's table while another user holds the table (its first query waits), picks its type tree's root then, and lets the query go on.</summary>
+		public static Form OpenWhileHeld(string code, string table)
+		{
+			System.Configuration.ConnectionStringSettings setting = System.Configuration.ConfigurationManager.ConnectionStrings["customs"];
+			using (System.Data.Common.DbConnection held = System.Data.Common.DbProviderFactories.GetFactory(setting.ProviderName).CreateConnection())
+			{
+				held.ConnectionString = setting.ConnectionString + ";Pooling=false";    // closed, it lets the table go
+				held.Open();
+				BaseOp.Command(held, "lock tables " + table + " write").ExecuteNonQuery();
+				Form f = FrmMain.Open(code);
+				TreeView tree = Get<TreeView>(f, "TVwList");
+				tree.SelectedNode = tree.Nodes[0];
+				return f;
+			}
+		}
+
 		/// <summary>A bill of a list (customstypeid: the list's code), its number, contract, consignment and declaration number no, declared today.</summary>
 		public static long Seed(string list, string no, string audit)
 		{
