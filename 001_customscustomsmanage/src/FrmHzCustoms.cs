@@ -412,7 +412,7 @@ namespace customs.customsmanage
         private void Export(long arg_Customsid, string arg_exportid, string arg_name)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
-            saveFileDialog.Filter = "Excel文件(*.xlsx)|*.xlsx|Excel文件(*.xls)|*.xls";
+            saveFileDialog.Filter = "Excel文件(*.xls)|*.xls";
             saveFileDialog.FilterIndex = 0;
             saveFileDialog.RestoreDirectory = true;
             saveFileDialog.CreatePrompt = true;
@@ -426,8 +426,8 @@ namespace customs.customsmanage
             customs_bll.CallService Svr = new customs_bll.CallService();
 
             string FileName = arg_exportid;
-            // The template name is the export id with ".xls" appended, whatever extension the user
-            // picks in the dialog; the filled file is written to the user's chosen path.
+            // The template name is the export id with ".xls" appended, the one type the dialog
+            // offers; the filled file is written to the user's chosen path.
             string Filepath = FileName + ".xls";
             string NewFileName = saveFileDialog.FileName;
             //检查是否存在文件，并解压

@@ -228,6 +228,11 @@ namespace Customs.Tests
 			BaseOp.ExcStr("insert into billreport (role, ordery, reportname, reportFile, orientation, billtitle, signname) values ('Customs', 1, @t, 'Hz.frx', 1, '合同', 0)", "@t", "R" + no);
 			Form f = PrintsAndExports("FrmHzCustoms", no, "2.xls", "2");
 			Exports(() => Get<ToolStripMenuItem>(f, "Btn_OutList").PerformClick(), "导出成功", no, no);
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique());    // named without a type: the dialog's gives it
+			Func<string> saved = SaveFile(file, no);
+			Get<ToolStripDropDownButton>(f, "Btn_Out").DropDownItems["2"].PerformClick();
+			Assert.Contains("是否打开文件", saved());
+			Assert.Contains(no, Cells(file + ".xls"));
 			f.Close();
 		}
 		#endregion
